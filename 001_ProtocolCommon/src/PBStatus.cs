@@ -1,0 +1,8 @@
+using ProtoBuf;
+
+namespace Protocol.Common
+{
+    public partial class PBStatus
+    {
+    }
+}
