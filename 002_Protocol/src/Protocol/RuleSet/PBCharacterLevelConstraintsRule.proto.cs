@@ -1,0 +1,49 @@
+namespace Protocol.RuleSet
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBCharacterLevelConstraintsRule")]
+  public sealed partial class PBCharacterLevelConstraintsRule : global::ProtoBuf.IExtensible
+  {
+    public PBCharacterLevelConstraintsRule() {}
+    
+    private int _level;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int level
+    {
+      get { return _level; }
+      set { _level = value; levelSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool levelSpecified { get; set; }
+    
+    private long _requiredExperience;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"requiredExperience", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long requiredExperience
+    {
+      get { return _requiredExperience; }
+      set { _requiredExperience = value; requiredExperienceSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool requiredExperienceSpecified { get; set; }
+    
+    private int _maxEnergy;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"maxEnergy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int maxEnergy
+    {
+      get { return _maxEnergy; }
+      set { _maxEnergy = value; maxEnergySpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool maxEnergySpecified { get; set; }
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,32 @@
+namespace Protocol.RuleSet
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBTeamRuleSet")]
+  public sealed partial class PBTeamRuleSet : global::ProtoBuf.IExtensible
+  {
+    public PBTeamRuleSet() {}
+    
+    private readonly global::System.Collections.Generic.List<Protocol.RuleSet.PBTeamLevelConstraintsRule> _teamLevelConstraintsRuleList = new global::System.Collections.Generic.List<Protocol.RuleSet.PBTeamLevelConstraintsRule>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"teamLevelConstraintsRuleList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Protocol.RuleSet.PBTeamLevelConstraintsRule> teamLevelConstraintsRuleList
+    {
+      get { return _teamLevelConstraintsRuleList; }
+    }
+
+    private long _seed;
+    [global::ProtoBuf.ProtoMember(10001, IsRequired = false, Name=@"seed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long seed
+    {
+      get { return _seed; }
+      set { _seed = value; seedSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool seedSpecified { get; set; }
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,70 @@
+namespace Protocol.Shop
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBShopPurchaseReward")]
+  public sealed partial class PBShopPurchaseReward : global::ProtoBuf.IExtensible
+  {
+    public PBShopPurchaseReward() {}
+    
+    private Protocol.Common.PBRewardType _rewardType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"rewardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(Protocol.Common.PBRewardType))]
+    public Protocol.Common.PBRewardType rewardType
+    {
+      get { return _rewardType; }
+      set { _rewardType = value; rewardTypeSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rewardTypeSpecified { get; set; }
+    
+    private int _rewardId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"rewardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int rewardId
+    {
+      get { return _rewardId; }
+      set { _rewardId = value; rewardIdSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rewardIdSpecified { get; set; }
+    
+    private int _grade;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int grade
+    {
+      get { return _grade; }
+      set { _grade = value; gradeSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool gradeSpecified { get; set; }
+    
+    private int _amount;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int amount
+    {
+      get { return _amount; }
+      set { _amount = value; amountSpecified = true; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool amountSpecified { get; set; }
+    
+    private Protocol.Item.PBItem _item = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public Protocol.Item.PBItem item
+    {
+      get { return _item; }
+      set { _item = value; }
+    }
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
