@@ -42,145 +42,145 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             // hand.
             switch (value)
             {
-                case global::Protocol.Common.PBRewardType.IDGLD_NONE:
+                case global::Protocol.Common.PBRewardType.RD_NONE:
                     ProtoWriter.WriteInt32((int)0, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_NORMAL:
+                case global::Protocol.Common.PBRewardType.RD_GOLD:
                     ProtoWriter.WriteInt32((int)1, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_BONUS:
+                case global::Protocol.Common.PBRewardType.RD_DIAMOND:
                     ProtoWriter.WriteInt32((int)2, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_GUILD:
+                case global::Protocol.Common.PBRewardType.RD_ITEM:
                     ProtoWriter.WriteInt32((int)3, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_MONTHLY_PART:
+                case global::Protocol.Common.PBRewardType.RD_FIGHTEREXP:
                     ProtoWriter.WriteInt32((int)4, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_REWARD_FAILED:
+                case global::Protocol.Common.PBRewardType.RD_PVE_ENERGY:
                     ProtoWriter.WriteInt32((int)5, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_STOLEN:
+                case global::Protocol.Common.PBRewardType.RD_PVP_ENERGY:
                     ProtoWriter.WriteInt32((int)6, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_THROUGH:
+                case global::Protocol.Common.PBRewardType.RD_PVP_POINT:
                     ProtoWriter.WriteInt32((int)7, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_TOURNAMENT:
+                case global::Protocol.Common.PBRewardType.RD_FRIEND_POINT:
                     ProtoWriter.WriteInt32((int)8, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_PAYMENT:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM:
                     ProtoWriter.WriteInt32((int)9, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_ATTENDANCE:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM:
                     ProtoWriter.WriteInt32((int)10, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_MASTERY:
+                case global::Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM:
                     ProtoWriter.WriteInt32((int)11, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_SCORE:
+                case global::Protocol.Common.PBRewardType.RD_HP:
                     ProtoWriter.WriteInt32((int)12, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_REWARD_TOKEN_EXCHANGE:
+                case global::Protocol.Common.PBRewardType.RD_MP:
                     ProtoWriter.WriteInt32((int)13, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_SYSTEM:
+                case global::Protocol.Common.PBRewardType.RD_GROUP:
                     ProtoWriter.WriteInt32((int)14, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDGLD_REWARD:
+                case global::Protocol.Common.PBRewardType.RD_RUNE:
                     ProtoWriter.WriteInt32((int)15, (ProtoWriter)writer);
                     break;
                 // The numbering does not run in order: IDGLD_MAX is 1011, and the rune and asta
                 // groups are not sorted by member. For example, IDRUNE_PAYMENT is 1031 while
                 // IDRUNE_TOURNAMENT is 1034. Copy the numbers exactly as they appear here instead
                 // of working them out from neighbouring members.
-                case global::Protocol.Common.PBRewardType.IDGLD_MAX:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1:
                     ProtoWriter.WriteInt32((int)1011, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_NONE:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2:
                     ProtoWriter.WriteInt32((int)1012, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_NORMAL:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3:
                     ProtoWriter.WriteInt32((int)1013, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_BONUS:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4:
                     ProtoWriter.WriteInt32((int)1014, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_PAYMENT:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2:
                     ProtoWriter.WriteInt32((int)1031, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_TOURNAMENT:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3:
                     ProtoWriter.WriteInt32((int)1034, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_ATTENDANCE:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3:
                     ProtoWriter.WriteInt32((int)1032, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_MASTERY:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4:
                     ProtoWriter.WriteInt32((int)1033, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDRUNE_SCORE:
+                case global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4:
                     ProtoWriter.WriteInt32((int)1035, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_NONE:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1:
                     ProtoWriter.WriteInt32((int)2011, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_NORMAL:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2:
                     ProtoWriter.WriteInt32((int)2012, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_BONUS:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3:
                     ProtoWriter.WriteInt32((int)2013, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_PAYMENT:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4:
                     ProtoWriter.WriteInt32((int)2014, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_TOURNAMENT:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2:
                     ProtoWriter.WriteInt32((int)2031, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_ATTENDANCE:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3:
                     ProtoWriter.WriteInt32((int)2034, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_MASTERY:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3:
                     ProtoWriter.WriteInt32((int)2032, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_SCORE:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4:
                     ProtoWriter.WriteInt32((int)2033, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDASTA_REWARD:
+                case global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4:
                     ProtoWriter.WriteInt32((int)2035, (ProtoWriter)writer);
                     break;
                 // IDASTA_DAILY_BUFF is 5104, which sits above the IDREWARD_* group (5031 to 5033)
                 // even though it is listed before that group.
-                case global::Protocol.Common.PBRewardType.IDASTA_DAILY_BUFF:
+                case global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET:
                     ProtoWriter.WriteInt32((int)5104, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDREWARD_GUILD_ORE:
+                case global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2:
                     ProtoWriter.WriteInt32((int)5031, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDREWARD_PAYMENT:
+                case global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3:
                     ProtoWriter.WriteInt32((int)5032, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDREWARD_MONTHLY_BUFF:
+                case global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4:
                     ProtoWriter.WriteInt32((int)5033, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDITEM:
+                case global::Protocol.Common.PBRewardType.RD_CHARACTER:
                     ProtoWriter.WriteInt32((int)6000, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDCHARACTER:
+                case global::Protocol.Common.PBRewardType.RD_RED_CAPSULE:
                     ProtoWriter.WriteInt32((int)7000, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDCHARACTER_PIECE:
+                case global::Protocol.Common.PBRewardType.RD_BLUE_CAPSULE:
                     ProtoWriter.WriteInt32((int)7001, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDMISSION_PIECE:
+                case global::Protocol.Common.PBRewardType.RD_BROWN_CAPSULE:
                     ProtoWriter.WriteInt32((int)7002, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDMISSION_SLUG_PIECE:
+                case global::Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE:
                     ProtoWriter.WriteInt32((int)7003, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDCHARACTER_SLUG_PIECE:
+                case global::Protocol.Common.PBRewardType.RD_GREEN_CAPSULE:
                     ProtoWriter.WriteInt32((int)7004, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBRewardType.IDITEM_PIECE:
+                case global::Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE:
                     ProtoWriter.WriteInt32((int)7005, (ProtoWriter)writer);
                     break;
                 // Any enum value without a case, including one added to PBRewardType later, throws
@@ -286,140 +286,140 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         int number = reader.ReadInt32();
                         switch (number)
                         {
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_NONE:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_NONE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_NONE:
+                                value = global::Protocol.Common.PBRewardType.RD_NONE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_NORMAL:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_NORMAL;
+                            case (int)global::Protocol.Common.PBRewardType.RD_GOLD:
+                                value = global::Protocol.Common.PBRewardType.RD_GOLD;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_BONUS:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_BONUS;
+                            case (int)global::Protocol.Common.PBRewardType.RD_DIAMOND:
+                                value = global::Protocol.Common.PBRewardType.RD_DIAMOND;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_GUILD:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_GUILD;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ITEM:
+                                value = global::Protocol.Common.PBRewardType.RD_ITEM;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_MONTHLY_PART:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_MONTHLY_PART;
+                            case (int)global::Protocol.Common.PBRewardType.RD_FIGHTEREXP:
+                                value = global::Protocol.Common.PBRewardType.RD_FIGHTEREXP;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_REWARD_FAILED:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_REWARD_FAILED;
+                            case (int)global::Protocol.Common.PBRewardType.RD_PVE_ENERGY:
+                                value = global::Protocol.Common.PBRewardType.RD_PVE_ENERGY;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_STOLEN:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_STOLEN;
+                            case (int)global::Protocol.Common.PBRewardType.RD_PVP_ENERGY:
+                                value = global::Protocol.Common.PBRewardType.RD_PVP_ENERGY;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_THROUGH:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_THROUGH;
+                            case (int)global::Protocol.Common.PBRewardType.RD_PVP_POINT:
+                                value = global::Protocol.Common.PBRewardType.RD_PVP_POINT;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_TOURNAMENT:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_TOURNAMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_FRIEND_POINT:
+                                value = global::Protocol.Common.PBRewardType.RD_FRIEND_POINT;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_PAYMENT:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_PAYMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_ATTENDANCE:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_ATTENDANCE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_MASTERY:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_MASTERY;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM:
+                                value = global::Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_SCORE:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_SCORE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_HP:
+                                value = global::Protocol.Common.PBRewardType.RD_HP;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_REWARD_TOKEN_EXCHANGE:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_REWARD_TOKEN_EXCHANGE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_MP:
+                                value = global::Protocol.Common.PBRewardType.RD_MP;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_SYSTEM:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_SYSTEM;
+                            case (int)global::Protocol.Common.PBRewardType.RD_GROUP:
+                                value = global::Protocol.Common.PBRewardType.RD_GROUP;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_REWARD:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_REWARD;
+                            case (int)global::Protocol.Common.PBRewardType.RD_RUNE:
+                                value = global::Protocol.Common.PBRewardType.RD_RUNE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDGLD_MAX:
-                                value = global::Protocol.Common.PBRewardType.IDGLD_MAX;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_NONE:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_NONE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_NORMAL:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_NORMAL;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_BONUS:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_BONUS;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_PAYMENT:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_PAYMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_TOURNAMENT:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_TOURNAMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_ATTENDANCE:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_ATTENDANCE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_MASTERY:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_MASTERY;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDRUNE_SCORE:
-                                value = global::Protocol.Common.PBRewardType.IDRUNE_SCORE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4:
+                                value = global::Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_NONE:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_NONE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_NORMAL:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_NORMAL;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_BONUS:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_BONUS;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_PAYMENT:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_PAYMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_TOURNAMENT:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_TOURNAMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_ATTENDANCE:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_ATTENDANCE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_MASTERY:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_MASTERY;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_SCORE:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_SCORE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_REWARD:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_REWARD;
+                            case (int)global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4:
+                                value = global::Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDASTA_DAILY_BUFF:
-                                value = global::Protocol.Common.PBRewardType.IDASTA_DAILY_BUFF;
+                            case (int)global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET:
+                                value = global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDREWARD_GUILD_ORE:
-                                value = global::Protocol.Common.PBRewardType.IDREWARD_GUILD_ORE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2:
+                                value = global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDREWARD_PAYMENT:
-                                value = global::Protocol.Common.PBRewardType.IDREWARD_PAYMENT;
+                            case (int)global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3:
+                                value = global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDREWARD_MONTHLY_BUFF:
-                                value = global::Protocol.Common.PBRewardType.IDREWARD_MONTHLY_BUFF;
+                            case (int)global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4:
+                                value = global::Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDITEM:
-                                value = global::Protocol.Common.PBRewardType.IDITEM;
+                            case (int)global::Protocol.Common.PBRewardType.RD_CHARACTER:
+                                value = global::Protocol.Common.PBRewardType.RD_CHARACTER;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDCHARACTER:
-                                value = global::Protocol.Common.PBRewardType.IDCHARACTER;
+                            case (int)global::Protocol.Common.PBRewardType.RD_RED_CAPSULE:
+                                value = global::Protocol.Common.PBRewardType.RD_RED_CAPSULE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDCHARACTER_PIECE:
-                                value = global::Protocol.Common.PBRewardType.IDCHARACTER_PIECE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_BLUE_CAPSULE:
+                                value = global::Protocol.Common.PBRewardType.RD_BLUE_CAPSULE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDMISSION_PIECE:
-                                value = global::Protocol.Common.PBRewardType.IDMISSION_PIECE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_BROWN_CAPSULE:
+                                value = global::Protocol.Common.PBRewardType.RD_BROWN_CAPSULE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDMISSION_SLUG_PIECE:
-                                value = global::Protocol.Common.PBRewardType.IDMISSION_SLUG_PIECE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE:
+                                value = global::Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDCHARACTER_SLUG_PIECE:
-                                value = global::Protocol.Common.PBRewardType.IDCHARACTER_SLUG_PIECE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_GREEN_CAPSULE:
+                                value = global::Protocol.Common.PBRewardType.RD_GREEN_CAPSULE;
                                 break;
-                            case (int)global::Protocol.Common.PBRewardType.IDITEM_PIECE:
-                                value = global::Protocol.Common.PBRewardType.IDITEM_PIECE;
+                            case (int)global::Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE:
+                                value = global::Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.Common.PBRewardType), number);
@@ -519,19 +519,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             // PBBagRule's writer and in this type's reader, so all three must change together.
             switch (value)
             {
-                case global::Protocol.Common.PBBagType.IDBAG_NONE:
+                case global::Protocol.Common.PBBagType.BG_NONE:
                     ProtoWriter.WriteInt32((int)0, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_INVENTORY:
+                case global::Protocol.Common.PBBagType.BG_WEAPON:
                     ProtoWriter.WriteInt32((int)1, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_GUILD_WAREHOUSE:
+                case global::Protocol.Common.PBBagType.BG_ARMOR:
                     ProtoWriter.WriteInt32((int)2, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_RUNE_INVENTORY:
+                case global::Protocol.Common.PBBagType.BG_RUNE:
                     ProtoWriter.WriteInt32((int)3, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_ITEM_INVENTORY:
+                case global::Protocol.Common.PBBagType.BG_CHARACTER:
                     ProtoWriter.WriteInt32((int)4, (ProtoWriter)writer);
                     break;
                 default:
@@ -616,20 +616,20 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         int number = reader.ReadInt32();
                         switch (number)
                         {
-                            case (int)global::Protocol.Common.PBBagType.IDBAG_NONE:
-                                value = global::Protocol.Common.PBBagType.IDBAG_NONE;
+                            case (int)global::Protocol.Common.PBBagType.BG_NONE:
+                                value = global::Protocol.Common.PBBagType.BG_NONE;
                                 break;
-                            case (int)global::Protocol.Common.PBBagType.IDBAG_INVENTORY:
-                                value = global::Protocol.Common.PBBagType.IDBAG_INVENTORY;
+                            case (int)global::Protocol.Common.PBBagType.BG_WEAPON:
+                                value = global::Protocol.Common.PBBagType.BG_WEAPON;
                                 break;
-                            case (int)global::Protocol.Common.PBBagType.IDBAG_GUILD_WAREHOUSE:
-                                value = global::Protocol.Common.PBBagType.IDBAG_GUILD_WAREHOUSE;
+                            case (int)global::Protocol.Common.PBBagType.BG_ARMOR:
+                                value = global::Protocol.Common.PBBagType.BG_ARMOR;
                                 break;
-                            case (int)global::Protocol.Common.PBBagType.IDBAG_RUNE_INVENTORY:
-                                value = global::Protocol.Common.PBBagType.IDBAG_RUNE_INVENTORY;
+                            case (int)global::Protocol.Common.PBBagType.BG_RUNE:
+                                value = global::Protocol.Common.PBBagType.BG_RUNE;
                                 break;
-                            case (int)global::Protocol.Common.PBBagType.IDBAG_ITEM_INVENTORY:
-                                value = global::Protocol.Common.PBBagType.IDBAG_ITEM_INVENTORY;
+                            case (int)global::Protocol.Common.PBBagType.BG_CHARACTER:
+                                value = global::Protocol.Common.PBBagType.BG_CHARACTER;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.Common.PBBagType), number);
@@ -709,19 +709,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, (ProtoWriter)writer);
             switch (value)
             {
-                case global::Protocol.Common.PBBagType.IDBAG_NONE:
+                case global::Protocol.Common.PBBagType.BG_NONE:
                     ProtoWriter.WriteInt32((int)0, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_INVENTORY:
+                case global::Protocol.Common.PBBagType.BG_WEAPON:
                     ProtoWriter.WriteInt32((int)1, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_GUILD_WAREHOUSE:
+                case global::Protocol.Common.PBBagType.BG_ARMOR:
                     ProtoWriter.WriteInt32((int)2, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_RUNE_INVENTORY:
+                case global::Protocol.Common.PBBagType.BG_RUNE:
                     ProtoWriter.WriteInt32((int)3, (ProtoWriter)writer);
                     break;
-                case global::Protocol.Common.PBBagType.IDBAG_ITEM_INVENTORY:
+                case global::Protocol.Common.PBBagType.BG_CHARACTER:
                     ProtoWriter.WriteInt32((int)4, (ProtoWriter)writer);
                     break;
                 default:

@@ -73,14 +73,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
         if (rule.difficultySpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rule.difficulty, writer);
         }
 
         if (rule.rewardTypeSpecified)
         {
             Protocol.Common.PBRewardType rewardType = rule.rewardType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // The accepted list must match the read side. Adding a reward type means updating both
             // switches, or round trips fail.
             switch ((int)rewardType)
@@ -105,25 +105,25 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
         if (rule.rewardIdSpecified)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rule.rewardId, writer);
         }
 
         if (rule.itemGradeSpecified)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rule.itemGrade, writer);
         }
 
         if (rule.rewardAmountSpecified)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rule.rewardAmount, writer);
         }
 
         if (rule.displayOrderSpecified)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rule.displayOrder, writer);
         }
 
@@ -236,7 +236,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (grade.rankTypeSpecified)
         {
             Protocol.Common.PBRankType rankType = grade.rankType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch ((int)rankType)
             {
                 // Only 1 and 2 are valid, so 0, the enum default, throws when it is marked
@@ -253,7 +253,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
         if (grade.rankScoreSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(grade.rankScore, writer);
         }
 
@@ -271,13 +271,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
         if (grade.startValueSpecified)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(grade.startValue, writer);
         }
 
         if (grade.endValueSpecified)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(grade.endValue, writer);
         }
 
@@ -293,7 +293,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
         if (grade.leagueGradeSpecified)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(grade.leagueGrade, writer);
         }
 
@@ -412,7 +412,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
         if (rule.gradeSetNoSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rule.gradeSetNo, writer);
         }
 

@@ -17,10 +17,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
 			// Personal is written as 1. Renumbering the C# enum therefore does not change the wire
 			// format, but a new member must be added here and in Read.
 			switch(value) {
-				case Protocol.Common.PBRankType.Personal:
+				case Protocol.Common.PBRankType.RK_PERCENT:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Protocol.Common.PBRankType.Attack:
+				case Protocol.Common.PBRankType.RK_RANK:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -51,146 +51,146 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
 			// and SP is 1014. The order of the cases does not matter; only each pairing does. Read
 			// must use the same numbers, or values will decode to the wrong member or throw.
 			switch(value) {
-				case Protocol.Common.PBRewardType.Random:
+				case Protocol.Common.PBRewardType.RD_NONE:
 					// Random maps to 0, the protobuf default for an int. It is still written when
 					// rewardTypeSpecified is true, so an explicit Random differs on the wire from
 					// an unset field.
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Protocol.Common.PBRewardType.Unit:
+				case Protocol.Common.PBRewardType.RD_GOLD:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Protocol.Common.PBRewardType.Emoticon:
+				case Protocol.Common.PBRewardType.RD_DIAMOND:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Protocol.Common.PBRewardType.Talent:
+				case Protocol.Common.PBRewardType.RD_ITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Protocol.Common.PBRewardType.ChatFrame:
+				case Protocol.Common.PBRewardType.RD_FIGHTEREXP:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Protocol.Common.PBRewardType.RankingFrame:
+				case Protocol.Common.PBRewardType.RD_PVE_ENERGY:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case Protocol.Common.PBRewardType.RankingFrameAnimation:
+				case Protocol.Common.PBRewardType.RD_PVP_ENERGY:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case Protocol.Common.PBRewardType.ChatBubbleBase:
+				case Protocol.Common.PBRewardType.RD_PVP_POINT:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case Protocol.Common.PBRewardType.ChatBubbleAnimation:
+				case Protocol.Common.PBRewardType.RD_FRIEND_POINT:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case Protocol.Common.PBRewardType.Skin:
+				case Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case Protocol.Common.PBRewardType.Title:
+				case Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case Protocol.Common.PBRewardType.Channel:
+				case Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case Protocol.Common.PBRewardType.Weapon:
+				case Protocol.Common.PBRewardType.RD_HP:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case Protocol.Common.PBRewardType.Equipment:
+				case Protocol.Common.PBRewardType.RD_MP:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case Protocol.Common.PBRewardType.OpenShortsBox:
+				case Protocol.Common.PBRewardType.RD_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 					break;
-				case Protocol.Common.PBRewardType.OpenShirtsBox:
+				case Protocol.Common.PBRewardType.RD_RUNE:
 					ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 					break;
-				case Protocol.Common.PBRewardType.Gold:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1:
 					ProtoBuf.ProtoWriter.WriteInt32(1011, dest);
 					break;
-				case Protocol.Common.PBRewardType.Cash:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2:
 					ProtoBuf.ProtoWriter.WriteInt32(1012, dest);
 					break;
-				case Protocol.Common.PBRewardType.Experience:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3:
 					ProtoBuf.ProtoWriter.WriteInt32(1013, dest);
 					break;
-				case Protocol.Common.PBRewardType.SP:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4:
 					ProtoBuf.ProtoWriter.WriteInt32(1014, dest);
 					break;
 				// In the heart group the case order does not follow the numbers. ExpandHeart is
 				// 1034 and WeaponHeart is 1032. Keep each pairing, not the listing order.
-				case Protocol.Common.PBRewardType.NormalHeart:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2:
 					ProtoBuf.ProtoWriter.WriteInt32(1031, dest);
 					break;
-				case Protocol.Common.PBRewardType.ExpandHeart:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3:
 					ProtoBuf.ProtoWriter.WriteInt32(1034, dest);
 					break;
-				case Protocol.Common.PBRewardType.WeaponHeart:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3:
 					ProtoBuf.ProtoWriter.WriteInt32(1032, dest);
 					break;
-				case Protocol.Common.PBRewardType.EquipmentHeart:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4:
 					ProtoBuf.ProtoWriter.WriteInt32(1033, dest);
 					break;
-				case Protocol.Common.PBRewardType.PremiumHeart:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4:
 					ProtoBuf.ProtoWriter.WriteInt32(1035, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1:
 					ProtoBuf.ProtoWriter.WriteInt32(2011, dest);
 					break;
-				case Protocol.Common.PBRewardType.Rock:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2:
 					ProtoBuf.ProtoWriter.WriteInt32(2012, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key3:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3:
 					ProtoBuf.ProtoWriter.WriteInt32(2013, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key1:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4:
 					ProtoBuf.ProtoWriter.WriteInt32(2014, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key1OpenChance:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2:
 					ProtoBuf.ProtoWriter.WriteInt32(2031, dest);
 					break;
-				case Protocol.Common.PBRewardType.RockOpenChance:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3:
 					ProtoBuf.ProtoWriter.WriteInt32(2034, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key3OpenChance:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3:
 					ProtoBuf.ProtoWriter.WriteInt32(2032, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key11OpenChance:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4:
 					ProtoBuf.ProtoWriter.WriteInt32(2033, dest);
 					break;
-				case Protocol.Common.PBRewardType.Key31OpenChance:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4:
 					ProtoBuf.ProtoWriter.WriteInt32(2035, dest);
 					break;
 				// EquipmentColor is 5104, outside the 5031 to 5033 range that follows it. Do not
 				// "normalize" it to fit the run.
-				case Protocol.Common.PBRewardType.EquipmentColor:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET:
 					ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 					break;
-				case Protocol.Common.PBRewardType.EpicOpenItemColor1:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2:
 					ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 					break;
-				case Protocol.Common.PBRewardType.EpicOpenItemColor2:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3:
 					ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 					break;
-				case Protocol.Common.PBRewardType.EpicOpenItemColor3:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4:
 					ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 					break;
-				case Protocol.Common.PBRewardType.ItemPack:
+				case Protocol.Common.PBRewardType.RD_CHARACTER:
 					ProtoBuf.ProtoWriter.WriteInt32(6000, dest);
 					break;
-				case Protocol.Common.PBRewardType.SimpleWeapon:
+				case Protocol.Common.PBRewardType.RD_RED_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32(7000, dest);
 					break;
-				case Protocol.Common.PBRewardType.SimpleCannon:
+				case Protocol.Common.PBRewardType.RD_BLUE_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 					break;
-				case Protocol.Common.PBRewardType.SimpleOrb:
+				case Protocol.Common.PBRewardType.RD_BROWN_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 					break;
-				case Protocol.Common.PBRewardType.SimpleBooster:
+				case Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 					break;
-				case Protocol.Common.PBRewardType.SimpleUpgradeDevice:
+				case Protocol.Common.PBRewardType.RD_GREEN_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32(7004, dest);
 					break;
-				case Protocol.Common.PBRewardType.SimpleArmor:
+				case Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32(7005, dest);
 					break;
 				default:
@@ -256,8 +256,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
 					if(obj==null){obj=new Protocol.RuleSet.PBBattleRankRewardRule();ProtoBuf.ProtoReader.NoteObject(obj, source);}{
 						int value = source.ReadInt32();
 						switch(value) {
-							case 1: obj.rankType = Protocol.Common.PBRankType.Personal; break;
-							case 2: obj.rankType = Protocol.Common.PBRankType.Attack; break;
+							case 1: obj.rankType = Protocol.Common.PBRankType.RK_PERCENT; break;
+							case 2: obj.rankType = Protocol.Common.PBRankType.RK_RANK; break;
 							default:
 								// An out-of-range number throws instead of storing an undefined
 								// enum value. Unlike unknown field numbers, unknown enum values
@@ -295,51 +295,51 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
 						// wire value 1034 must decode to ExpandHeart, just as ExpandHeart encodes
 						// to 1034.
 						switch(value) {
-							case 0: obj.rewardType = Protocol.Common.PBRewardType.Random; break;
-							case 1: obj.rewardType = Protocol.Common.PBRewardType.Unit; break;
-							case 2: obj.rewardType = Protocol.Common.PBRewardType.Emoticon; break;
-							case 3: obj.rewardType = Protocol.Common.PBRewardType.Talent; break;
-							case 4: obj.rewardType = Protocol.Common.PBRewardType.ChatFrame; break;
-							case 5: obj.rewardType = Protocol.Common.PBRewardType.RankingFrame; break;
-							case 6: obj.rewardType = Protocol.Common.PBRewardType.RankingFrameAnimation; break;
-							case 7: obj.rewardType = Protocol.Common.PBRewardType.ChatBubbleBase; break;
-							case 8: obj.rewardType = Protocol.Common.PBRewardType.ChatBubbleAnimation; break;
-							case 9: obj.rewardType = Protocol.Common.PBRewardType.Skin; break;
-							case 10: obj.rewardType = Protocol.Common.PBRewardType.Title; break;
-							case 11: obj.rewardType = Protocol.Common.PBRewardType.Channel; break;
-							case 12: obj.rewardType = Protocol.Common.PBRewardType.Weapon; break;
-							case 13: obj.rewardType = Protocol.Common.PBRewardType.Equipment; break;
-							case 14: obj.rewardType = Protocol.Common.PBRewardType.OpenShortsBox; break;
-							case 15: obj.rewardType = Protocol.Common.PBRewardType.OpenShirtsBox; break;
-							case 1011: obj.rewardType = Protocol.Common.PBRewardType.Gold; break;
-							case 1012: obj.rewardType = Protocol.Common.PBRewardType.Cash; break;
-							case 1013: obj.rewardType = Protocol.Common.PBRewardType.Experience; break;
-							case 1014: obj.rewardType = Protocol.Common.PBRewardType.SP; break;
-							case 1031: obj.rewardType = Protocol.Common.PBRewardType.NormalHeart; break;
-							case 1034: obj.rewardType = Protocol.Common.PBRewardType.ExpandHeart; break;
-							case 1032: obj.rewardType = Protocol.Common.PBRewardType.WeaponHeart; break;
-							case 1033: obj.rewardType = Protocol.Common.PBRewardType.EquipmentHeart; break;
-							case 1035: obj.rewardType = Protocol.Common.PBRewardType.PremiumHeart; break;
-							case 2011: obj.rewardType = Protocol.Common.PBRewardType.Key; break;
-							case 2012: obj.rewardType = Protocol.Common.PBRewardType.Rock; break;
-							case 2013: obj.rewardType = Protocol.Common.PBRewardType.Key3; break;
-							case 2014: obj.rewardType = Protocol.Common.PBRewardType.Key1; break;
-							case 2031: obj.rewardType = Protocol.Common.PBRewardType.Key1OpenChance; break;
-							case 2034: obj.rewardType = Protocol.Common.PBRewardType.RockOpenChance; break;
-							case 2032: obj.rewardType = Protocol.Common.PBRewardType.Key3OpenChance; break;
-							case 2033: obj.rewardType = Protocol.Common.PBRewardType.Key11OpenChance; break;
-							case 2035: obj.rewardType = Protocol.Common.PBRewardType.Key31OpenChance; break;
-							case 5104: obj.rewardType = Protocol.Common.PBRewardType.EquipmentColor; break;
-							case 5031: obj.rewardType = Protocol.Common.PBRewardType.EpicOpenItemColor1; break;
-							case 5032: obj.rewardType = Protocol.Common.PBRewardType.EpicOpenItemColor2; break;
-							case 5033: obj.rewardType = Protocol.Common.PBRewardType.EpicOpenItemColor3; break;
-							case 6000: obj.rewardType = Protocol.Common.PBRewardType.ItemPack; break;
-							case 7000: obj.rewardType = Protocol.Common.PBRewardType.SimpleWeapon; break;
-							case 7001: obj.rewardType = Protocol.Common.PBRewardType.SimpleCannon; break;
-							case 7002: obj.rewardType = Protocol.Common.PBRewardType.SimpleOrb; break;
-							case 7003: obj.rewardType = Protocol.Common.PBRewardType.SimpleBooster; break;
-							case 7004: obj.rewardType = Protocol.Common.PBRewardType.SimpleUpgradeDevice; break;
-							case 7005: obj.rewardType = Protocol.Common.PBRewardType.SimpleArmor; break;
+							case 0: obj.rewardType = Protocol.Common.PBRewardType.RD_NONE; break;
+							case 1: obj.rewardType = Protocol.Common.PBRewardType.RD_GOLD; break;
+							case 2: obj.rewardType = Protocol.Common.PBRewardType.RD_DIAMOND; break;
+							case 3: obj.rewardType = Protocol.Common.PBRewardType.RD_ITEM; break;
+							case 4: obj.rewardType = Protocol.Common.PBRewardType.RD_FIGHTEREXP; break;
+							case 5: obj.rewardType = Protocol.Common.PBRewardType.RD_PVE_ENERGY; break;
+							case 6: obj.rewardType = Protocol.Common.PBRewardType.RD_PVP_ENERGY; break;
+							case 7: obj.rewardType = Protocol.Common.PBRewardType.RD_PVP_POINT; break;
+							case 8: obj.rewardType = Protocol.Common.PBRewardType.RD_FRIEND_POINT; break;
+							case 9: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM; break;
+							case 10: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM; break;
+							case 11: obj.rewardType = Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM; break;
+							case 12: obj.rewardType = Protocol.Common.PBRewardType.RD_HP; break;
+							case 13: obj.rewardType = Protocol.Common.PBRewardType.RD_MP; break;
+							case 14: obj.rewardType = Protocol.Common.PBRewardType.RD_GROUP; break;
+							case 15: obj.rewardType = Protocol.Common.PBRewardType.RD_RUNE; break;
+							case 1011: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1; break;
+							case 1012: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2; break;
+							case 1013: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3; break;
+							case 1014: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4; break;
+							case 1031: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2; break;
+							case 1034: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3; break;
+							case 1032: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3; break;
+							case 1033: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4; break;
+							case 1035: obj.rewardType = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4; break;
+							case 2011: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1; break;
+							case 2012: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2; break;
+							case 2013: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3; break;
+							case 2014: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4; break;
+							case 2031: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2; break;
+							case 2034: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3; break;
+							case 2032: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3; break;
+							case 2033: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4; break;
+							case 2035: obj.rewardType = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4; break;
+							case 5104: obj.rewardType = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET; break;
+							case 5031: obj.rewardType = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2; break;
+							case 5032: obj.rewardType = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3; break;
+							case 5033: obj.rewardType = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4; break;
+							case 6000: obj.rewardType = Protocol.Common.PBRewardType.RD_CHARACTER; break;
+							case 7000: obj.rewardType = Protocol.Common.PBRewardType.RD_RED_CAPSULE; break;
+							case 7001: obj.rewardType = Protocol.Common.PBRewardType.RD_BLUE_CAPSULE; break;
+							case 7002: obj.rewardType = Protocol.Common.PBRewardType.RD_BROWN_CAPSULE; break;
+							case 7003: obj.rewardType = Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE; break;
+							case 7004: obj.rewardType = Protocol.Common.PBRewardType.RD_GREEN_CAPSULE; break;
+							case 7005: obj.rewardType = Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE; break;
 							default:
 								source.ThrowEnumException(typeof(Protocol.Common.PBRewardType), value);
 								break;
@@ -509,40 +509,40 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
 			// PBStageType wire values run from 1 to 12 with no 0. Any member outside this list
 			// throws here, after header 12 has already been written.
 			switch(value) {
-				case Protocol.Common.PBStageType.Base:
+				case Protocol.Common.PBStageType.ST_NORMAL:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Protocol.Common.PBStageType.Attack:
+				case Protocol.Common.PBStageType.ST_BOSS:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Protocol.Common.PBStageType.Battle:
+				case Protocol.Common.PBStageType.ST_WEEK:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Protocol.Common.PBStageType.Hatch:
+				case Protocol.Common.PBStageType.ST_TIMEATTACK:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Protocol.Common.PBStageType.IGC:
+				case Protocol.Common.PBStageType.ST_TIMEATTACK_OFFENSE:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case Protocol.Common.PBStageType.GrowthFUN:
+				case Protocol.Common.PBStageType.ST_SURVIVAL:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case Protocol.Common.PBStageType.Consume:
+				case Protocol.Common.PBStageType.ST_SURVIVAL_DEFENSE:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case Protocol.Common.PBStageType.ConsumeAttack:
+				case Protocol.Common.PBStageType.ST_STORY:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case Protocol.Common.PBStageType.BattleAttack:
+				case Protocol.Common.PBStageType.ST_HERO:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case Protocol.Common.PBStageType.TotalPVP:
+				case Protocol.Common.PBStageType.ST_RIVAL:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case Protocol.Common.PBStageType.CoFarm:
+				case Protocol.Common.PBStageType.ST_EVENT_RANKING:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case Protocol.Common.PBStageType.GuildMonster:
+				case Protocol.Common.PBStageType.ST_EVENT_SIMPLE:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
 				default:
@@ -579,10 +579,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
 			// Normal and GuildMonster are written as 1 and 2. PBStageType also has a GuildMonster
 			// member, but it is a different enum with its own number, 12.
 			switch(value) {
-				case Protocol.Common.PBBattleType.Normal:
+				case Protocol.Common.PBBattleType.BT_SINGLE:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Protocol.Common.PBBattleType.GuildMonster:
+				case Protocol.Common.PBBattleType.BT_TEAM:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:

@@ -224,40 +224,40 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					pBStageType = Protocol.Common.PBStageType.HUNT_STAGE;
+					pBStageType = Protocol.Common.PBStageType.ST_NORMAL;
 					break;
 				case 2:
-					pBStageType = Protocol.Common.PBStageType.STAGE2;
+					pBStageType = Protocol.Common.PBStageType.ST_BOSS;
 					break;
 				case 3:
-					pBStageType = Protocol.Common.PBStageType.STAGE3;
+					pBStageType = Protocol.Common.PBStageType.ST_WEEK;
 					break;
 				case 4:
-					pBStageType = Protocol.Common.PBStageType.STAGExx4;
+					pBStageType = Protocol.Common.PBStageType.ST_TIMEATTACK;
 					break;
 				case 5:
-					pBStageType = Protocol.Common.PBStageType.STAGE5;
+					pBStageType = Protocol.Common.PBStageType.ST_TIMEATTACK_OFFENSE;
 					break;
 				case 6:
-					pBStageType = Protocol.Common.PBStageType.STAGExx6;
+					pBStageType = Protocol.Common.PBStageType.ST_SURVIVAL;
 					break;
 				case 7:
-					pBStageType = Protocol.Common.PBStageType.STAGE7;
+					pBStageType = Protocol.Common.PBStageType.ST_SURVIVAL_DEFENSE;
 					break;
 				case 8:
-					pBStageType = Protocol.Common.PBStageType.EVENT_STAGE;
+					pBStageType = Protocol.Common.PBStageType.ST_STORY;
 					break;
 				case 9:
-					pBStageType = Protocol.Common.PBStageType.CENTRALIZE_STAGE;
+					pBStageType = Protocol.Common.PBStageType.ST_HERO;
 					break;
 				case 10:
-					pBStageType = Protocol.Common.PBStageType.STAGE1000;
+					pBStageType = Protocol.Common.PBStageType.ST_RIVAL;
 					break;
 				case 11:
-					pBStageType = Protocol.Common.PBStageType.STAGE11;
+					pBStageType = Protocol.Common.PBStageType.ST_EVENT_RANKING;
 					break;
 				case 12:
-					pBStageType = Protocol.Common.PBStageType.TUTORIAL_STAGE;
+					pBStageType = Protocol.Common.PBStageType.ST_EVENT_SIMPLE;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Protocol.Common.PBStageType), num2);
@@ -337,10 +337,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				switch (num5)
 				{
 				case 1:
-					pBBattleType = Protocol.Common.PBBattleType.TIME_LIMIT;
+					pBBattleType = Protocol.Common.PBBattleType.BT_SINGLE;
 					break;
 				case 2:
-					pBBattleType = Protocol.Common.PBBattleType.TURN_LIMIT;
+					pBBattleType = Protocol.Common.PBBattleType.BT_TEAM;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Protocol.Common.PBBattleType), num5);
@@ -638,19 +638,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			// needs a case here.
 			switch (pBSpawnType)
 			{
-			case Protocol.Common.PBSpawnType.ENEMY:
+			case Protocol.Common.PBSpawnType.SP_PRE:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Protocol.Common.PBSpawnType.OWN:
+			case Protocol.Common.PBSpawnType.SP_RANGERECOGNIZE:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case Protocol.Common.PBSpawnType.TOGETHER:
+			case Protocol.Common.PBSpawnType.SP_ORDER:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case Protocol.Common.PBSpawnType.EXCLUDE_OWNER:
+			case Protocol.Common.PBSpawnType.SP_OBJECT:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case Protocol.Common.PBSpawnType.ENEMY_TARGET:
+			case Protocol.Common.PBSpawnType.SP_TRAP:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
 			default:
@@ -666,16 +666,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			// Formation types map to 1 to 4; NONE goes out as 1, not 0.
 			switch (pBFormationType)
 			{
-			case Protocol.Common.PBFormationType.NONE:
+			case Protocol.Common.PBFormationType.FM_RANDOM:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Protocol.Common.PBFormationType.RECTANGLE:
+			case Protocol.Common.PBFormationType.FM_ONE:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case Protocol.Common.PBFormationType.CIRCLE:
+			case Protocol.Common.PBFormationType.FM_TWO:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case Protocol.Common.PBFormationType.THREE_PEOPLE:
+			case Protocol.Common.PBFormationType.FM_THREE:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -697,10 +697,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			// Respawn types map to 1 (INTERVAL) and 2 (AFTER_DEATH).
 			switch (pBRespawnType)
 			{
-			case Protocol.Common.PBRespawnType.INTERVAL:
+			case Protocol.Common.PBRespawnType.RT_NORMAL:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Protocol.Common.PBRespawnType.AFTER_DEATH:
+			case Protocol.Common.PBRespawnType.RT_RANDOM:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:

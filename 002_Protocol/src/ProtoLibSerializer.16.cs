@@ -29,13 +29,13 @@ public sealed partial class ProtoLibSerializer : TypeModel {
 			// the switch in Read exactly or values shift on the round trip.
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch(obj.tendencyType) {
-				case Protocol.Common.PBTendencyType.PBTendencyTypeNone:
+				case Protocol.Common.PBTendencyType.TE_POW:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Protocol.Common.PBTendencyType.PBTendencyTypeRed:
+				case Protocol.Common.PBTendencyType.TE_AGI:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Protocol.Common.PBTendencyType.PBTendencyTypeBlue:
+				case Protocol.Common.PBTendencyType.TE_INT:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -92,191 +92,191 @@ public sealed partial class ProtoLibSerializer : TypeModel {
 				// example, Mhp is written as 2 and Wamp as 101. This table must stay identical to
 				// both switches in Read.
 				Protocol.Common.PBStatType stat = vals[i9];
-				if(stat == Protocol.Common.PBStatType.PBStatTypeNone) {
+				if(stat == Protocol.Common.PBStatType.SA_HEALTH) {
 					ProtoWriter.WriteInt32(1, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMhp) {
+				if(stat == Protocol.Common.PBStatType.SA_MANA) {
 					ProtoWriter.WriteInt32(2, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMatk) {
+				if(stat == Protocol.Common.PBStatType.SA_MANA_USE) {
 					ProtoWriter.WriteInt32(3, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMdef) {
+				if(stat == Protocol.Common.PBStatType.SA_ATTACK_POWER) {
 					ProtoWriter.WriteInt32(4, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMcri) {
+				if(stat == Protocol.Common.PBStatType.SA_ATTACK_RANGE) {
 					ProtoWriter.WriteInt32(5, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMcrid) {
+				if(stat == Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP) {
 					ProtoWriter.WriteInt32(6, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeAbs) {
+				if(stat == Protocol.Common.PBStatType.SA_MOVE_SPEED) {
 					ProtoWriter.WriteInt32(7, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeRgn) {
+				if(stat == Protocol.Common.PBStatType.SA_MOVE_SPEED_UP) {
 					ProtoWriter.WriteInt32(8, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeHl) {
+				if(stat == Protocol.Common.PBStatType.SA_ARMOR) {
 					ProtoWriter.WriteInt32(9, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeHs) {
+				if(stat == Protocol.Common.PBStatType.SA_CRITICAL_RATE) {
 					ProtoWriter.WriteInt32(10, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBatk) {
+				if(stat == Protocol.Common.PBStatType.SA_SIGHT) {
 					ProtoWriter.WriteInt32(11, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBdef) {
+				if(stat == Protocol.Common.PBStatType.SA_HEALTH_RECOVERY) {
 					ProtoWriter.WriteInt32(12, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBcri) {
+				if(stat == Protocol.Common.PBStatType.SA_LIFE_STEAL) {
 					ProtoWriter.WriteInt32(13, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBcrid) {
+				if(stat == Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE) {
 					ProtoWriter.WriteInt32(14, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBrgn) {
+				if(stat == Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE) {
 					ProtoWriter.WriteInt32(15, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBhl) {
+				if(stat == Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER) {
 					ProtoWriter.WriteInt32(16, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBhs) {
+				if(stat == Protocol.Common.PBStatType.SA_FIRE_ARMOR) {
 					ProtoWriter.WriteInt32(17, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMabs) {
+				if(stat == Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER) {
 					ProtoWriter.WriteInt32(18, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMrecv) {
+				if(stat == Protocol.Common.PBStatType.SA_ICE_ARMOR) {
 					ProtoWriter.WriteInt32(19, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMacc) {
+				if(stat == Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER) {
 					ProtoWriter.WriteInt32(20, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMeva) {
+				if(stat == Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR) {
 					ProtoWriter.WriteInt32(21, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMamp) {
+				if(stat == Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER) {
 					ProtoWriter.WriteInt32(22, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeHamp) {
+				if(stat == Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR) {
 					ProtoWriter.WriteInt32(23, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMspd) {
+				if(stat == Protocol.Common.PBStatType.SA_COOLTIME_REDUCE) {
 					ProtoWriter.WriteInt32(24, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMacs) {
+				if(stat == Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE) {
 					ProtoWriter.WriteInt32(25, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBabs) {
+				if(stat == Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE) {
 					ProtoWriter.WriteInt32(26, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBrecv) {
+				if(stat == Protocol.Common.PBStatType.SA_EVASION_RATE) {
 					ProtoWriter.WriteInt32(27, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBacc) {
+				if(stat == Protocol.Common.PBStatType.SA_PIERCING_RATE) {
 					ProtoWriter.WriteInt32(28, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBeva) {
+				if(stat == Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE) {
 					ProtoWriter.WriteInt32(29, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBamp) {
+				if(stat == Protocol.Common.PBStatType.SA_MANA_RECOVERY) {
 					ProtoWriter.WriteInt32(30, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBava) {
+				if(stat == Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE) {
 					ProtoWriter.WriteInt32(31, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBhamp) {
+				if(stat == Protocol.Common.PBStatType.SA_MANA_STEAL) {
 					ProtoWriter.WriteInt32(32, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBeap) {
+				if(stat == Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE) {
 					ProtoWriter.WriteInt32(33, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBascd) {
+				if(stat == Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE) {
 					ProtoWriter.WriteInt32(34, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBscd) {
+				if(stat == Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE) {
 					ProtoWriter.WriteInt32(35, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeBvc) {
+				if(stat == Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE) {
 					ProtoWriter.WriteInt32(36, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeMspdbrk) {
+				if(stat == Protocol.Common.PBStatType.SA_MANA_DAMAGED) {
 					ProtoWriter.WriteInt32(37, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeWamp) {
+				if(stat == Protocol.Common.PBStatType.SA_HEALTH_UP) {
 					ProtoWriter.WriteInt32(101, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeEly) {
+				if(stat == Protocol.Common.PBStatType.SA_MANA_UP) {
 					ProtoWriter.WriteInt32(102, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeHmacs) {
+				if(stat == Protocol.Common.PBStatType.SA_ATTACK_POWER_UP) {
 					ProtoWriter.WriteInt32(103, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurmamp) {
+				if(stat == Protocol.Common.PBStatType.SA_ATTACK_SPEED) {
 					ProtoWriter.WriteInt32(104, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurmmacs) {
+				if(stat == Protocol.Common.PBStatType.SA_ARMOR_UP) {
 					ProtoWriter.WriteInt32(105, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurvamp) {
+				if(stat == Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP) {
 					ProtoWriter.WriteInt32(106, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurvmacs) {
+				if(stat == Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP) {
 					ProtoWriter.WriteInt32(107, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurhamp) {
+				if(stat == Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE) {
 					ProtoWriter.WriteInt32(201, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurebamp) {
+				if(stat == Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE) {
 					ProtoWriter.WriteInt32(202, dest);
 					continue;
 				}
-				if(stat == Protocol.Common.PBStatType.PBStatTypeSurvvc) {
+				if(stat == Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE) {
 					ProtoWriter.WriteInt32(203, dest);
 					continue;
 				}
@@ -330,9 +330,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
 					// throw instead of being stored.
 					num = source.ReadInt32();
 					switch(num) {
-						case 1: pbt1 = Protocol.Common.PBTendencyType.PBTendencyTypeNone; break;
-						case 2: pbt1 = Protocol.Common.PBTendencyType.PBTendencyTypeRed; break;
-						case 3: pbt1 = Protocol.Common.PBTendencyType.PBTendencyTypeBlue; break;
+						case 1: pbt1 = Protocol.Common.PBTendencyType.TE_POW; break;
+						case 2: pbt1 = Protocol.Common.PBTendencyType.TE_AGI; break;
+						case 3: pbt1 = Protocol.Common.PBTendencyType.TE_INT; break;
 						default: source.ThrowEnumException(typeof(Protocol.Common.PBTendencyType), num); break;
 					}
 					obj.tendencyType = pbt1;
@@ -402,53 +402,53 @@ public sealed partial class ProtoLibSerializer : TypeModel {
 						while(ProtoReader.HasSubValue(WireType.Variant, source)) {
 							num = source.ReadInt32();
 							switch(num) {
-								case 1: pbt3 = Protocol.Common.PBStatType.PBStatTypeNone; break;
-								case 2: pbt3 = Protocol.Common.PBStatType.PBStatTypeMhp; break;
-								case 3: pbt3 = Protocol.Common.PBStatType.PBStatTypeMatk; break;
-								case 4: pbt3 = Protocol.Common.PBStatType.PBStatTypeMdef; break;
-								case 5: pbt3 = Protocol.Common.PBStatType.PBStatTypeMcri; break;
-								case 6: pbt3 = Protocol.Common.PBStatType.PBStatTypeMcrid; break;
-								case 7: pbt3 = Protocol.Common.PBStatType.PBStatTypeAbs; break;
-								case 8: pbt3 = Protocol.Common.PBStatType.PBStatTypeRgn; break;
-								case 9: pbt3 = Protocol.Common.PBStatType.PBStatTypeHl; break;
-								case 10: pbt3 = Protocol.Common.PBStatType.PBStatTypeHs; break;
-								case 11: pbt3 = Protocol.Common.PBStatType.PBStatTypeBatk; break;
-								case 12: pbt3 = Protocol.Common.PBStatType.PBStatTypeBdef; break;
-								case 13: pbt3 = Protocol.Common.PBStatType.PBStatTypeBcri; break;
-								case 14: pbt3 = Protocol.Common.PBStatType.PBStatTypeBcrid; break;
-								case 15: pbt3 = Protocol.Common.PBStatType.PBStatTypeBrgn; break;
-								case 16: pbt3 = Protocol.Common.PBStatType.PBStatTypeBhl; break;
-								case 17: pbt3 = Protocol.Common.PBStatType.PBStatTypeBhs; break;
-								case 18: pbt3 = Protocol.Common.PBStatType.PBStatTypeMabs; break;
-								case 19: pbt3 = Protocol.Common.PBStatType.PBStatTypeMrecv; break;
-								case 20: pbt3 = Protocol.Common.PBStatType.PBStatTypeMacc; break;
-								case 21: pbt3 = Protocol.Common.PBStatType.PBStatTypeMeva; break;
-								case 22: pbt3 = Protocol.Common.PBStatType.PBStatTypeMamp; break;
-								case 23: pbt3 = Protocol.Common.PBStatType.PBStatTypeHamp; break;
-								case 24: pbt3 = Protocol.Common.PBStatType.PBStatTypeMspd; break;
-								case 25: pbt3 = Protocol.Common.PBStatType.PBStatTypeMacs; break;
-								case 26: pbt3 = Protocol.Common.PBStatType.PBStatTypeBabs; break;
-								case 27: pbt3 = Protocol.Common.PBStatType.PBStatTypeBrecv; break;
-								case 28: pbt3 = Protocol.Common.PBStatType.PBStatTypeBacc; break;
-								case 29: pbt3 = Protocol.Common.PBStatType.PBStatTypeBeva; break;
-								case 30: pbt3 = Protocol.Common.PBStatType.PBStatTypeBamp; break;
-								case 31: pbt3 = Protocol.Common.PBStatType.PBStatTypeBava; break;
-								case 32: pbt3 = Protocol.Common.PBStatType.PBStatTypeBhamp; break;
-								case 33: pbt3 = Protocol.Common.PBStatType.PBStatTypeBeap; break;
-								case 34: pbt3 = Protocol.Common.PBStatType.PBStatTypeBascd; break;
-								case 35: pbt3 = Protocol.Common.PBStatType.PBStatTypeBscd; break;
-								case 36: pbt3 = Protocol.Common.PBStatType.PBStatTypeBvc; break;
-								case 37: pbt3 = Protocol.Common.PBStatType.PBStatTypeMspdbrk; break;
-								case 101: pbt3 = Protocol.Common.PBStatType.PBStatTypeWamp; break;
-								case 102: pbt3 = Protocol.Common.PBStatType.PBStatTypeEly; break;
-								case 103: pbt3 = Protocol.Common.PBStatType.PBStatTypeHmacs; break;
-								case 104: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurmamp; break;
-								case 105: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurmmacs; break;
-								case 106: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurvamp; break;
-								case 107: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurvmacs; break;
-								case 201: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurhamp; break;
-								case 202: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurebamp; break;
-								case 203: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurvvc; break;
+								case 1: pbt3 = Protocol.Common.PBStatType.SA_HEALTH; break;
+								case 2: pbt3 = Protocol.Common.PBStatType.SA_MANA; break;
+								case 3: pbt3 = Protocol.Common.PBStatType.SA_MANA_USE; break;
+								case 4: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_POWER; break;
+								case 5: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_RANGE; break;
+								case 6: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP; break;
+								case 7: pbt3 = Protocol.Common.PBStatType.SA_MOVE_SPEED; break;
+								case 8: pbt3 = Protocol.Common.PBStatType.SA_MOVE_SPEED_UP; break;
+								case 9: pbt3 = Protocol.Common.PBStatType.SA_ARMOR; break;
+								case 10: pbt3 = Protocol.Common.PBStatType.SA_CRITICAL_RATE; break;
+								case 11: pbt3 = Protocol.Common.PBStatType.SA_SIGHT; break;
+								case 12: pbt3 = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY; break;
+								case 13: pbt3 = Protocol.Common.PBStatType.SA_LIFE_STEAL; break;
+								case 14: pbt3 = Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE; break;
+								case 15: pbt3 = Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE; break;
+								case 16: pbt3 = Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER; break;
+								case 17: pbt3 = Protocol.Common.PBStatType.SA_FIRE_ARMOR; break;
+								case 18: pbt3 = Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER; break;
+								case 19: pbt3 = Protocol.Common.PBStatType.SA_ICE_ARMOR; break;
+								case 20: pbt3 = Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER; break;
+								case 21: pbt3 = Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR; break;
+								case 22: pbt3 = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER; break;
+								case 23: pbt3 = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR; break;
+								case 24: pbt3 = Protocol.Common.PBStatType.SA_COOLTIME_REDUCE; break;
+								case 25: pbt3 = Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE; break;
+								case 26: pbt3 = Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE; break;
+								case 27: pbt3 = Protocol.Common.PBStatType.SA_EVASION_RATE; break;
+								case 28: pbt3 = Protocol.Common.PBStatType.SA_PIERCING_RATE; break;
+								case 29: pbt3 = Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE; break;
+								case 30: pbt3 = Protocol.Common.PBStatType.SA_MANA_RECOVERY; break;
+								case 31: pbt3 = Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE; break;
+								case 32: pbt3 = Protocol.Common.PBStatType.SA_MANA_STEAL; break;
+								case 33: pbt3 = Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE; break;
+								case 34: pbt3 = Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE; break;
+								case 35: pbt3 = Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE; break;
+								case 36: pbt3 = Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE; break;
+								case 37: pbt3 = Protocol.Common.PBStatType.SA_MANA_DAMAGED; break;
+								case 101: pbt3 = Protocol.Common.PBStatType.SA_HEALTH_UP; break;
+								case 102: pbt3 = Protocol.Common.PBStatType.SA_MANA_UP; break;
+								case 103: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_POWER_UP; break;
+								case 104: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_SPEED; break;
+								case 105: pbt3 = Protocol.Common.PBStatType.SA_ARMOR_UP; break;
+								case 106: pbt3 = Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP; break;
+								case 107: pbt3 = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP; break;
+								case 201: pbt3 = Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE; break;
+								case 202: pbt3 = Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE; break;
+								case 203: pbt3 = Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE; break;
 								// An unknown stat number aborts the whole read. It is not skipped,
 								// so data sent with a newer stat table cannot be loaded here.
 								default: source.ThrowEnumException(typeof(Protocol.Common.PBStatType), num); break;
@@ -464,53 +464,53 @@ public sealed partial class ProtoLibSerializer : TypeModel {
 						do {
 							num = source.ReadInt32();
 							switch(num) {
-								case 1: pbt3 = Protocol.Common.PBStatType.PBStatTypeNone; break;
-								case 2: pbt3 = Protocol.Common.PBStatType.PBStatTypeMhp; break;
-								case 3: pbt3 = Protocol.Common.PBStatType.PBStatTypeMatk; break;
-								case 4: pbt3 = Protocol.Common.PBStatType.PBStatTypeMdef; break;
-								case 5: pbt3 = Protocol.Common.PBStatType.PBStatTypeMcri; break;
-								case 6: pbt3 = Protocol.Common.PBStatType.PBStatTypeMcrid; break;
-								case 7: pbt3 = Protocol.Common.PBStatType.PBStatTypeAbs; break;
-								case 8: pbt3 = Protocol.Common.PBStatType.PBStatTypeRgn; break;
-								case 9: pbt3 = Protocol.Common.PBStatType.PBStatTypeHl; break;
-								case 10: pbt3 = Protocol.Common.PBStatType.PBStatTypeHs; break;
-								case 11: pbt3 = Protocol.Common.PBStatType.PBStatTypeBatk; break;
-								case 12: pbt3 = Protocol.Common.PBStatType.PBStatTypeBdef; break;
-								case 13: pbt3 = Protocol.Common.PBStatType.PBStatTypeBcri; break;
-								case 14: pbt3 = Protocol.Common.PBStatType.PBStatTypeBcrid; break;
-								case 15: pbt3 = Protocol.Common.PBStatType.PBStatTypeBrgn; break;
-								case 16: pbt3 = Protocol.Common.PBStatType.PBStatTypeBhl; break;
-								case 17: pbt3 = Protocol.Common.PBStatType.PBStatTypeBhs; break;
-								case 18: pbt3 = Protocol.Common.PBStatType.PBStatTypeMabs; break;
-								case 19: pbt3 = Protocol.Common.PBStatType.PBStatTypeMrecv; break;
-								case 20: pbt3 = Protocol.Common.PBStatType.PBStatTypeMacc; break;
-								case 21: pbt3 = Protocol.Common.PBStatType.PBStatTypeMeva; break;
-								case 22: pbt3 = Protocol.Common.PBStatType.PBStatTypeMamp; break;
-								case 23: pbt3 = Protocol.Common.PBStatType.PBStatTypeHamp; break;
-								case 24: pbt3 = Protocol.Common.PBStatType.PBStatTypeMspd; break;
-								case 25: pbt3 = Protocol.Common.PBStatType.PBStatTypeMacs; break;
-								case 26: pbt3 = Protocol.Common.PBStatType.PBStatTypeBabs; break;
-								case 27: pbt3 = Protocol.Common.PBStatType.PBStatTypeBrecv; break;
-								case 28: pbt3 = Protocol.Common.PBStatType.PBStatTypeBacc; break;
-								case 29: pbt3 = Protocol.Common.PBStatType.PBStatTypeBeva; break;
-								case 30: pbt3 = Protocol.Common.PBStatType.PBStatTypeBamp; break;
-								case 31: pbt3 = Protocol.Common.PBStatType.PBStatTypeBava; break;
-								case 32: pbt3 = Protocol.Common.PBStatType.PBStatTypeBhamp; break;
-								case 33: pbt3 = Protocol.Common.PBStatType.PBStatTypeBeap; break;
-								case 34: pbt3 = Protocol.Common.PBStatType.PBStatTypeBascd; break;
-								case 35: pbt3 = Protocol.Common.PBStatType.PBStatTypeBscd; break;
-								case 36: pbt3 = Protocol.Common.PBStatType.PBStatTypeBvc; break;
-								case 37: pbt3 = Protocol.Common.PBStatType.PBStatTypeMspdbrk; break;
-								case 101: pbt3 = Protocol.Common.PBStatType.PBStatTypeWamp; break;
-								case 102: pbt3 = Protocol.Common.PBStatType.PBStatTypeEly; break;
-								case 103: pbt3 = Protocol.Common.PBStatType.PBStatTypeHmacs; break;
-								case 104: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurmamp; break;
-								case 105: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurmmacs; break;
-								case 106: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurvamp; break;
-								case 107: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurvmacs; break;
-								case 201: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurhamp; break;
-								case 202: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurebamp; break;
-								case 203: pbt3 = Protocol.Common.PBStatType.PBStatTypeSurvvc; break;
+								case 1: pbt3 = Protocol.Common.PBStatType.SA_HEALTH; break;
+								case 2: pbt3 = Protocol.Common.PBStatType.SA_MANA; break;
+								case 3: pbt3 = Protocol.Common.PBStatType.SA_MANA_USE; break;
+								case 4: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_POWER; break;
+								case 5: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_RANGE; break;
+								case 6: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP; break;
+								case 7: pbt3 = Protocol.Common.PBStatType.SA_MOVE_SPEED; break;
+								case 8: pbt3 = Protocol.Common.PBStatType.SA_MOVE_SPEED_UP; break;
+								case 9: pbt3 = Protocol.Common.PBStatType.SA_ARMOR; break;
+								case 10: pbt3 = Protocol.Common.PBStatType.SA_CRITICAL_RATE; break;
+								case 11: pbt3 = Protocol.Common.PBStatType.SA_SIGHT; break;
+								case 12: pbt3 = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY; break;
+								case 13: pbt3 = Protocol.Common.PBStatType.SA_LIFE_STEAL; break;
+								case 14: pbt3 = Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE; break;
+								case 15: pbt3 = Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE; break;
+								case 16: pbt3 = Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER; break;
+								case 17: pbt3 = Protocol.Common.PBStatType.SA_FIRE_ARMOR; break;
+								case 18: pbt3 = Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER; break;
+								case 19: pbt3 = Protocol.Common.PBStatType.SA_ICE_ARMOR; break;
+								case 20: pbt3 = Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER; break;
+								case 21: pbt3 = Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR; break;
+								case 22: pbt3 = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER; break;
+								case 23: pbt3 = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR; break;
+								case 24: pbt3 = Protocol.Common.PBStatType.SA_COOLTIME_REDUCE; break;
+								case 25: pbt3 = Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE; break;
+								case 26: pbt3 = Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE; break;
+								case 27: pbt3 = Protocol.Common.PBStatType.SA_EVASION_RATE; break;
+								case 28: pbt3 = Protocol.Common.PBStatType.SA_PIERCING_RATE; break;
+								case 29: pbt3 = Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE; break;
+								case 30: pbt3 = Protocol.Common.PBStatType.SA_MANA_RECOVERY; break;
+								case 31: pbt3 = Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE; break;
+								case 32: pbt3 = Protocol.Common.PBStatType.SA_MANA_STEAL; break;
+								case 33: pbt3 = Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE; break;
+								case 34: pbt3 = Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE; break;
+								case 35: pbt3 = Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE; break;
+								case 36: pbt3 = Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE; break;
+								case 37: pbt3 = Protocol.Common.PBStatType.SA_MANA_DAMAGED; break;
+								case 101: pbt3 = Protocol.Common.PBStatType.SA_HEALTH_UP; break;
+								case 102: pbt3 = Protocol.Common.PBStatType.SA_MANA_UP; break;
+								case 103: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_POWER_UP; break;
+								case 104: pbt3 = Protocol.Common.PBStatType.SA_ATTACK_SPEED; break;
+								case 105: pbt3 = Protocol.Common.PBStatType.SA_ARMOR_UP; break;
+								case 106: pbt3 = Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP; break;
+								case 107: pbt3 = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP; break;
+								case 201: pbt3 = Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE; break;
+								case 202: pbt3 = Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE; break;
+								case 203: pbt3 = Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE; break;
 								default: source.ThrowEnumException(typeof(Protocol.Common.PBStatType), num); break;
 							}
 							leaderStats.Add(pbt3);

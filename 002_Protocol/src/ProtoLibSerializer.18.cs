@@ -97,43 +97,43 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     // These wire numbers are mapped by name, so the enum's numbers for them may
                     // differ from what is sent on the wire.
                     case 101:
-                        statType = PBStatType.PBStatType_HpPer;
+                        statType = PBStatType.SA_HEALTH_UP;
                         break;
 
                     case 102:
-                        statType = PBStatType.PBStatType_AttackPowerPer;
+                        statType = PBStatType.SA_MANA_UP;
                         break;
 
                     case 103:
-                        statType = PBStatType.PBStatType_ArmorPer;
+                        statType = PBStatType.SA_ATTACK_POWER_UP;
                         break;
 
                     case 104:
-                        statType = PBStatType.PBStatType_CriticalRatePer;
+                        statType = PBStatType.SA_ATTACK_SPEED;
                         break;
 
                     case 105:
-                        statType = PBStatType.PBStatType_MoveSpeedPer;
+                        statType = PBStatType.SA_ARMOR_UP;
                         break;
 
                     case 106:
-                        statType = PBStatType.PBStatType_ManaPer;
+                        statType = PBStatType.SA_CRITICAL_RATE_UP;
                         break;
 
                     case 107:
-                        statType = PBStatType.PBStatType_SightPer;
+                        statType = PBStatType.SA_HEALTH_RECOVERY_UP;
                         break;
 
                     case 201:
-                        statType = PBStatType.PBStatType_HpMul;
+                        statType = PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE;
                         break;
 
                     case 202:
-                        statType = PBStatType.PBStatType_MoveSpeedDiv;
+                        statType = PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE;
                         break;
 
                     case 203:
-                        statType = PBStatType.PBStatType_VampPer;
+                        statType = PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE;
                         break;
 
                     // Rejects values outside the defined set. The item keeps whatever it held
@@ -526,31 +526,31 @@ public sealed partial class ProtoLibSerializer : TypeModel
             {
                 // Unknown, which is 0, is still written whenever capsuleTypeSpecified is true.
                 // Being unset is shown by the flag, not by a zero value.
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_Unknown:
+                case PBTrainingCapsuleType.TC_UNKNOWN:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_Strength:
+                case PBTrainingCapsuleType.TC_RED_CAPSULE:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_Defence:
+                case PBTrainingCapsuleType.TC_BLUE_CAPSULE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_ManaIntensity:
+                case PBTrainingCapsuleType.TC_BROWN_CAPSULE:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_Mentality:
+                case PBTrainingCapsuleType.TC_YELLOW_CAPSULE:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
 
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_Vitality:
+                case PBTrainingCapsuleType.TC_GREEN_CAPSULE:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case PBTrainingCapsuleType.PBTrainingCapsuleType_Agility:
+                case PBTrainingCapsuleType.TC_PURPLE_CAPSULE:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
 
@@ -599,31 +599,31 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (value)
                 {
                     case 0:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_Unknown;
+                        capsuleType = PBTrainingCapsuleType.TC_UNKNOWN;
                         break;
 
                     case 1:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_Strength;
+                        capsuleType = PBTrainingCapsuleType.TC_RED_CAPSULE;
                         break;
 
                     case 2:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_Defence;
+                        capsuleType = PBTrainingCapsuleType.TC_BLUE_CAPSULE;
                         break;
 
                     case 3:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_ManaIntensity;
+                        capsuleType = PBTrainingCapsuleType.TC_BROWN_CAPSULE;
                         break;
 
                     case 4:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_Mentality;
+                        capsuleType = PBTrainingCapsuleType.TC_YELLOW_CAPSULE;
                         break;
 
                     case 5:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_Vitality;
+                        capsuleType = PBTrainingCapsuleType.TC_GREEN_CAPSULE;
                         break;
 
                     case 6:
-                        capsuleType = PBTrainingCapsuleType.PBTrainingCapsuleType_Agility;
+                        capsuleType = PBTrainingCapsuleType.TC_PURPLE_CAPSULE;
                         break;
 
                     // Any number outside 0 to 6 throws, so the item never holds an unmapped

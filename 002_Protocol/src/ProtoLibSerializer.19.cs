@@ -42,19 +42,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			Protocol.Common.PBTrainingType trainingTypeValue = trainingType;
 			// The wire values are STEP = 0, RANDOM = 1 and TOTAL = 2. Read must use the same table
 			// or the values will swap on a round trip.
-			if (trainingTypeValue == Protocol.Common.PBTrainingType.STEP)
+			if (trainingTypeValue == Protocol.Common.PBTrainingType.TN_UNKNOWN)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				if (trainingTypeValue == Protocol.Common.PBTrainingType.RANDOM)
+				if (trainingTypeValue == Protocol.Common.PBTrainingType.TN_ATTACK)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
 				else
 				{
-					if (trainingTypeValue == Protocol.Common.PBTrainingType.TOTAL)
+					if (trainingTypeValue == Protocol.Common.PBTrainingType.TN_DEFENSE)
 					{
 						ProtoWriter.WriteInt32(2, writer);
 					}
@@ -93,223 +93,223 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			Protocol.Common.PBStatType statType = trainingStatType;
 			// This chain must stay in step with the one in Read. A member mapped here but missing
 			// there writes bytes that the reader then rejects.
-			if (statType == Protocol.Common.PBStatType.STR_FORCE)
+			if (statType == Protocol.Common.PBStatType.SA_HEALTH)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
 			else
 			{
-				if (statType == Protocol.Common.PBStatType.WILL)
+				if (statType == Protocol.Common.PBStatType.SA_MANA)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
 				else
 				{
-					if (statType == Protocol.Common.PBStatType.WISDOM)
+					if (statType == Protocol.Common.PBStatType.SA_MANA_USE)
 					{
 						ProtoWriter.WriteInt32(3, writer);
 					}
 					else
 					{
-						if (statType == Protocol.Common.PBStatType.QUICK)
+						if (statType == Protocol.Common.PBStatType.SA_ATTACK_POWER)
 						{
 							ProtoWriter.WriteInt32(4, writer);
 						}
 						else
 						{
-							if (statType == Protocol.Common.PBStatType.INT_AGILITY)
+							if (statType == Protocol.Common.PBStatType.SA_ATTACK_RANGE)
 							{
 								ProtoWriter.WriteInt32(5, writer);
 							}
 							else
 							{
-								if (statType == Protocol.Common.PBStatType.DEX)
+								if (statType == Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP)
 								{
 									ProtoWriter.WriteInt32(6, writer);
 								}
 								else
 								{
-									if (statType == Protocol.Common.PBStatType.HP_MAX)
+									if (statType == Protocol.Common.PBStatType.SA_MOVE_SPEED)
 									{
 										ProtoWriter.WriteInt32(7, writer);
 									}
 									else
 									{
-										if (statType == Protocol.Common.PBStatType.MP_MAX)
+										if (statType == Protocol.Common.PBStatType.SA_MOVE_SPEED_UP)
 										{
 											ProtoWriter.WriteInt32(8, writer);
 										}
 										else
 										{
-											if (statType == Protocol.Common.PBStatType.CONCENTRATION)
+											if (statType == Protocol.Common.PBStatType.SA_ARMOR)
 											{
 												ProtoWriter.WriteInt32(9, writer);
 											}
 											else
 											{
-												if (statType == Protocol.Common.PBStatType.EVADE_RATIO)
+												if (statType == Protocol.Common.PBStatType.SA_CRITICAL_RATE)
 												{
 													ProtoWriter.WriteInt32(10, writer);
 												}
 												else
 												{
-													if (statType == Protocol.Common.PBStatType.CRITICAL_RATIO)
+													if (statType == Protocol.Common.PBStatType.SA_SIGHT)
 													{
 														ProtoWriter.WriteInt32(11, writer);
 													}
 													else
 													{
-														if (statType == Protocol.Common.PBStatType.CRITICAL_RESIST_RATIO)
+														if (statType == Protocol.Common.PBStatType.SA_HEALTH_RECOVERY)
 														{
 															ProtoWriter.WriteInt32(12, writer);
 														}
 														else
 														{
-															if (statType == Protocol.Common.PBStatType.HP_REGEN)
+															if (statType == Protocol.Common.PBStatType.SA_LIFE_STEAL)
 															{
 																ProtoWriter.WriteInt32(13, writer);
 															}
 															else
 															{
-																if (statType == Protocol.Common.PBStatType.MP_REGEN)
+																if (statType == Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE)
 																{
 																	ProtoWriter.WriteInt32(14, writer);
 																}
 																else
 																{
-																	if (statType == Protocol.Common.PBStatType.HP_REGEN_RATIO)
+																	if (statType == Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE)
 																	{
 																		ProtoWriter.WriteInt32(15, writer);
 																	}
 																	else
 																	{
-																		if (statType == Protocol.Common.PBStatType.MP_REGEN_RATIO)
+																		if (statType == Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER)
 																		{
 																			ProtoWriter.WriteInt32(16, writer);
 																		}
 																		else
 																		{
-																			if (statType == Protocol.Common.PBStatType.PHYSICAL_ATTACK_MIN)
+																			if (statType == Protocol.Common.PBStatType.SA_FIRE_ARMOR)
 																			{
 																				ProtoWriter.WriteInt32(17, writer);
 																			}
 																			else
 																			{
-																				if (statType == Protocol.Common.PBStatType.PHYSICAL_ATTACK_MAX)
+																				if (statType == Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER)
 																				{
 																					ProtoWriter.WriteInt32(18, writer);
 																				}
 																				else
 																				{
-																					if (statType == Protocol.Common.PBStatType.MAGIC_ATTACK_MIN)
+																					if (statType == Protocol.Common.PBStatType.SA_ICE_ARMOR)
 																					{
 																						ProtoWriter.WriteInt32(19, writer);
 																					}
 																					else
 																					{
-																						if (statType == Protocol.Common.PBStatType.MAGIC_ATTACK_MAX)
+																						if (statType == Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER)
 																						{
 																							ProtoWriter.WriteInt32(20, writer);
 																						}
 																						else
 																						{
-																							if (statType == Protocol.Common.PBStatType.PHYSICAL_DEFENSE)
+																							if (statType == Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR)
 																							{
 																								ProtoWriter.WriteInt32(21, writer);
 																							}
 																							else
 																							{
-																								if (statType == Protocol.Common.PBStatType.MAGIC_DEFENSE)
+																								if (statType == Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER)
 																								{
 																									ProtoWriter.WriteInt32(22, writer);
 																								}
 																								else
 																								{
-																									if (statType == Protocol.Common.PBStatType.PHYSICAL_DAMAGE_RATIO)
+																									if (statType == Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR)
 																									{
 																										ProtoWriter.WriteInt32(23, writer);
 																									}
 																									else
 																									{
-																										if (statType == Protocol.Common.PBStatType.MAGIC_DAMAGE_RATIO)
+																										if (statType == Protocol.Common.PBStatType.SA_COOLTIME_REDUCE)
 																										{
 																											ProtoWriter.WriteInt32(24, writer);
 																										}
 																										else
 																										{
-																											if (statType == Protocol.Common.PBStatType.PHYSICAL_DAMAGE_RESIST_RATIO)
+																											if (statType == Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE)
 																											{
 																												ProtoWriter.WriteInt32(25, writer);
 																											}
 																											else
 																											{
-																												if (statType == Protocol.Common.PBStatType.MAGIC_DAMAGE_RESIST_RATIO)
+																												if (statType == Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE)
 																												{
 																													ProtoWriter.WriteInt32(26, writer);
 																												}
 																												else
 																												{
-																													if (statType == Protocol.Common.PBStatType.CRITICAL_DAMAGE_RATIO)
+																													if (statType == Protocol.Common.PBStatType.SA_EVASION_RATE)
 																													{
 																														ProtoWriter.WriteInt32(27, writer);
 																													}
 																													else
 																													{
-																														if (statType == Protocol.Common.PBStatType.CRITICAL_DAMAGE_RESIST_RATIO)
+																														if (statType == Protocol.Common.PBStatType.SA_PIERCING_RATE)
 																														{
 																															ProtoWriter.WriteInt32(28, writer);
 																														}
 																														else
 																														{
-																															if (statType == Protocol.Common.PBStatType.MOVEMENT_SPEED)
+																															if (statType == Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE)
 																															{
 																																ProtoWriter.WriteInt32(29, writer);
 																															}
 																															else
 																															{
-																																if (statType == Protocol.Common.PBStatType.ATTACK_SPEED)
+																																if (statType == Protocol.Common.PBStatType.SA_MANA_RECOVERY)
 																																{
 																																	ProtoWriter.WriteInt32(30, writer);
 																																}
 																																else
 																																{
-																																	if (statType == Protocol.Common.PBStatType.CRITICAL_ATTACK_DAMAGE_ADDITION)
+																																	if (statType == Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE)
 																																	{
 																																		ProtoWriter.WriteInt32(31, writer);
 																																	}
 																																	else
 																																	{
-																																		if (statType == Protocol.Common.PBStatType.CRITICAL_ATTACK_DAMAGE_ADDITION_RESIST)
+																																		if (statType == Protocol.Common.PBStatType.SA_MANA_STEAL)
 																																		{
 																																			ProtoWriter.WriteInt32(32, writer);
 																																		}
 																																		else
 																																		{
-																																			if (statType == Protocol.Common.PBStatType.MAX_TEMPPOWER)
+																																			if (statType == Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE)
 																																			{
 																																				ProtoWriter.WriteInt32(33, writer);
 																																			}
 																																			else
 																																			{
-																																				if (statType == Protocol.Common.PBStatType.OLD_CONCENTRATION)
+																																				if (statType == Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE)
 																																				{
 																																					ProtoWriter.WriteInt32(34, writer);
 																																				}
 																																				else
 																																				{
-																																					if (statType == Protocol.Common.PBStatType.RECOVER_SHENQI)
+																																					if (statType == Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE)
 																																					{
 																																						ProtoWriter.WriteInt32(35, writer);
 																																					}
 																																					else
 																																					{
-																																						if (statType == Protocol.Common.PBStatType.MAX_TEMP_POWER_ADDITION)
+																																						if (statType == Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE)
 																																						{
 																																							ProtoWriter.WriteInt32(36, writer);
 																																						}
 																																						else
 																																						{
-																																							if (statType == Protocol.Common.PBStatType.RECOVER_SHENQI_ADDITION)
+																																							if (statType == Protocol.Common.PBStatType.SA_MANA_DAMAGED)
 																																							{
 																																								ProtoWriter.WriteInt32(37, writer);
 																																							}
@@ -318,43 +318,43 @@ public sealed partial class ProtoLibSerializer : TypeModel
 																																								// The numbers jump from 37 to 101 here, so a new
 																																								// stat in the first band must not take a number of
 																																								// 101 or higher.
-																																								if (statType == Protocol.Common.PBStatType.NONHUMAN_PHYSICAL_ATTACK_MIN)
+																																								if (statType == Protocol.Common.PBStatType.SA_HEALTH_UP)
 																																								{
 																																									ProtoWriter.WriteInt32(101, writer);
 																																								}
 																																								else
 																																								{
-																																									if (statType == Protocol.Common.PBStatType.NONHUMAN_PHYSICAL_ATTACK_MAX)
+																																									if (statType == Protocol.Common.PBStatType.SA_MANA_UP)
 																																									{
 																																										ProtoWriter.WriteInt32(102, writer);
 																																									}
 																																									else
 																																									{
-																																										if (statType == Protocol.Common.PBStatType.NONHUMAN_PHYSICAL_DEFENSER)
+																																										if (statType == Protocol.Common.PBStatType.SA_ATTACK_POWER_UP)
 																																										{
 																																											ProtoWriter.WriteInt32(103, writer);
 																																										}
 																																										else
 																																										{
-																																											if (statType == Protocol.Common.PBStatType.NONHUMAN_MAGIC_ATTACK_MIN)
+																																											if (statType == Protocol.Common.PBStatType.SA_ATTACK_SPEED)
 																																											{
 																																												ProtoWriter.WriteInt32(104, writer);
 																																											}
 																																											else
 																																											{
-																																												if (statType == Protocol.Common.PBStatType.NONHUMAN_MAGIC_ATTACK_MAX)
+																																												if (statType == Protocol.Common.PBStatType.SA_ARMOR_UP)
 																																												{
 																																													ProtoWriter.WriteInt32(105, writer);
 																																												}
 																																												else
 																																												{
-																																													if (statType == Protocol.Common.PBStatType.NONHUMAN_MAGIC_DEFENSE)
+																																													if (statType == Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP)
 																																													{
 																																														ProtoWriter.WriteInt32(106, writer);
 																																													}
 																																													else
 																																													{
-																																														if (statType == Protocol.Common.PBStatType.SUSPECTED_DAMAGED)
+																																														if (statType == Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP)
 																																														{
 																																															ProtoWriter.WriteInt32(107, writer);
 																																														}
@@ -363,19 +363,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
 																																															// The third band starts at 201. New numbers must not
 																																															// collide with the 101 to 107 band or with existing
 																																															// entries.
-																																															if (statType == Protocol.Common.PBStatType.ADD_ADDITION)
+																																															if (statType == Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE)
 																																															{
 																																																ProtoWriter.WriteInt32(201, writer);
 																																															}
 																																															else
 																																															{
-																																																if (statType == Protocol.Common.PBStatType.POWER_ADDITION)
+																																																if (statType == Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE)
 																																																{
 																																																	ProtoWriter.WriteInt32(202, writer);
 																																																}
 																																																else
 																																																{
-																																																	if (statType == Protocol.Common.PBStatType.PHYSICAL_DAMAGE_INTENSIFY)
+																																																	if (statType == Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE)
 																																																	{
 																																																		ProtoWriter.WriteInt32(203, writer);
 																																																	}
@@ -452,31 +452,31 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			Protocol.Common.PBTrainingImgType imgType = trainingImgType;
 			// The image wire values are 0 to 4 in the listed order. 0 is a real member here,
 			// unlike the stat table.
-			if (imgType == Protocol.Common.PBTrainingImgType.TS_IMGTYPE_GONGJI)
+			if (imgType == Protocol.Common.PBTrainingImgType.TI_UNKNOWN)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				if (imgType == Protocol.Common.PBTrainingImgType.TS_IMGTYPE_FAFANG)
+				if (imgType == Protocol.Common.PBTrainingImgType.TI_ATTACK)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
 				else
 				{
-					if (imgType == Protocol.Common.PBTrainingImgType.TS_IMGTYPE_MEILI)
+					if (imgType == Protocol.Common.PBTrainingImgType.TI_ARMOR)
 					{
 						ProtoWriter.WriteInt32(2, writer);
 					}
 					else
 					{
-						if (imgType == Protocol.Common.PBTrainingImgType.TS_IMGTYPE_LUNDAO)
+						if (imgType == Protocol.Common.PBTrainingImgType.TI_HP)
 						{
 							ProtoWriter.WriteInt32(3, writer);
 						}
 						else
 						{
-							if (imgType == Protocol.Common.PBTrainingImgType.TS_IMGTYPE_BAHU)
+							if (imgType == Protocol.Common.PBTrainingImgType.TI_MANA)
 							{
 								ProtoWriter.WriteInt32(4, writer);
 							}
@@ -628,35 +628,35 @@ public sealed partial class ProtoLibSerializer : TypeModel
 										bool flag13 = num2 == 0;
 										if (flag13)
 										{
-											imgTypeValue = Protocol.Common.PBTrainingImgType.TS_IMGTYPE_GONGJI;
+											imgTypeValue = Protocol.Common.PBTrainingImgType.TI_UNKNOWN;
 										}
 										else
 										{
 											bool flag14 = num2 == 1;
 											if (flag14)
 											{
-												imgTypeValue = Protocol.Common.PBTrainingImgType.TS_IMGTYPE_FAFANG;
+												imgTypeValue = Protocol.Common.PBTrainingImgType.TI_ATTACK;
 											}
 											else
 											{
 												bool flag15 = num2 == 2;
 												if (flag15)
 												{
-													imgTypeValue = Protocol.Common.PBTrainingImgType.TS_IMGTYPE_MEILI;
+													imgTypeValue = Protocol.Common.PBTrainingImgType.TI_ARMOR;
 												}
 												else
 												{
 													bool flag16 = num2 == 3;
 													if (flag16)
 													{
-														imgTypeValue = Protocol.Common.PBTrainingImgType.TS_IMGTYPE_LUNDAO;
+														imgTypeValue = Protocol.Common.PBTrainingImgType.TI_HP;
 													}
 													else
 													{
 														bool flag17 = num2 == 4;
 														if (flag17)
 														{
-															imgTypeValue = Protocol.Common.PBTrainingImgType.TS_IMGTYPE_BAHU;
+															imgTypeValue = Protocol.Common.PBTrainingImgType.TI_MANA;
 														}
 														else
 														{
@@ -706,329 +706,329 @@ public sealed partial class ProtoLibSerializer : TypeModel
 								bool flag20 = num2 == 1;
 								if (flag20)
 								{
-									statTypeValue = Protocol.Common.PBStatType.STR_FORCE;
+									statTypeValue = Protocol.Common.PBStatType.SA_HEALTH;
 								}
 								else
 								{
 									bool flag21 = num2 == 2;
 									if (flag21)
 									{
-										statTypeValue = Protocol.Common.PBStatType.WILL;
+										statTypeValue = Protocol.Common.PBStatType.SA_MANA;
 									}
 									else
 									{
 										bool flag22 = num2 == 3;
 										if (flag22)
 										{
-											statTypeValue = Protocol.Common.PBStatType.WISDOM;
+											statTypeValue = Protocol.Common.PBStatType.SA_MANA_USE;
 										}
 										else
 										{
 											bool flag23 = num2 == 4;
 											if (flag23)
 											{
-												statTypeValue = Protocol.Common.PBStatType.QUICK;
+												statTypeValue = Protocol.Common.PBStatType.SA_ATTACK_POWER;
 											}
 											else
 											{
 												bool flag24 = num2 == 5;
 												if (flag24)
 												{
-													statTypeValue = Protocol.Common.PBStatType.INT_AGILITY;
+													statTypeValue = Protocol.Common.PBStatType.SA_ATTACK_RANGE;
 												}
 												else
 												{
 													bool flag25 = num2 == 6;
 													if (flag25)
 													{
-														statTypeValue = Protocol.Common.PBStatType.DEX;
+														statTypeValue = Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP;
 													}
 													else
 													{
 														bool flag26 = num2 == 7;
 														if (flag26)
 														{
-															statTypeValue = Protocol.Common.PBStatType.HP_MAX;
+															statTypeValue = Protocol.Common.PBStatType.SA_MOVE_SPEED;
 														}
 														else
 														{
 															bool flag27 = num2 == 8;
 															if (flag27)
 															{
-																statTypeValue = Protocol.Common.PBStatType.MP_MAX;
+																statTypeValue = Protocol.Common.PBStatType.SA_MOVE_SPEED_UP;
 															}
 															else
 															{
 																bool flag28 = num2 == 9;
 																if (flag28)
 																{
-																	statTypeValue = Protocol.Common.PBStatType.CONCENTRATION;
+																	statTypeValue = Protocol.Common.PBStatType.SA_ARMOR;
 																}
 																else
 																{
 																	bool flag29 = num2 == 10;
 																	if (flag29)
 																	{
-																		statTypeValue = Protocol.Common.PBStatType.EVADE_RATIO;
+																		statTypeValue = Protocol.Common.PBStatType.SA_CRITICAL_RATE;
 																	}
 																	else
 																	{
 																		bool flag30 = num2 == 11;
 																		if (flag30)
 																		{
-																			statTypeValue = Protocol.Common.PBStatType.CRITICAL_RATIO;
+																			statTypeValue = Protocol.Common.PBStatType.SA_SIGHT;
 																		}
 																		else
 																		{
 																			bool flag31 = num2 == 12;
 																			if (flag31)
 																			{
-																				statTypeValue = Protocol.Common.PBStatType.CRITICAL_RESIST_RATIO;
+																				statTypeValue = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY;
 																			}
 																			else
 																			{
 																				bool flag32 = num2 == 13;
 																				if (flag32)
 																				{
-																					statTypeValue = Protocol.Common.PBStatType.HP_REGEN;
+																					statTypeValue = Protocol.Common.PBStatType.SA_LIFE_STEAL;
 																				}
 																				else
 																				{
 																					bool flag33 = num2 == 14;
 																					if (flag33)
 																					{
-																						statTypeValue = Protocol.Common.PBStatType.MP_REGEN;
+																						statTypeValue = Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE;
 																					}
 																					else
 																					{
 																						bool flag34 = num2 == 15;
 																						if (flag34)
 																						{
-																							statTypeValue = Protocol.Common.PBStatType.HP_REGEN_RATIO;
+																							statTypeValue = Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE;
 																						}
 																						else
 																						{
 																							bool flag35 = num2 == 16;
 																							if (flag35)
 																							{
-																								statTypeValue = Protocol.Common.PBStatType.MP_REGEN_RATIO;
+																								statTypeValue = Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER;
 																							}
 																							else
 																							{
 																								bool flag36 = num2 == 17;
 																								if (flag36)
 																								{
-																									statTypeValue = Protocol.Common.PBStatType.PHYSICAL_ATTACK_MIN;
+																									statTypeValue = Protocol.Common.PBStatType.SA_FIRE_ARMOR;
 																								}
 																								else
 																								{
 																									bool flag37 = num2 == 18;
 																									if (flag37)
 																									{
-																										statTypeValue = Protocol.Common.PBStatType.PHYSICAL_ATTACK_MAX;
+																										statTypeValue = Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER;
 																									}
 																									else
 																									{
 																										bool flag38 = num2 == 19;
 																										if (flag38)
 																										{
-																											statTypeValue = Protocol.Common.PBStatType.MAGIC_ATTACK_MIN;
+																											statTypeValue = Protocol.Common.PBStatType.SA_ICE_ARMOR;
 																										}
 																										else
 																										{
 																											bool flag39 = num2 == 20;
 																											if (flag39)
 																											{
-																												statTypeValue = Protocol.Common.PBStatType.MAGIC_ATTACK_MAX;
+																												statTypeValue = Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER;
 																											}
 																											else
 																											{
 																												bool flag40 = num2 == 21;
 																												if (flag40)
 																												{
-																													statTypeValue = Protocol.Common.PBStatType.PHYSICAL_DEFENSE;
+																													statTypeValue = Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR;
 																												}
 																												else
 																												{
 																													bool flag41 = num2 == 22;
 																													if (flag41)
 																													{
-																														statTypeValue = Protocol.Common.PBStatType.MAGIC_DEFENSE;
+																														statTypeValue = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER;
 																													}
 																													else
 																													{
 																														bool flag42 = num2 == 23;
 																														if (flag42)
 																														{
-																															statTypeValue = Protocol.Common.PBStatType.PHYSICAL_DAMAGE_RATIO;
+																															statTypeValue = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR;
 																														}
 																														else
 																														{
 																															bool flag43 = num2 == 24;
 																															if (flag43)
 																															{
-																																statTypeValue = Protocol.Common.PBStatType.MAGIC_DAMAGE_RATIO;
+																																statTypeValue = Protocol.Common.PBStatType.SA_COOLTIME_REDUCE;
 																															}
 																															else
 																															{
 																																bool flag44 = num2 == 25;
 																																if (flag44)
 																																{
-																																	statTypeValue = Protocol.Common.PBStatType.PHYSICAL_DAMAGE_RESIST_RATIO;
+																																	statTypeValue = Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE;
 																																}
 																																else
 																																{
 																																	bool flag45 = num2 == 26;
 																																	if (flag45)
 																																	{
-																																		statTypeValue = Protocol.Common.PBStatType.MAGIC_DAMAGE_RESIST_RATIO;
+																																		statTypeValue = Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE;
 																																	}
 																																	else
 																																	{
 																																		bool flag46 = num2 == 27;
 																																		if (flag46)
 																																		{
-																																			statTypeValue = Protocol.Common.PBStatType.CRITICAL_DAMAGE_RATIO;
+																																			statTypeValue = Protocol.Common.PBStatType.SA_EVASION_RATE;
 																																		}
 																																		else
 																																		{
 																																			bool flag47 = num2 == 28;
 																																			if (flag47)
 																																			{
-																																				statTypeValue = Protocol.Common.PBStatType.CRITICAL_DAMAGE_RESIST_RATIO;
+																																				statTypeValue = Protocol.Common.PBStatType.SA_PIERCING_RATE;
 																																			}
 																																			else
 																																			{
 																																				bool flag48 = num2 == 29;
 																																				if (flag48)
 																																				{
-																																					statTypeValue = Protocol.Common.PBStatType.MOVEMENT_SPEED;
+																																					statTypeValue = Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE;
 																																				}
 																																				else
 																																				{
 																																					bool flag49 = num2 == 30;
 																																					if (flag49)
 																																					{
-																																						statTypeValue = Protocol.Common.PBStatType.ATTACK_SPEED;
+																																						statTypeValue = Protocol.Common.PBStatType.SA_MANA_RECOVERY;
 																																					}
 																																					else
 																																					{
 																																						bool flag50 = num2 == 31;
 																																						if (flag50)
 																																						{
-																																							statTypeValue = Protocol.Common.PBStatType.CRITICAL_ATTACK_DAMAGE_ADDITION;
+																																							statTypeValue = Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE;
 																																						}
 																																						else
 																																						{
 																																							bool flag51 = num2 == 32;
 																																							if (flag51)
 																																							{
-																																								statTypeValue = Protocol.Common.PBStatType.CRITICAL_ATTACK_DAMAGE_ADDITION_RESIST;
+																																								statTypeValue = Protocol.Common.PBStatType.SA_MANA_STEAL;
 																																							}
 																																							else
 																																							{
 																																								bool flag52 = num2 == 33;
 																																								if (flag52)
 																																								{
-																																									statTypeValue = Protocol.Common.PBStatType.MAX_TEMPPOWER;
+																																									statTypeValue = Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE;
 																																								}
 																																								else
 																																								{
 																																									bool flag53 = num2 == 34;
 																																									if (flag53)
 																																									{
-																																										statTypeValue = Protocol.Common.PBStatType.OLD_CONCENTRATION;
+																																										statTypeValue = Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE;
 																																									}
 																																									else
 																																									{
 																																										bool flag54 = num2 == 35;
 																																										if (flag54)
 																																										{
-																																											statTypeValue = Protocol.Common.PBStatType.RECOVER_SHENQI;
+																																											statTypeValue = Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE;
 																																										}
 																																										else
 																																										{
 																																											bool flag55 = num2 == 36;
 																																											if (flag55)
 																																											{
-																																												statTypeValue = Protocol.Common.PBStatType.MAX_TEMP_POWER_ADDITION;
+																																												statTypeValue = Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE;
 																																											}
 																																											else
 																																											{
 																																												bool flag56 = num2 == 37;
 																																												if (flag56)
 																																												{
-																																													statTypeValue = Protocol.Common.PBStatType.RECOVER_SHENQI_ADDITION;
+																																													statTypeValue = Protocol.Common.PBStatType.SA_MANA_DAMAGED;
 																																												}
 																																												else
 																																												{
 																																													bool flag57 = num2 == 101;
 																																													if (flag57)
 																																													{
-																																														statTypeValue = Protocol.Common.PBStatType.NONHUMAN_PHYSICAL_ATTACK_MIN;
+																																														statTypeValue = Protocol.Common.PBStatType.SA_HEALTH_UP;
 																																													}
 																																													else
 																																													{
 																																														bool flag58 = num2 == 102;
 																																														if (flag58)
 																																														{
-																																															statTypeValue = Protocol.Common.PBStatType.NONHUMAN_PHYSICAL_ATTACK_MAX;
+																																															statTypeValue = Protocol.Common.PBStatType.SA_MANA_UP;
 																																														}
 																																														else
 																																														{
 																																															bool flag59 = num2 == 103;
 																																															if (flag59)
 																																															{
-																																																statTypeValue = Protocol.Common.PBStatType.NONHUMAN_PHYSICAL_DEFENSER;
+																																																statTypeValue = Protocol.Common.PBStatType.SA_ATTACK_POWER_UP;
 																																															}
 																																															else
 																																															{
 																																																bool flag60 = num2 == 104;
 																																																if (flag60)
 																																																{
-																																																	statTypeValue = Protocol.Common.PBStatType.NONHUMAN_MAGIC_ATTACK_MIN;
+																																																	statTypeValue = Protocol.Common.PBStatType.SA_ATTACK_SPEED;
 																																																}
 																																																else
 																																																{
 																																																	bool flag61 = num2 == 105;
 																																																	if (flag61)
 																																																	{
-																																																		statTypeValue = Protocol.Common.PBStatType.NONHUMAN_MAGIC_ATTACK_MAX;
+																																																		statTypeValue = Protocol.Common.PBStatType.SA_ARMOR_UP;
 																																																	}
 																																																	else
 																																																	{
 																																																		bool flag62 = num2 == 106;
 																																																		if (flag62)
 																																																		{
-																																																			statTypeValue = Protocol.Common.PBStatType.NONHUMAN_MAGIC_DEFENSE;
+																																																			statTypeValue = Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP;
 																																																		}
 																																																		else
 																																																		{
 																																																			bool flag63 = num2 == 107;
 																																																			if (flag63)
 																																																			{
-																																																				statTypeValue = Protocol.Common.PBStatType.SUSPECTED_DAMAGED;
+																																																				statTypeValue = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP;
 																																																			}
 																																																			else
 																																																			{
 																																																				bool flag64 = num2 == 201;
 																																																				if (flag64)
 																																																				{
-																																																					statTypeValue = Protocol.Common.PBStatType.ADD_ADDITION;
+																																																					statTypeValue = Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE;
 																																																				}
 																																																				else
 																																																				{
 																																																					bool flag65 = num2 == 202;
 																																																					if (flag65)
 																																																					{
-																																																						statTypeValue = Protocol.Common.PBStatType.POWER_ADDITION;
+																																																						statTypeValue = Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE;
 																																																					}
 																																																					else
 																																																					{
 																																																						bool flag66 = num2 == 203;
 																																																						if (flag66)
 																																																						{
-																																																							statTypeValue = Protocol.Common.PBStatType.PHYSICAL_DAMAGE_INTENSIFY;
+																																																							statTypeValue = Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE;
 																																																						}
 																																																						else
 																																																						{
@@ -1133,21 +1133,21 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					bool flag70 = num2 == 0;
 					if (flag70)
 					{
-						trainingTypeValue = Protocol.Common.PBTrainingType.STEP;
+						trainingTypeValue = Protocol.Common.PBTrainingType.TN_UNKNOWN;
 					}
 					else
 					{
 						bool flag71 = num2 == 1;
 						if (flag71)
 						{
-							trainingTypeValue = Protocol.Common.PBTrainingType.RANDOM;
+							trainingTypeValue = Protocol.Common.PBTrainingType.TN_ATTACK;
 						}
 						else
 						{
 							bool flag72 = num2 == 2;
 							if (flag72)
 							{
-								trainingTypeValue = Protocol.Common.PBTrainingType.TOTAL;
+								trainingTypeValue = Protocol.Common.PBTrainingType.TN_DEFENSE;
 							}
 							else
 							{

@@ -19,240 +19,240 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 0:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Unknown;
+            newValue = Protocol.Common.PBFactorNameType.FN_UNKNOWN;
             break;
         case 10:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Important;
+            newValue = Protocol.Common.PBFactorNameType.FN_TEST;
             break;
         case 1001:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Named;
+            newValue = Protocol.Common.PBFactorNameType.FN_ITEM_DEFAULT_MAX_LEVEL;
             break;
         case 1002:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Band;
+            newValue = Protocol.Common.PBFactorNameType.FN_ITEM_JUMP_MAX_LEVEL;
             break;
         case 1003:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Company;
+            newValue = Protocol.Common.PBFactorNameType.FN_ITEM_JUMP_LEVEL_PER_ATTEMPT;
             break;
         case 1004:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Powerful;
+            newValue = Protocol.Common.PBFactorNameType.FN_SKILL_MAX_LEVEL;
             break;
         case 1005:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Absolute_Power;
+            newValue = Protocol.Common.PBFactorNameType.FN_ITEM_MAX_GRADE;
             break;
         case 1006:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Absolute_Value;
+            newValue = Protocol.Common.PBFactorNameType.FN_RUNE_MAX_GRADE;
             break;
         // The 1101–1104 cases sit between 1006 and 1007 in source order only. The switch matches
         // on value, so case order has no effect. A new number must not repeat an existing one, or
         // the switch will not compile.
         case 1101:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Blessing_League_1;
+            newValue = Protocol.Common.PBFactorNameType.FN_RUNE_1_SLOT_REQUIRED_LEVEL;
             break;
         case 1102:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Blessing_League_2;
+            newValue = Protocol.Common.PBFactorNameType.FN_RUNE_2_SLOT_REQUIRED_LEVEL;
             break;
         case 1103:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Blessing_League_3;
+            newValue = Protocol.Common.PBFactorNameType.FN_RUNE_3_SLOT_REQUIRED_LEVEL;
             break;
         case 1104:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Blessing_League_4;
+            newValue = Protocol.Common.PBFactorNameType.FN_RUNE_4_SLOT_REQUIRED_LEVEL;
             break;
         case 1007:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Pure;
+            newValue = Protocol.Common.PBFactorNameType.FN_CHARACTER_MAX_LEVEL;
             break;
         case 1008:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suppress;
+            newValue = Protocol.Common.PBFactorNameType.FN_DAILY_INVITE_FRIEND_LIMIT_COUNT;
             break;
         case 1009:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Create_The_Battlefield;
+            newValue = Protocol.Common.PBFactorNameType.FN_DAILY_SEND_FRIEND_POINT_LIMIT_COUNT;
             break;
         case 1010:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Oppress;
+            newValue = Protocol.Common.PBFactorNameType.FN_AMOUNT_FRIEND_POINT_AT_A_TIME;
             break;
         case 1011:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Battlefield_Become;
+            newValue = Protocol.Common.PBFactorNameType.FN_TEAM_MAX_LEVEL;
             break;
         case 1012:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Dazzling;
+            newValue = Protocol.Common.PBFactorNameType.FN_ENEMY_GOLD_DROP_VARIATION;
             break;
         case 1013:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Festive;
+            newValue = Protocol.Common.PBFactorNameType.FN_ITEM_WEAPON_CONTAINER_MAX_COUNT;
             break;
         case 1014:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_False;
+            newValue = Protocol.Common.PBFactorNameType.FN_ITEM_ARMOR_CONTAINER_MAX_COUNT;
             break;
         case 1015:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Group;
+            newValue = Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_PVP;
             break;
         case 1016:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Penetrate;
+            newValue = Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_MINE;
             break;
         case 1017:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Twist_The_Battlefield;
+            newValue = Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_ENEMY;
             break;
         case 1018:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Overcast;
+            newValue = Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_1_RATIO;
             break;
         case 1019:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Transform_The_Battlefield;
+            newValue = Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_2_RATIO;
             break;
         case 1020:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Forge;
+            newValue = Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_3_RATIO;
             break;
         case 1021:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Beautiful;
+            newValue = Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_4_RATIO;
             break;
         case 1022:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Physical;
+            newValue = Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_5_RATIO;
             break;
         case 1023:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Magical;
+            newValue = Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_6_RATIO;
             break;
         case 1024:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Lonely;
+            newValue = Protocol.Common.PBFactorNameType.FN_AMOUNT_FRIEND_POINT_INVITE_FRIEND;
             break;
         case 1025:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Change_The_Battlefield;
+            newValue = Protocol.Common.PBFactorNameType.FN_BATTLE_OPPONENT_COOLTIME_MINUTE;
             break;
         case 1026:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Exquisite;
+            newValue = Protocol.Common.PBFactorNameType.FN_LONG_RANGE_SUPER_ARMOR;
             break;
         case 1027:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Precise;
+            newValue = Protocol.Common.PBFactorNameType.FN_STARTING_MANA;
             break;
         case 1028:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Noble;
+            newValue = Protocol.Common.PBFactorNameType.FN_STARTING_MANA_PVP;
             break;
         case 1029:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Influence;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_DEFAULT_SUPER_ARMOR_RATE;
             break;
         case 3001:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Idol;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVE_ENERGY_REGEN_SECONDS;
             break;
         case 3002:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Magical_Barrier;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_ENERGY_REGEN_SECONDS;
             break;
         case 3003:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Barrier;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_DIAMOND;
             break;
         case 3004:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Shenshu;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_GOLD;
             break;
         case 3005:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Barrier_Break;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVP_POINT;
             break;
         case 3006:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Tough;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_FRIEND_POINT;
             break;
         case 3007:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_WEAPON_UPGRADE_GEM;
             break;
         case 3008:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Out_Strong;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_ARMOR_UPGRADE_GEM;
             break;
         case 3009:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Educted;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_ACCESSORY_UPGRADE_GEM;
             break;
         case 3010:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Annihilated;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVP_ENERGY;
             break;
         case 3011:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strengthen_Body;
+            newValue = Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVE_ENERGY;
             break;
         case 3012:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Magical_Power;
+            newValue = Protocol.Common.PBFactorNameType.FN_PLAY_REVIVAL_DIAMOND_AMOUNT;
             break;
         case 3013:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Collapse;
+            newValue = Protocol.Common.PBFactorNameType.FN_PLAY_RANDOM_REWARD_RETRY_DIAMOND_AMOUNT;
             break;
         case 3014:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Magical_Power_Reflection;
+            newValue = Protocol.Common.PBFactorNameType.FN_REFRESH_BATTLE_OPPONENT_DIAMOND_AMOUNT;
             break;
         case 3015:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strengthen_Magical_Power;
+            newValue = Protocol.Common.PBFactorNameType.FN_LINE_CHANGE_USER_REWARD_AMOUNT;
             break;
         case 3016:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Calibrated;
+            newValue = Protocol.Common.PBFactorNameType.FN_OBJECTABLE_KILL_REWARD_AMOUNT;
             break;
         case 4001:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Light;
+            newValue = Protocol.Common.PBFactorNameType.FN_WEAPON_EXPECTATION_PLAY_SECONDS;
             break;
         case 4002:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Hatred_Philosophy;
+            newValue = Protocol.Common.PBFactorNameType.FN_WEAPON_EXPECTATION_MAX_MANA;
             break;
         case 4003:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Split;
+            newValue = Protocol.Common.PBFactorNameType.FN_WEAPON_POWER_DIVIDER;
             break;
         case 4004:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Repelled;
+            newValue = Protocol.Common.PBFactorNameType.FN_WEAPON_DAMAGE_REDUCE_POWER_VALUE;
             break;
         case 4005:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Attractive;
+            newValue = Protocol.Common.PBFactorNameType.FN_ACCESSORY_COMPARE_RATIO_WITH_WEAPON;
             break;
         case 4006:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Stealth;
+            newValue = Protocol.Common.PBFactorNameType.FN_ARMOR_DIVIDER_WEIGHT;
             break;
         case 4007:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong_Destruction;
+            newValue = Protocol.Common.PBFactorNameType.FN_ARMOR_EXPECTATION_MAX_POWER;
             break;
         case 4008:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong_Unify;
+            newValue = Protocol.Common.PBFactorNameType.FN_ACCESSORY_HEALTH_POWER_DIVIDER;
             break;
         case 4009:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong_Protection;
+            newValue = Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_ATTACK;
             break;
         case 4010:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong_Scream;
+            newValue = Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_DAMAGE;
             break;
         case 4011:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong_Promote;
+            newValue = Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_SKILL_USE;
             break;
         case 4012:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Open_The_Gate;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_HP_SCALER;
             break;
         case 4013:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Magic_Barrier_Rouges;
+            newValue = Protocol.Common.PBFactorNameType.FN_FRIEND_ATTACK_POWER_VALUE;
             break;
         case 4014:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Barrier_Break_Star;
+            newValue = Protocol.Common.PBFactorNameType.FN_FRIEND_ARMOR_VALUE;
             break;
         case 4015:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Magic_Penetrate;
+            newValue = Protocol.Common.PBFactorNameType.FN_FRIEND_HEALTH_VALUE;
             break;
         case 4016:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Strong_Tough;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_ATTACK_POWER_VALUE;
             break;
         case 4017:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Gradual_Power;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_ARMOR_VALUE;
             break;
         case 4018:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Steal_Force;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_HEALTH_VALUE;
             break;
         case 4019:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Magic_Power;
+            newValue = Protocol.Common.PBFactorNameType.FN_PVP_MP_STEAL_SCALER;
             break;
         // The 5xxx numbers stay small on the wire. A varint carries 7 bits per byte, so 5007
         // (below 16384) takes two bytes, the same as 1001.
         case 5001:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Damage;
+            newValue = Protocol.Common.PBFactorNameType.FN_TIMEATTACK_OFFENSE_STAGE_RELEASE_TEAM_RANK;
             break;
         case 5002:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Recovery;
+            newValue = Protocol.Common.PBFactorNameType.FN_TIMEATTACK_STAGE_RELEASE_TEAM_RANK;
             break;
         case 5003:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Poise;
+            newValue = Protocol.Common.PBFactorNameType.FN_WEEK_STAGE_RELEASE_TEAM_RANK;
             break;
         case 5004:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Extermination;
+            newValue = Protocol.Common.PBFactorNameType.FN_SURVIVAL_DEFFENSE_STAGE_RELEASE_TEAM_RANK;
             break;
         case 5005:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Light;
+            newValue = Protocol.Common.PBFactorNameType.FN_HERO_STAGE_RELEASE_CHARACTER_COUNT;
             break;
         case 5006:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Edge;
+            newValue = Protocol.Common.PBFactorNameType.FN_SPECIAL_STAGE_RELEASE_TEAM_RANK;
             break;
         case 5007:
-            newValue = Protocol.Common.PBFactorNameType.PBFactorNameType_Suicidal_Fascination;
+            newValue = Protocol.Common.PBFactorNameType.FN_HERO_STAGE_RELEASE_TEAM_RANK;
             break;
         default:
             // ThrowEnumException throws a ProtoException naming the enum type and the raw number.
@@ -387,16 +387,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         {
         // The numbering starts at 1, and no member here is written as 0. A default-initialised
         // PBFormationType that has no member at 0 would therefore throw rather than serialise.
-        case Protocol.Common.PBFormationType.PBFormationType_Scan:
+        case Protocol.Common.PBFormationType.FM_RANDOM:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBFormationType.PBFormationType_Double_Front:
+        case Protocol.Common.PBFormationType.FM_ONE:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBFormationType.PBFormationType_Phalanx:
+        case Protocol.Common.PBFormationType.FM_TWO:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case Protocol.Common.PBFormationType.PBFormationType_Body:
+        case Protocol.Common.PBFormationType.FM_THREE:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
         default:
@@ -416,16 +416,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 1:
-            newValue = Protocol.Common.PBFormationType.PBFormationType_Scan;
+            newValue = Protocol.Common.PBFormationType.FM_RANDOM;
             break;
         case 2:
-            newValue = Protocol.Common.PBFormationType.PBFormationType_Double_Front;
+            newValue = Protocol.Common.PBFormationType.FM_ONE;
             break;
         case 3:
-            newValue = Protocol.Common.PBFormationType.PBFormationType_Phalanx;
+            newValue = Protocol.Common.PBFormationType.FM_TWO;
             break;
         case 4:
-            newValue = Protocol.Common.PBFormationType.PBFormationType_Body;
+            newValue = Protocol.Common.PBFormationType.FM_THREE;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBFormationType), raw);
@@ -443,13 +443,13 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBGachaBannerContentType.PBGachaBannerContentType_Square:
+        case Protocol.Common.PBGachaBannerContentType.GB_UNKNOWN:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case Protocol.Common.PBGachaBannerContentType.PBGachaBannerContentType_One:
+        case Protocol.Common.PBGachaBannerContentType.GB_IMG:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBGachaBannerContentType.PBGachaBannerContentType_Ticket:
+        case Protocol.Common.PBGachaBannerContentType.GB_URL:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
         default:
@@ -469,13 +469,13 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 0:
-            newValue = Protocol.Common.PBGachaBannerContentType.PBGachaBannerContentType_Square;
+            newValue = Protocol.Common.PBGachaBannerContentType.GB_UNKNOWN;
             break;
         case 1:
-            newValue = Protocol.Common.PBGachaBannerContentType.PBGachaBannerContentType_One;
+            newValue = Protocol.Common.PBGachaBannerContentType.GB_IMG;
             break;
         case 2:
-            newValue = Protocol.Common.PBGachaBannerContentType.PBGachaBannerContentType_Ticket;
+            newValue = Protocol.Common.PBGachaBannerContentType.GB_URL;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBGachaBannerContentType), raw);
@@ -493,37 +493,37 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_None:
+        case Protocol.Common.PBItemSlotType.IS_NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Empty:
+        case Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_1:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Product:
+        case Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_2:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Latent:
+        case Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_3:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Extra:
+        case Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_4:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Answer:
+        case Protocol.Common.PBItemSlotType.IS_HEAD:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Dictionary:
+        case Protocol.Common.PBItemSlotType.IS_BODY:
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Equip:
+        case Protocol.Common.PBItemSlotType.IS_ACCESSORY:
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Level:
+        case Protocol.Common.PBItemSlotType.IS_RING:
             ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Guardian:
+        case Protocol.Common.PBItemSlotType.IS_WEAPON_CONTAINER:
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-        case Protocol.Common.PBItemSlotType.PBItemSlotType_Skill:
+        case Protocol.Common.PBItemSlotType.IS_ARMOR_CONTAINER:
             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
         default:
@@ -543,37 +543,37 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 0:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_None;
+            newValue = Protocol.Common.PBItemSlotType.IS_NONE;
             break;
         case 1:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Empty;
+            newValue = Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_1;
             break;
         case 2:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Product;
+            newValue = Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_2;
             break;
         case 3:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Latent;
+            newValue = Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_3;
             break;
         case 4:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Extra;
+            newValue = Protocol.Common.PBItemSlotType.IS_SKILL_WEAPON_4;
             break;
         case 5:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Answer;
+            newValue = Protocol.Common.PBItemSlotType.IS_HEAD;
             break;
         case 6:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Dictionary;
+            newValue = Protocol.Common.PBItemSlotType.IS_BODY;
             break;
         case 7:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Equip;
+            newValue = Protocol.Common.PBItemSlotType.IS_ACCESSORY;
             break;
         case 8:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Level;
+            newValue = Protocol.Common.PBItemSlotType.IS_RING;
             break;
         case 9:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Guardian;
+            newValue = Protocol.Common.PBItemSlotType.IS_WEAPON_CONTAINER;
             break;
         case 10:
-            newValue = Protocol.Common.PBItemSlotType.PBItemSlotType_Skill;
+            newValue = Protocol.Common.PBItemSlotType.IS_ARMOR_CONTAINER;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBItemSlotType), raw);
@@ -592,28 +592,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBItemType.ItemType_Buff:
+        case Protocol.Common.PBItemType.IT_NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_Character:
+        case Protocol.Common.PBItemType.IT_WEAPON:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_NAS:
+        case Protocol.Common.PBItemType.IT_HEAD:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_Achievement:
+        case Protocol.Common.PBItemType.IT_BODY:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_Equip:
+        case Protocol.Common.PBItemType.IT_ACCESSORY:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_Guardian:
+        case Protocol.Common.PBItemType.IT_MATERIAL_WEAPON:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_Skill:
+        case Protocol.Common.PBItemType.IT_MATERIAL_ARMOR:
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-        case Protocol.Common.PBItemType.ItemType_Item:
+        case Protocol.Common.PBItemType.IT_RING:
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
         default:
@@ -633,28 +633,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 0:
-            newValue = Protocol.Common.PBItemType.ItemType_Buff;
+            newValue = Protocol.Common.PBItemType.IT_NONE;
             break;
         case 1:
-            newValue = Protocol.Common.PBItemType.ItemType_Character;
+            newValue = Protocol.Common.PBItemType.IT_WEAPON;
             break;
         case 2:
-            newValue = Protocol.Common.PBItemType.ItemType_NAS;
+            newValue = Protocol.Common.PBItemType.IT_HEAD;
             break;
         case 3:
-            newValue = Protocol.Common.PBItemType.ItemType_Achievement;
+            newValue = Protocol.Common.PBItemType.IT_BODY;
             break;
         case 4:
-            newValue = Protocol.Common.PBItemType.ItemType_Equip;
+            newValue = Protocol.Common.PBItemType.IT_ACCESSORY;
             break;
         case 5:
-            newValue = Protocol.Common.PBItemType.ItemType_Guardian;
+            newValue = Protocol.Common.PBItemType.IT_MATERIAL_WEAPON;
             break;
         case 6:
-            newValue = Protocol.Common.PBItemType.ItemType_Skill;
+            newValue = Protocol.Common.PBItemType.IT_MATERIAL_ARMOR;
             break;
         case 7:
-            newValue = Protocol.Common.PBItemType.ItemType_Item;
+            newValue = Protocol.Common.PBItemType.IT_RING;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBItemType), raw);
@@ -672,10 +672,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBLoadingItemType.PBLoadingItemType_Sound:
+        case Protocol.Common.PBLoadingItemType.LI_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBLoadingItemType.PBLoadingItemType_Image:
+        case Protocol.Common.PBLoadingItemType.LI_ITEM_SET:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
         default:
@@ -694,10 +694,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 1:
-            newValue = Protocol.Common.PBLoadingItemType.PBLoadingItemType_Sound;
+            newValue = Protocol.Common.PBLoadingItemType.LI_ITEM;
             break;
         case 2:
-            newValue = Protocol.Common.PBLoadingItemType.PBLoadingItemType_Image;
+            newValue = Protocol.Common.PBLoadingItemType.LI_ITEM_SET;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBLoadingItemType), raw);
@@ -715,19 +715,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBLogLevelType.PBLogLevel_Debug:
+        case Protocol.Common.PBLogLevelType.LL_DEFAULT:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBLogLevelType.PBLogLevel_Info:
+        case Protocol.Common.PBLogLevelType.LL_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBLogLevelType.PBLogLevel_Warn:
+        case Protocol.Common.PBLogLevelType.LL_WARN:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case Protocol.Common.PBLogLevelType.PBLogLevel_Error:
+        case Protocol.Common.PBLogLevelType.LL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case Protocol.Common.PBLogLevelType.PBLogLevel_Fatal:
+        case Protocol.Common.PBLogLevelType.LL_DEBUG:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
         default:
@@ -746,19 +746,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 1:
-            newValue = Protocol.Common.PBLogLevelType.PBLogLevel_Debug;
+            newValue = Protocol.Common.PBLogLevelType.LL_DEFAULT;
             break;
         case 2:
-            newValue = Protocol.Common.PBLogLevelType.PBLogLevel_Info;
+            newValue = Protocol.Common.PBLogLevelType.LL_ERROR;
             break;
         case 3:
-            newValue = Protocol.Common.PBLogLevelType.PBLogLevel_Warn;
+            newValue = Protocol.Common.PBLogLevelType.LL_WARN;
             break;
         case 4:
-            newValue = Protocol.Common.PBLogLevelType.PBLogLevel_Error;
+            newValue = Protocol.Common.PBLogLevelType.LL_INFO;
             break;
         case 5:
-            newValue = Protocol.Common.PBLogLevelType.PBLogLevel_Fatal;
+            newValue = Protocol.Common.PBLogLevelType.LL_DEBUG;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBLogLevelType), raw);
@@ -776,19 +776,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Left:
+        case Protocol.Common.PBPlayCharacterType.PC_LEADER:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Center:
+        case Protocol.Common.PBPlayCharacterType.PC_MEMBER:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Right:
+        case Protocol.Common.PBPlayCharacterType.PC_FRIEND:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Background:
+        case Protocol.Common.PBPlayCharacterType.PC_SIDEKICK:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Scene:
+        case Protocol.Common.PBPlayCharacterType.PC_VIRTUAL_FRIEND:
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
         default:
@@ -808,19 +808,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 1:
-            newValue = Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Left;
+            newValue = Protocol.Common.PBPlayCharacterType.PC_LEADER;
             break;
         case 2:
-            newValue = Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Center;
+            newValue = Protocol.Common.PBPlayCharacterType.PC_MEMBER;
             break;
         case 3:
-            newValue = Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Right;
+            newValue = Protocol.Common.PBPlayCharacterType.PC_FRIEND;
             break;
         case 4:
-            newValue = Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Background;
+            newValue = Protocol.Common.PBPlayCharacterType.PC_SIDEKICK;
             break;
         case 5:
-            newValue = Protocol.Common.PBPlayCharacterType.PBPlayCharacterType_Scene;
+            newValue = Protocol.Common.PBPlayCharacterType.PC_VIRTUAL_FRIEND;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBPlayCharacterType), raw);
@@ -838,16 +838,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBPopupType.PBPopupType_labelNormal:
+        case Protocol.Common.PBPopupType.PT_UNKNOWN:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case Protocol.Common.PBPopupType.PBPopupType_labelA:
+        case Protocol.Common.PBPopupType.PT_NORMAL:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBPopupType.PBPopupType_labelBig:
+        case Protocol.Common.PBPopupType.PT_LINK:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBPopupType.PBPopupType_labelMiss:
+        case Protocol.Common.PBPopupType.PT_SALES:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
         default:
@@ -866,16 +866,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 0:
-            newValue = Protocol.Common.PBPopupType.PBPopupType_labelNormal;
+            newValue = Protocol.Common.PBPopupType.PT_UNKNOWN;
             break;
         case 1:
-            newValue = Protocol.Common.PBPopupType.PBPopupType_labelA;
+            newValue = Protocol.Common.PBPopupType.PT_NORMAL;
             break;
         case 2:
-            newValue = Protocol.Common.PBPopupType.PBPopupType_labelBig;
+            newValue = Protocol.Common.PBPopupType.PT_LINK;
             break;
         case 3:
-            newValue = Protocol.Common.PBPopupType.PBPopupType_labelMiss;
+            newValue = Protocol.Common.PBPopupType.PT_SALES;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBPopupType), raw);
@@ -893,16 +893,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-        case Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_GachaBanner_WeaponEXP:
+        case Protocol.Common.PBPurchaseAssetType.PA_CASH:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_FriendInvite:
+        case Protocol.Common.PBPurchaseAssetType.PA_DIAMOND:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_EvolutionTowerRevival:
+        case Protocol.Common.PBPurchaseAssetType.PA_FRIEND_POINT:
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_MirrorStore:
+        case Protocol.Common.PBPurchaseAssetType.PA_GOLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
         default:
@@ -922,16 +922,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
         case 1:
-            newValue = Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_GachaBanner_WeaponEXP;
+            newValue = Protocol.Common.PBPurchaseAssetType.PA_CASH;
             break;
         case 2:
-            newValue = Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_FriendInvite;
+            newValue = Protocol.Common.PBPurchaseAssetType.PA_DIAMOND;
             break;
         case 3:
-            newValue = Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_EvolutionTowerRevival;
+            newValue = Protocol.Common.PBPurchaseAssetType.PA_FRIEND_POINT;
             break;
         case 4:
-            newValue = Protocol.Common.PBPurchaseAssetType.PBPurchaseAssetType_MirrorStore;
+            newValue = Protocol.Common.PBPurchaseAssetType.PA_GOLD;
             break;
         default:
             source.ThrowEnumException(typeof(Protocol.Common.PBPurchaseAssetType), raw);

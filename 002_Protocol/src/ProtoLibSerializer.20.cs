@@ -74,13 +74,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			// by then, so the output is left incomplete.
 			switch (value)
 			{
-				case Protocol.Common.PBTendencyType.Melee:
+				case Protocol.Common.PBTendencyType.TE_POW:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Protocol.Common.PBTendencyType.Normal:
+				case Protocol.Common.PBTendencyType.TE_AGI:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Protocol.Common.PBTendencyType.Long:
+				case Protocol.Common.PBTendencyType.TE_INT:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -407,7 +407,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					{
 						if (num == 3)
 						{
-							Protocol.Common.PBTendencyType value = Protocol.Common.PBTendencyType.Long;
+							Protocol.Common.PBTendencyType value = Protocol.Common.PBTendencyType.TE_INT;
 							obj.tendencyType = value;
 						}
 						else
@@ -417,13 +417,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					}
 					else
 					{
-						Protocol.Common.PBTendencyType value2 = Protocol.Common.PBTendencyType.Normal;
+						Protocol.Common.PBTendencyType value2 = Protocol.Common.PBTendencyType.TE_AGI;
 						obj.tendencyType = value2;
 					}
 				}
 				else
 				{
-					Protocol.Common.PBTendencyType value3 = Protocol.Common.PBTendencyType.Melee;
+					Protocol.Common.PBTendencyType value3 = Protocol.Common.PBTendencyType.TE_POW;
 					obj.tendencyType = value3;
 				}
 				obj.tendencyTypeSpecified = true;

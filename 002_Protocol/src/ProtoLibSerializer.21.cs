@@ -202,10 +202,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // alone makes old data decode as a different member.
             switch (skillAttackDownType)
             {
-                case PBAttackDownType.ATTACK:
+                case PBAttackDownType.ATK_TWICE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case PBAttackDownType.SPEED:
+                case PBAttackDownType.ATK_MULTIPLE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -359,17 +359,17 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                         switch (enumValue)
                                         {
                                             case 0:
-                                                attackDownType = PBAttackDownType.ATTACK;
+                                                attackDownType = PBAttackDownType.ATK_TWICE;
                                                 break;
                                             case 1:
-                                                attackDownType = PBAttackDownType.SPEED;
+                                                attackDownType = PBAttackDownType.ATK_MULTIPLE;
                                                 break;
                                             default:
                                                 // ThrowEnumException reports the bad value by
                                                 // throwing. The assignment after it only satisfies
                                                 // definite assignment and is never stored.
                                                 reader.ThrowEnumException(typeof(PBAttackDownType), enumValue);
-                                                attackDownType = PBAttackDownType.ATTACK;
+                                                attackDownType = PBAttackDownType.ATK_TWICE;
                                                 break;
                                         }
                                         message.skillAttackDownType = attackDownType;
@@ -471,22 +471,22 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // member needs a case in both switches, or writing it throws.
             switch (effectType)
             {
-                case PBStatusEffectType.DAMAGE:
+                case PBStatusEffectType.SE_SECOND:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PBStatusEffectType.POISON:
+                case PBStatusEffectType.SE_DISTANCE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case PBStatusEffectType.STATUS_ATK__RATE:
+                case PBStatusEffectType.SE_PERCENT:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case PBStatusEffectType.STATUS_SPEED__RATE:
+                case PBStatusEffectType.SE_ABSOLUTE:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case PBStatusEffectType.STATUS_AVOID_RATE_UP:
+                case PBStatusEffectType.SE_DAMAGE:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case PBStatusEffectType.STATUS_CASTING_DELAY_RATE:
+                case PBStatusEffectType.SE_DOT_DAMAGE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -502,10 +502,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // numbers.
             switch (targetType)
             {
-                case PBTargetType.SELF:
+                case PBTargetType.TT_ME:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PBTargetType.TARGET:
+                case PBTargetType.TT_OTHER:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -567,16 +567,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     switch (enumValue)
                     {
                         case 1:
-                            targetType = PBTargetType.SELF;
+                            targetType = PBTargetType.TT_ME;
                             break;
                         case 2:
-                            targetType = PBTargetType.TARGET;
+                            targetType = PBTargetType.TT_OTHER;
                             break;
                         default:
                             // Throws for any target number except 1 and 2. The SELF assignment
                             // only satisfies the compiler.
                             reader.ThrowEnumException(typeof(PBTargetType), enumValue);
-                            targetType = PBTargetType.SELF;
+                            targetType = PBTargetType.TT_ME;
                             break;
                     }
                     message.targetType = targetType;
@@ -593,28 +593,28 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (enumValue)
                 {
                     case 1:
-                        statusEffectType = PBStatusEffectType.DAMAGE;
+                        statusEffectType = PBStatusEffectType.SE_SECOND;
                         break;
                     case 2:
-                        statusEffectType = PBStatusEffectType.POISON;
+                        statusEffectType = PBStatusEffectType.SE_DISTANCE;
                         break;
                     case 3:
-                        statusEffectType = PBStatusEffectType.STATUS_ATK__RATE;
+                        statusEffectType = PBStatusEffectType.SE_PERCENT;
                         break;
                     case 4:
-                        statusEffectType = PBStatusEffectType.STATUS_SPEED__RATE;
+                        statusEffectType = PBStatusEffectType.SE_ABSOLUTE;
                         break;
                     case 5:
-                        statusEffectType = PBStatusEffectType.STATUS_AVOID_RATE_UP;
+                        statusEffectType = PBStatusEffectType.SE_DAMAGE;
                         break;
                     case 6:
-                        statusEffectType = PBStatusEffectType.STATUS_CASTING_DELAY_RATE;
+                        statusEffectType = PBStatusEffectType.SE_DOT_DAMAGE;
                         break;
                     default:
                         // Throws for numbers outside 1 to 6. The DAMAGE assignment below is never
                         // used.
                         reader.ThrowEnumException(typeof(PBStatusEffectType), enumValue);
-                        statusEffectType = PBStatusEffectType.DAMAGE;
+                        statusEffectType = PBStatusEffectType.SE_SECOND;
                         break;
                 }
                 message.effectType = statusEffectType;
@@ -656,52 +656,52 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // Read. Reordering cases here without Read breaks round-tripping of stored rules.
             switch (statusType)
             {
-                case PBStatusType.STATUS_ATK:
+                case PBStatusType.SU_SLOW:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case PBStatusType.STATUS_DEF:
+                case PBStatusType.SU_HASTE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case PBStatusType.STATUS_SPEED:
+                case PBStatusType.SU_STUN:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case PBStatusType.STATUS_HP:
+                case PBStatusType.SU_POISON:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case PBStatusType.STATUS_ATK_AVG:
+                case PBStatusType.SU_BURN:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case PBStatusType.STATUS_MATK:
+                case PBStatusType.SU_FROSTBITE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case PBStatusType.STATUS_MDEF:
+                case PBStatusType.SU_BLITZ:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case PBStatusType.STATUS_AVOID:
+                case PBStatusType.SU_EXPANSION:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case PBStatusType.STATUS_AVOID_PHYSICAL:
+                case PBStatusType.SU_REDUCTION:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case PBStatusType.STATUS_AVOID_MAGICAL:
+                case PBStatusType.SU_ATTRACTION:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case PBStatusType.STATUS_CASTING_DELAY:
+                case PBStatusType.SU_RIGIDITY:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case PBStatusType.STATUS_CRITICAL:
+                case PBStatusType.SU_PROVOCATION:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case PBStatusType.STATUS_CRITICAL_RESIST:
+                case PBStatusType.SU_RESTRICTION:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case PBStatusType.STATUS_CRITICAL_PER:
+                case PBStatusType.SU_BLINDNESS:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case PBStatusType.STATUS_MANA:
+                case PBStatusType.SU_SILENCE:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case PBStatusType.STATUS_UNIVERSAL:
+                case PBStatusType.SU_TRANSFORMATION:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
                 default:
@@ -786,58 +786,58 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     switch (enumValue)
                     {
                         case 1:
-                            statusType = PBStatusType.STATUS_ATK;
+                            statusType = PBStatusType.SU_SLOW;
                             break;
                         case 2:
-                            statusType = PBStatusType.STATUS_DEF;
+                            statusType = PBStatusType.SU_HASTE;
                             break;
                         case 3:
-                            statusType = PBStatusType.STATUS_SPEED;
+                            statusType = PBStatusType.SU_STUN;
                             break;
                         case 4:
-                            statusType = PBStatusType.STATUS_HP;
+                            statusType = PBStatusType.SU_POISON;
                             break;
                         case 5:
-                            statusType = PBStatusType.STATUS_ATK_AVG;
+                            statusType = PBStatusType.SU_BURN;
                             break;
                         case 6:
-                            statusType = PBStatusType.STATUS_MATK;
+                            statusType = PBStatusType.SU_FROSTBITE;
                             break;
                         case 7:
-                            statusType = PBStatusType.STATUS_MDEF;
+                            statusType = PBStatusType.SU_BLITZ;
                             break;
                         case 8:
-                            statusType = PBStatusType.STATUS_AVOID;
+                            statusType = PBStatusType.SU_EXPANSION;
                             break;
                         case 9:
-                            statusType = PBStatusType.STATUS_AVOID_PHYSICAL;
+                            statusType = PBStatusType.SU_REDUCTION;
                             break;
                         case 10:
-                            statusType = PBStatusType.STATUS_AVOID_MAGICAL;
+                            statusType = PBStatusType.SU_ATTRACTION;
                             break;
                         case 11:
-                            statusType = PBStatusType.STATUS_CASTING_DELAY;
+                            statusType = PBStatusType.SU_RIGIDITY;
                             break;
                         case 12:
-                            statusType = PBStatusType.STATUS_CRITICAL;
+                            statusType = PBStatusType.SU_PROVOCATION;
                             break;
                         case 13:
-                            statusType = PBStatusType.STATUS_CRITICAL_RESIST;
+                            statusType = PBStatusType.SU_RESTRICTION;
                             break;
                         case 14:
-                            statusType = PBStatusType.STATUS_CRITICAL_PER;
+                            statusType = PBStatusType.SU_BLINDNESS;
                             break;
                         case 15:
-                            statusType = PBStatusType.STATUS_MANA;
+                            statusType = PBStatusType.SU_SILENCE;
                             break;
                         case 16:
-                            statusType = PBStatusType.STATUS_UNIVERSAL;
+                            statusType = PBStatusType.SU_TRANSFORMATION;
                             break;
                         default:
                             // Any number outside 1 to 16 throws here, so a newer sender's added
                             // status type fails the whole read rather than being skipped.
                             reader.ThrowEnumException(typeof(PBStatusType), enumValue);
-                            statusType = PBStatusType.STATUS_ATK;
+                            statusType = PBStatusType.SU_SLOW;
                             break;
                     }
                     message.statusType = statusType;

@@ -157,25 +157,25 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule.gradeSpecified)
     {
       int grade = rule.grade;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(grade, writer);
     }
     if (rule.levelSpecified)
     {
       int level = rule.level;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(level, writer);
     }
     if (rule.requiredExperienceSpecified)
     {
       long requiredExperience = rule.requiredExperience;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt64(requiredExperience, writer);
     }
     if (rule.addedExperienceSpecified)
     {
       long addedExperience = rule.addedExperience;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt64(addedExperience, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) rule, writer);
@@ -265,40 +265,40 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule.itemIdSpecified)
     {
       int itemId = rule.itemId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(itemId, writer);
     }
     if (rule.itemTypeSpecified)
     {
       PBItemType itemType = rule.itemType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // The wire numbers are stated one by one rather than cast from the enum, so reordering or
       // renumbering PBItemType members does not change the encoding. A value outside these eight
       // throws instead of writing an undefined number.
       switch (itemType)
       {
-        case PBItemType.PLAYER_ROLE_ITEM_TYPE:
+        case PBItemType.IT_NONE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case PBItemType.PLAYER_SOLDIER_ITEM_TYPE:
+        case PBItemType.IT_WEAPON:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case PBItemType.PLAYER_WEAPON_ITEM_TYPE:
+        case PBItemType.IT_HEAD:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case PBItemType.PLAYER_ARMOR_ITEM_TYPE:
+        case PBItemType.IT_BODY:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case PBItemType.PLAYER_JEWELRY_ITEM_TYPE:
+        case PBItemType.IT_ACCESSORY:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case PBItemType.PLAYER_EXPENDABLE_ITEM_TYPE:
+        case PBItemType.IT_MATERIAL_WEAPON:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case PBItemType.PLAYER_MATERIAL_ITEM_TYPE:
+        case PBItemType.IT_MATERIAL_ARMOR:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case PBItemType.PLAYER_WORLDSHOP_ITEM_TYPE:
+        case PBItemType.IT_RING:
           ProtoWriter.WriteInt32(7, writer);
           break;
         default:
@@ -309,24 +309,24 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule.bagTypeSpecified)
     {
       PBBagType bagType = rule.bagType;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       // As with item type, each bag type maps to a fixed wire number 0 to 4. Any other value
       // throws.
       switch (bagType)
       {
-        case PBBagType.NONE_BAG_TYPE:
+        case PBBagType.BG_NONE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case PBBagType.GENERAL_BAG_TYPE:
+        case PBBagType.BG_WEAPON:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case PBBagType.AMULET_BAG_TYPE:
+        case PBBagType.BG_ARMOR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case PBBagType.GODARMS_BAG_TYPE:
+        case PBBagType.BG_RUNE:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case PBBagType.MATERIAL_BAG_TYPE:
+        case PBBagType.BG_CHARACTER:
           ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -344,7 +344,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule.reservedYnSpecified)
     {
       bool reservedYn = rule.reservedYn;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(reservedYn, writer);
     }
     if (rule.ownerSpecified && rule.owner != null)
@@ -356,13 +356,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule.timeLimitYnSpecified)
     {
       bool timeLimitYn = rule.timeLimitYn;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(timeLimitYn, writer);
     }
     if (rule.usableMsecSpecified)
     {
       long usableMsec = rule.usableMsec;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt64(usableMsec, writer);
     }
     // Each stat rule is written as its own length-delimited field 10 entry, and list order is
@@ -387,32 +387,32 @@ public sealed partial class ProtoLibSerializer : TypeModel
       foreach (int num in itemSetIdList)
       {
         int itemSetId = num;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(itemSetId, writer);
       }
     }
     if (rule.gradeSpecified)
     {
       int grade = rule.grade;
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteInt32(grade, writer);
     }
     if (rule.groupIdSpecified)
     {
       int groupId = rule.groupId;
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
       ProtoWriter.WriteInt32(groupId, writer);
     }
     if (rule.nextGradeItemIdSpecified)
     {
       int nextGradeItemId = rule.nextGradeItemId;
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
       ProtoWriter.WriteInt32(nextGradeItemId, writer);
     }
     if (rule.categoryIdSpecified)
     {
       int categoryId = rule.categoryId;
-      ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
       ProtoWriter.WriteInt32(categoryId, writer);
     }
     // Extension data kept from an earlier read goes last, after all known fields.
@@ -455,28 +455,28 @@ public sealed partial class ProtoLibSerializer : TypeModel
           switch (itemTypeValue)
           {
             case 0:
-              rule.itemType = PBItemType.PLAYER_ROLE_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_NONE;
               break;
             case 1:
-              rule.itemType = PBItemType.PLAYER_SOLDIER_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_WEAPON;
               break;
             case 2:
-              rule.itemType = PBItemType.PLAYER_WEAPON_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_HEAD;
               break;
             case 3:
-              rule.itemType = PBItemType.PLAYER_ARMOR_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_BODY;
               break;
             case 4:
-              rule.itemType = PBItemType.PLAYER_JEWELRY_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_ACCESSORY;
               break;
             case 5:
-              rule.itemType = PBItemType.PLAYER_EXPENDABLE_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_MATERIAL_WEAPON;
               break;
             case 6:
-              rule.itemType = PBItemType.PLAYER_MATERIAL_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_MATERIAL_ARMOR;
               break;
             case 7:
-              rule.itemType = PBItemType.PLAYER_WORLDSHOP_ITEM_TYPE;
+              rule.itemType = PBItemType.IT_RING;
               break;
             default:
               reader.ThrowEnumException(typeof (PBItemType), itemTypeValue);
@@ -496,19 +496,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
           switch (bagTypeValue)
           {
             case 0:
-              rule.bagType = PBBagType.NONE_BAG_TYPE;
+              rule.bagType = PBBagType.BG_NONE;
               break;
             case 1:
-              rule.bagType = PBBagType.GENERAL_BAG_TYPE;
+              rule.bagType = PBBagType.BG_WEAPON;
               break;
             case 2:
-              rule.bagType = PBBagType.AMULET_BAG_TYPE;
+              rule.bagType = PBBagType.BG_ARMOR;
               break;
             case 3:
-              rule.bagType = PBBagType.GODARMS_BAG_TYPE;
+              rule.bagType = PBBagType.BG_RUNE;
               break;
             case 4:
-              rule.bagType = PBBagType.MATERIAL_BAG_TYPE;
+              rule.bagType = PBBagType.BG_CHARACTER;
               break;
             default:
               reader.ThrowEnumException(typeof (PBBagType), bagTypeValue);
@@ -625,7 +625,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
           // In the packed block, values are read until the sub-item's length is used up. An empty
           // block adds nothing.
-          while (ProtoReader.HasSubValue(WireType.Varint, reader))
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
             list3.Add(reader.ReadInt32());
           ProtoReader.EndSubItem(token1, reader);
           continue;

@@ -18,163 +18,163 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if (obj.itemIdSpecified)
         {
             int value = obj.itemId;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.gradeTypeSpecified)
         {
             int value = obj.gradeType;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.statTypeSpecified)
         {
             Protocol.Common.PBStatType value = obj.statType;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // Each enum member is written as its fixed wire number, not its CLR value. This table
             // and the one in Read must stay exact mirrors: changing a number on one side only
             // makes round-tripped data come back as a different stat or throw.
             switch (value)
             {
-                case Protocol.Common.PBStatType.physicalAttack:
+                case Protocol.Common.PBStatType.SA_HEALTH:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBStatType.magicalAttack:
+                case Protocol.Common.PBStatType.SA_MANA:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Protocol.Common.PBStatType.armor:
+                case Protocol.Common.PBStatType.SA_MANA_USE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Protocol.Common.PBStatType.magicalArmor:
+                case Protocol.Common.PBStatType.SA_ATTACK_POWER:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Protocol.Common.PBStatType.maxHealth:
+                case Protocol.Common.PBStatType.SA_ATTACK_RANGE:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case Protocol.Common.PBStatType.criticalRatio:
+                case Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case Protocol.Common.PBStatType.physicalPenetration:
+                case Protocol.Common.PBStatType.SA_MOVE_SPEED:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case Protocol.Common.PBStatType.magicalPenetration:
+                case Protocol.Common.PBStatType.SA_MOVE_SPEED_UP:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case Protocol.Common.PBStatType.strength:
+                case Protocol.Common.PBStatType.SA_ARMOR:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case Protocol.Common.PBStatType.dexterity:
+                case Protocol.Common.PBStatType.SA_CRITICAL_RATE:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case Protocol.Common.PBStatType.intelligence:
+                case Protocol.Common.PBStatType.SA_SIGHT:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case Protocol.Common.PBStatType.vitality:
+                case Protocol.Common.PBStatType.SA_HEALTH_RECOVERY:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case Protocol.Common.PBStatType.critical:
+                case Protocol.Common.PBStatType.SA_LIFE_STEAL:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case Protocol.Common.PBStatType.movingSpeed:
+                case Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case Protocol.Common.PBStatType.cooldown:
+                case Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case Protocol.Common.PBStatType.healthRegeneration:
+                case Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case Protocol.Common.PBStatType.manaRegeneration:
+                case Protocol.Common.PBStatType.SA_FIRE_ARMOR:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case Protocol.Common.PBStatType.physicalDamageReductionRatio:
+                case Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
-                case Protocol.Common.PBStatType.magicalDamageReductionRatio:
+                case Protocol.Common.PBStatType.SA_ICE_ARMOR:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
-                case Protocol.Common.PBStatType.penetrationRatio:
+                case Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case Protocol.Common.PBStatType.healingReceive:
+                case Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
-                case Protocol.Common.PBStatType.attackSpeedup:
+                case Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER:
                     ProtoWriter.WriteInt32(22, writer);
                     break;
-                case Protocol.Common.PBStatType.focusRecoveryUp:
+                case Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR:
                     ProtoWriter.WriteInt32(23, writer);
                     break;
-                case Protocol.Common.PBStatType.walkSpeedCorrectionRatio:
+                case Protocol.Common.PBStatType.SA_COOLTIME_REDUCE:
                     ProtoWriter.WriteInt32(24, writer);
                     break;
-                case Protocol.Common.PBStatType.skillChangeupRate:
+                case Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE:
                     ProtoWriter.WriteInt32(25, writer);
                     break;
-                case Protocol.Common.PBStatType.attackBlockRate:
+                case Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE:
                     ProtoWriter.WriteInt32(26, writer);
                     break;
-                case Protocol.Common.PBStatType.slientBlockRate:
+                case Protocol.Common.PBStatType.SA_EVASION_RATE:
                     ProtoWriter.WriteInt32(27, writer);
                     break;
-                case Protocol.Common.PBStatType.stunBlockRate:
+                case Protocol.Common.PBStatType.SA_PIERCING_RATE:
                     ProtoWriter.WriteInt32(28, writer);
                     break;
-                case Protocol.Common.PBStatType.poisonBlockRate:
+                case Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE:
                     ProtoWriter.WriteInt32(29, writer);
                     break;
-                case Protocol.Common.PBStatType.slowBlockrate:
+                case Protocol.Common.PBStatType.SA_MANA_RECOVERY:
                     ProtoWriter.WriteInt32(30, writer);
                     break;
-                case Protocol.Common.PBStatType.mesmerismBlockRate:
+                case Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE:
                     ProtoWriter.WriteInt32(31, writer);
                     break;
-                case Protocol.Common.PBStatType.frost:
+                case Protocol.Common.PBStatType.SA_MANA_STEAL:
                     ProtoWriter.WriteInt32(32, writer);
                     break;
-                case Protocol.Common.PBStatType.frozen:
+                case Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE:
                     ProtoWriter.WriteInt32(33, writer);
                     break;
-                case Protocol.Common.PBStatType.knockbackRatio:
+                case Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE:
                     ProtoWriter.WriteInt32(34, writer);
                     break;
-                case Protocol.Common.PBStatType.knockbackResistance:
+                case Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE:
                     ProtoWriter.WriteInt32(35, writer);
                     break;
-                case Protocol.Common.PBStatType.coolDownRatio:
+                case Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE:
                     ProtoWriter.WriteInt32(36, writer);
                     break;
-                case Protocol.Common.PBStatType.reduceCooldown:
+                case Protocol.Common.PBStatType.SA_MANA_DAMAGED:
                     ProtoWriter.WriteInt32(37, writer);
                     break;
-                case Protocol.Common.PBStatType.strengthRatio:
+                case Protocol.Common.PBStatType.SA_HEALTH_UP:
                     ProtoWriter.WriteInt32(101, writer);
                     break;
-                case Protocol.Common.PBStatType.dexterityRatio:
+                case Protocol.Common.PBStatType.SA_MANA_UP:
                     ProtoWriter.WriteInt32(102, writer);
                     break;
-                case Protocol.Common.PBStatType.vitalityRatio:
+                case Protocol.Common.PBStatType.SA_ATTACK_POWER_UP:
                     ProtoWriter.WriteInt32(103, writer);
                     break;
-                case Protocol.Common.PBStatType.intelligenceRatio:
+                case Protocol.Common.PBStatType.SA_ATTACK_SPEED:
                     ProtoWriter.WriteInt32(104, writer);
                     break;
-                case Protocol.Common.PBStatType.maxHealthRatio:
+                case Protocol.Common.PBStatType.SA_ARMOR_UP:
                     ProtoWriter.WriteInt32(105, writer);
                     break;
-                case Protocol.Common.PBStatType.physicalAttackRatio:
+                case Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP:
                     ProtoWriter.WriteInt32(106, writer);
                     break;
-                case Protocol.Common.PBStatType.magicalAttackRatio:
+                case Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP:
                     ProtoWriter.WriteInt32(107, writer);
                     break;
-                case Protocol.Common.PBStatType.skillDamageRatio:
+                case Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE:
                     ProtoWriter.WriteInt32(201, writer);
                     break;
-                case Protocol.Common.PBStatType.shieldRatio:
+                case Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE:
                     ProtoWriter.WriteInt32(202, writer);
                     break;
-                case Protocol.Common.PBStatType.dead:
+                case Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE:
                     ProtoWriter.WriteInt32(203, writer);
                     break;
                 // Any value not listed, such as an undefined cast integer, throws here. The field
@@ -242,53 +242,53 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 int rawStatType = reader.ReadInt32();
                 switch (rawStatType)
                 {
-                    case 1: value = Protocol.Common.PBStatType.physicalAttack; break;
-                    case 2: value = Protocol.Common.PBStatType.magicalAttack; break;
-                    case 3: value = Protocol.Common.PBStatType.armor; break;
-                    case 4: value = Protocol.Common.PBStatType.magicalArmor; break;
-                    case 5: value = Protocol.Common.PBStatType.maxHealth; break;
-                    case 6: value = Protocol.Common.PBStatType.criticalRatio; break;
-                    case 7: value = Protocol.Common.PBStatType.physicalPenetration; break;
-                    case 8: value = Protocol.Common.PBStatType.magicalPenetration; break;
-                    case 9: value = Protocol.Common.PBStatType.strength; break;
-                    case 10: value = Protocol.Common.PBStatType.dexterity; break;
-                    case 11: value = Protocol.Common.PBStatType.intelligence; break;
-                    case 12: value = Protocol.Common.PBStatType.vitality; break;
-                    case 13: value = Protocol.Common.PBStatType.critical; break;
-                    case 14: value = Protocol.Common.PBStatType.movingSpeed; break;
-                    case 15: value = Protocol.Common.PBStatType.cooldown; break;
-                    case 16: value = Protocol.Common.PBStatType.healthRegeneration; break;
-                    case 17: value = Protocol.Common.PBStatType.manaRegeneration; break;
-                    case 18: value = Protocol.Common.PBStatType.physicalDamageReductionRatio; break;
-                    case 19: value = Protocol.Common.PBStatType.magicalDamageReductionRatio; break;
-                    case 20: value = Protocol.Common.PBStatType.penetrationRatio; break;
-                    case 21: value = Protocol.Common.PBStatType.healingReceive; break;
-                    case 22: value = Protocol.Common.PBStatType.attackSpeedup; break;
-                    case 23: value = Protocol.Common.PBStatType.focusRecoveryUp; break;
-                    case 24: value = Protocol.Common.PBStatType.walkSpeedCorrectionRatio; break;
-                    case 25: value = Protocol.Common.PBStatType.skillChangeupRate; break;
-                    case 26: value = Protocol.Common.PBStatType.attackBlockRate; break;
-                    case 27: value = Protocol.Common.PBStatType.slientBlockRate; break;
-                    case 28: value = Protocol.Common.PBStatType.stunBlockRate; break;
-                    case 29: value = Protocol.Common.PBStatType.poisonBlockRate; break;
-                    case 30: value = Protocol.Common.PBStatType.slowBlockrate; break;
-                    case 31: value = Protocol.Common.PBStatType.mesmerismBlockRate; break;
-                    case 32: value = Protocol.Common.PBStatType.frost; break;
-                    case 33: value = Protocol.Common.PBStatType.frozen; break;
-                    case 34: value = Protocol.Common.PBStatType.knockbackRatio; break;
-                    case 35: value = Protocol.Common.PBStatType.knockbackResistance; break;
-                    case 36: value = Protocol.Common.PBStatType.coolDownRatio; break;
-                    case 37: value = Protocol.Common.PBStatType.reduceCooldown; break;
-                    case 101: value = Protocol.Common.PBStatType.strengthRatio; break;
-                    case 102: value = Protocol.Common.PBStatType.dexterityRatio; break;
-                    case 103: value = Protocol.Common.PBStatType.vitalityRatio; break;
-                    case 104: value = Protocol.Common.PBStatType.intelligenceRatio; break;
-                    case 105: value = Protocol.Common.PBStatType.maxHealthRatio; break;
-                    case 106: value = Protocol.Common.PBStatType.physicalAttackRatio; break;
-                    case 107: value = Protocol.Common.PBStatType.magicalAttackRatio; break;
-                    case 201: value = Protocol.Common.PBStatType.skillDamageRatio; break;
-                    case 202: value = Protocol.Common.PBStatType.shieldRatio; break;
-                    case 203: value = Protocol.Common.PBStatType.dead; break;
+                    case 1: value = Protocol.Common.PBStatType.SA_HEALTH; break;
+                    case 2: value = Protocol.Common.PBStatType.SA_MANA; break;
+                    case 3: value = Protocol.Common.PBStatType.SA_MANA_USE; break;
+                    case 4: value = Protocol.Common.PBStatType.SA_ATTACK_POWER; break;
+                    case 5: value = Protocol.Common.PBStatType.SA_ATTACK_RANGE; break;
+                    case 6: value = Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP; break;
+                    case 7: value = Protocol.Common.PBStatType.SA_MOVE_SPEED; break;
+                    case 8: value = Protocol.Common.PBStatType.SA_MOVE_SPEED_UP; break;
+                    case 9: value = Protocol.Common.PBStatType.SA_ARMOR; break;
+                    case 10: value = Protocol.Common.PBStatType.SA_CRITICAL_RATE; break;
+                    case 11: value = Protocol.Common.PBStatType.SA_SIGHT; break;
+                    case 12: value = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY; break;
+                    case 13: value = Protocol.Common.PBStatType.SA_LIFE_STEAL; break;
+                    case 14: value = Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE; break;
+                    case 15: value = Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE; break;
+                    case 16: value = Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER; break;
+                    case 17: value = Protocol.Common.PBStatType.SA_FIRE_ARMOR; break;
+                    case 18: value = Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER; break;
+                    case 19: value = Protocol.Common.PBStatType.SA_ICE_ARMOR; break;
+                    case 20: value = Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER; break;
+                    case 21: value = Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR; break;
+                    case 22: value = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER; break;
+                    case 23: value = Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR; break;
+                    case 24: value = Protocol.Common.PBStatType.SA_COOLTIME_REDUCE; break;
+                    case 25: value = Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE; break;
+                    case 26: value = Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE; break;
+                    case 27: value = Protocol.Common.PBStatType.SA_EVASION_RATE; break;
+                    case 28: value = Protocol.Common.PBStatType.SA_PIERCING_RATE; break;
+                    case 29: value = Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE; break;
+                    case 30: value = Protocol.Common.PBStatType.SA_MANA_RECOVERY; break;
+                    case 31: value = Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE; break;
+                    case 32: value = Protocol.Common.PBStatType.SA_MANA_STEAL; break;
+                    case 33: value = Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE; break;
+                    case 34: value = Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE; break;
+                    case 35: value = Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE; break;
+                    case 36: value = Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE; break;
+                    case 37: value = Protocol.Common.PBStatType.SA_MANA_DAMAGED; break;
+                    case 101: value = Protocol.Common.PBStatType.SA_HEALTH_UP; break;
+                    case 102: value = Protocol.Common.PBStatType.SA_MANA_UP; break;
+                    case 103: value = Protocol.Common.PBStatType.SA_ATTACK_POWER_UP; break;
+                    case 104: value = Protocol.Common.PBStatType.SA_ATTACK_SPEED; break;
+                    case 105: value = Protocol.Common.PBStatType.SA_ARMOR_UP; break;
+                    case 106: value = Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP; break;
+                    case 107: value = Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP; break;
+                    case 201: value = Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE; break;
+                    case 202: value = Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE; break;
+                    case 203: value = Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE; break;
                     // An unknown wire number throws instead of storing a default, so a stat type
                     // added on the sending side without updating this table makes the whole
                     // message fail to read rather than silently becoming physicalAttack.
@@ -330,16 +330,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if (obj.loadingItemTypeSpecified)
         {
             Protocol.Common.PBLoadingItemType value = obj.loadingItemType;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Only two loading item kinds exist on the wire: 1 and 2. Zero is not a valid wire
             // value here, so a default-initialised enum that is not one of the named members
             // throws.
             switch (value)
             {
-                case Protocol.Common.PBLoadingItemType.enhance:
+                case Protocol.Common.PBLoadingItemType.LI_ITEM:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBLoadingItemType.socket:
+                case Protocol.Common.PBLoadingItemType.LI_ITEM_SET:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -350,7 +350,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if (obj.itemIdSpecified)
         {
             int value = obj.itemId;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -369,8 +369,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 int rawLoadingItemType = reader.ReadInt32();
                 switch (rawLoadingItemType)
                 {
-                    case 1: value = Protocol.Common.PBLoadingItemType.enhance; break;
-                    case 2: value = Protocol.Common.PBLoadingItemType.socket; break;
+                    case 1: value = Protocol.Common.PBLoadingItemType.LI_ITEM; break;
+                    case 2: value = Protocol.Common.PBLoadingItemType.LI_ITEM_SET; break;
                     // Throws on any wire number other than 1 or 2. The previously stored
                     // loadingItemType is left untouched because the assignment below is not
                     // reached.
@@ -403,40 +403,40 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if (obj.gradeSpecified)
         {
             int value = obj.grade;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.itemTypeSpecified)
         {
             Protocol.Common.PBItemType value = obj.itemType;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Unlike the other enums here, item types start at wire number 0, so gem is written as
             // 0. The field is still emitted whenever itemTypeSpecified is true, even though the
             // value is zero.
             switch (value)
             {
-                case Protocol.Common.PBItemType.gem:
+                case Protocol.Common.PBItemType.IT_NONE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Protocol.Common.PBItemType.equipment:
+                case Protocol.Common.PBItemType.IT_WEAPON:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBItemType.specialEnchantScroll:
+                case Protocol.Common.PBItemType.IT_HEAD:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Protocol.Common.PBItemType.weaponEnhanceScroll:
+                case Protocol.Common.PBItemType.IT_BODY:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Protocol.Common.PBItemType.armorEnhanceScroll:
+                case Protocol.Common.PBItemType.IT_ACCESSORY:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Protocol.Common.PBItemType.accessoryEnhanceScroll:
+                case Protocol.Common.PBItemType.IT_MATERIAL_WEAPON:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case Protocol.Common.PBItemType.cashItem:
+                case Protocol.Common.PBItemType.IT_MATERIAL_ARMOR:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case Protocol.Common.PBItemType.commonItem:
+                case Protocol.Common.PBItemType.IT_RING:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
@@ -449,13 +449,13 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             // Experience is a 64-bit value written as a Varint. Negative values take the full 10
             // bytes, as with negative Int32 values written via WriteInt32.
             long value = obj.addedExperience;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (obj.resellingCostSpecified)
         {
             int value = obj.resellingCost;
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -481,14 +481,14 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Wire 0 maps to gem. An explicit 0 in the stream therefore sets
                     // itemTypeSpecified, which differs from the field being absent.
-                    case 0: value = Protocol.Common.PBItemType.gem; break;
-                    case 1: value = Protocol.Common.PBItemType.equipment; break;
-                    case 2: value = Protocol.Common.PBItemType.specialEnchantScroll; break;
-                    case 3: value = Protocol.Common.PBItemType.weaponEnhanceScroll; break;
-                    case 4: value = Protocol.Common.PBItemType.armorEnhanceScroll; break;
-                    case 5: value = Protocol.Common.PBItemType.accessoryEnhanceScroll; break;
-                    case 6: value = Protocol.Common.PBItemType.cashItem; break;
-                    case 7: value = Protocol.Common.PBItemType.commonItem; break;
+                    case 0: value = Protocol.Common.PBItemType.IT_NONE; break;
+                    case 1: value = Protocol.Common.PBItemType.IT_WEAPON; break;
+                    case 2: value = Protocol.Common.PBItemType.IT_HEAD; break;
+                    case 3: value = Protocol.Common.PBItemType.IT_BODY; break;
+                    case 4: value = Protocol.Common.PBItemType.IT_ACCESSORY; break;
+                    case 5: value = Protocol.Common.PBItemType.IT_MATERIAL_WEAPON; break;
+                    case 6: value = Protocol.Common.PBItemType.IT_MATERIAL_ARMOR; break;
+                    case 7: value = Protocol.Common.PBItemType.IT_RING; break;
                     default: reader.ThrowEnumException(typeof(Protocol.Common.PBItemType), rawItemType); break;
                 }
                 obj.itemType = value;
@@ -527,37 +527,37 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if (obj.gradeSpecified)
         {
             int value = obj.grade;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.enchantCostSpecified)
         {
             int value = obj.enchantCost;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.upgradeCostSpecified)
         {
             int value = obj.upgradeCost;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.upgradeMaterialCountSpecified)
         {
             int value = obj.upgradeMaterialCount;
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.requiredLevelSpecified)
         {
             int value = obj.requiredLevel;
-            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (obj.resellingCostSpecified)
         {
             int value = obj.resellingCost;
-            ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         // Unknown fields carried on this object are appended after field 6, preserving data from

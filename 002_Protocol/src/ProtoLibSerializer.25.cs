@@ -89,11 +89,11 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             // For example, BAG_STONE is always sent as 2, whatever its numeric value is in C#.
             switch (obj.bagType)
             {
-                case global::Protocol.Common.PBBagType.BAG_EQUIP: ProtoWriter.WriteInt32(0, dest); break;
-                case global::Protocol.Common.PBBagType.BAG_ITEM: ProtoWriter.WriteInt32(1, dest); break;
-                case global::Protocol.Common.PBBagType.BAG_STONE: ProtoWriter.WriteInt32(2, dest); break;
-                case global::Protocol.Common.PBBagType.BAG_SKIN: ProtoWriter.WriteInt32(3, dest); break;
-                case global::Protocol.Common.PBBagType.BAG_CASH: ProtoWriter.WriteInt32(4, dest); break;
+                case global::Protocol.Common.PBBagType.BG_NONE: ProtoWriter.WriteInt32(0, dest); break;
+                case global::Protocol.Common.PBBagType.BG_WEAPON: ProtoWriter.WriteInt32(1, dest); break;
+                case global::Protocol.Common.PBBagType.BG_ARMOR: ProtoWriter.WriteInt32(2, dest); break;
+                case global::Protocol.Common.PBBagType.BG_RUNE: ProtoWriter.WriteInt32(3, dest); break;
+                case global::Protocol.Common.PBBagType.BG_CHARACTER: ProtoWriter.WriteInt32(4, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, obj.bagType); break;
             }
         }
@@ -150,11 +150,11 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                     int bagType = source.ReadInt32();
                     switch (bagType)
                     {
-                        case 0: obj.bagType = global::Protocol.Common.PBBagType.BAG_EQUIP; break;
-                        case 1: obj.bagType = global::Protocol.Common.PBBagType.BAG_ITEM; break;
-                        case 2: obj.bagType = global::Protocol.Common.PBBagType.BAG_STONE; break;
-                        case 3: obj.bagType = global::Protocol.Common.PBBagType.BAG_SKIN; break;
-                        case 4: obj.bagType = global::Protocol.Common.PBBagType.BAG_CASH; break;
+                        case 0: obj.bagType = global::Protocol.Common.PBBagType.BG_NONE; break;
+                        case 1: obj.bagType = global::Protocol.Common.PBBagType.BG_WEAPON; break;
+                        case 2: obj.bagType = global::Protocol.Common.PBBagType.BG_ARMOR; break;
+                        case 3: obj.bagType = global::Protocol.Common.PBBagType.BG_RUNE; break;
+                        case 4: obj.bagType = global::Protocol.Common.PBBagType.BG_CHARACTER; break;
                         default: source.ThrowEnumException(typeof(global::Protocol.Common.PBBagType), bagType); break;
                     }
                     obj.bagTypeSpecified = true;
@@ -456,10 +456,10 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             // There are four damage tendency codes, 0 to 3; any other value throws.
             switch (obj.damageTendencyType)
             {
-                case global::Protocol.Common.PBDamageTendencyType.DMG_PHYSICAL: ProtoWriter.WriteInt32(0, dest); break;
-                case global::Protocol.Common.PBDamageTendencyType.DMG_SPELL: ProtoWriter.WriteInt32(1, dest); break;
-                case global::Protocol.Common.PBDamageTendencyType.DMG_DUAL: ProtoWriter.WriteInt32(2, dest); break;
-                case global::Protocol.Common.PBDamageTendencyType.DMG_CERTAIN: ProtoWriter.WriteInt32(3, dest); break;
+                case global::Protocol.Common.PBDamageTendencyType.DT_NONE: ProtoWriter.WriteInt32(0, dest); break;
+                case global::Protocol.Common.PBDamageTendencyType.DT_FIRE: ProtoWriter.WriteInt32(1, dest); break;
+                case global::Protocol.Common.PBDamageTendencyType.DT_ICE: ProtoWriter.WriteInt32(2, dest); break;
+                case global::Protocol.Common.PBDamageTendencyType.DT_ELECTRIC: ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, obj.damageTendencyType); break;
             }
         }
@@ -480,22 +480,22 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 switch (value)
                 {
-                    case global::Protocol.Common.PBStatusType.SI_MOVE_SLOW: ProtoWriter.WriteInt32(1, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_MOVE_UNABLE: ProtoWriter.WriteInt32(2, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_MOVE_GROUND: ProtoWriter.WriteInt32(3, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_MOVE_DOWN: ProtoWriter.WriteInt32(4, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_SILENCE: ProtoWriter.WriteInt32(5, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_SCARE: ProtoWriter.WriteInt32(6, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_SLEEP: ProtoWriter.WriteInt32(7, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_ARMOR: ProtoWriter.WriteInt32(8, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_BARRIER: ProtoWriter.WriteInt32(9, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_BUBBLE: ProtoWriter.WriteInt32(10, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_STUN: ProtoWriter.WriteInt32(11, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_BLIND: ProtoWriter.WriteInt32(12, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_ACTION_POLY: ProtoWriter.WriteInt32(13, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_STATE_DEBUFF: ProtoWriter.WriteInt32(14, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_DAMAGE_IMMUNITY: ProtoWriter.WriteInt32(15, dest); break;
-                    case global::Protocol.Common.PBStatusType.SI_DAMAGE_REFLECTION: ProtoWriter.WriteInt32(16, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_SLOW: ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_HASTE: ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_STUN: ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_POISON: ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_BURN: ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_FROSTBITE: ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_BLITZ: ProtoWriter.WriteInt32(7, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_EXPANSION: ProtoWriter.WriteInt32(8, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_REDUCTION: ProtoWriter.WriteInt32(9, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_ATTRACTION: ProtoWriter.WriteInt32(10, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_RIGIDITY: ProtoWriter.WriteInt32(11, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_PROVOCATION: ProtoWriter.WriteInt32(12, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_RESTRICTION: ProtoWriter.WriteInt32(13, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_BLINDNESS: ProtoWriter.WriteInt32(14, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_SILENCE: ProtoWriter.WriteInt32(15, dest); break;
+                    case global::Protocol.Common.PBStatusType.SU_TRANSFORMATION: ProtoWriter.WriteInt32(16, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             }

@@ -65,17 +65,17 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                     // ThrowEnumException, so an unchecked cast never reaches the rule.
                     switch (number)
                     {
-                        case ((int)Protocol.Common.PBDamageTendencyType.NormalTendency):
-                            damageTendency = Protocol.Common.PBDamageTendencyType.NormalTendency;
+                        case ((int)Protocol.Common.PBDamageTendencyType.DT_NONE):
+                            damageTendency = Protocol.Common.PBDamageTendencyType.DT_NONE;
                             break;
-                        case ((int)Protocol.Common.PBDamageTendencyType.PowerTendency):
-                            damageTendency = Protocol.Common.PBDamageTendencyType.PowerTendency;
+                        case ((int)Protocol.Common.PBDamageTendencyType.DT_FIRE):
+                            damageTendency = Protocol.Common.PBDamageTendencyType.DT_FIRE;
                             break;
-                        case ((int)Protocol.Common.PBDamageTendencyType.SkillTendency):
-                            damageTendency = Protocol.Common.PBDamageTendencyType.SkillTendency;
+                        case ((int)Protocol.Common.PBDamageTendencyType.DT_ICE):
+                            damageTendency = Protocol.Common.PBDamageTendencyType.DT_ICE;
                             break;
-                        case ((int)Protocol.Common.PBDamageTendencyType.ArmorTendency):
-                            damageTendency = Protocol.Common.PBDamageTendencyType.ArmorTendency;
+                        case ((int)Protocol.Common.PBDamageTendencyType.DT_ELECTRIC):
+                            damageTendency = Protocol.Common.PBDamageTendencyType.DT_ELECTRIC;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBDamageTendencyType), number);
@@ -125,53 +125,53 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             number = reader.ReadInt32();
                             switch (number)
                             {
-                                case ((int)Protocol.Common.PBStatusType.JobChangeProb):
-                                    statusType = Protocol.Common.PBStatusType.JobChangeProb;
+                                case ((int)Protocol.Common.PBStatusType.SU_SLOW):
+                                    statusType = Protocol.Common.PBStatusType.SU_SLOW;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.ExpAdditionalRatio):
-                                    statusType = Protocol.Common.PBStatusType.ExpAdditionalRatio;
+                                case ((int)Protocol.Common.PBStatusType.SU_HASTE):
+                                    statusType = Protocol.Common.PBStatusType.SU_HASTE;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.JewelAdditionalRatio):
-                                    statusType = Protocol.Common.PBStatusType.JewelAdditionalRatio;
+                                case ((int)Protocol.Common.PBStatusType.SU_STUN):
+                                    statusType = Protocol.Common.PBStatusType.SU_STUN;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.CoolTimeReduced):
-                                    statusType = Protocol.Common.PBStatusType.CoolTimeReduced;
+                                case ((int)Protocol.Common.PBStatusType.SU_POISON):
+                                    statusType = Protocol.Common.PBStatusType.SU_POISON;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.CriticalDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.CriticalDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_BURN):
+                                    statusType = Protocol.Common.PBStatusType.SU_BURN;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.Penetrate):
-                                    statusType = Protocol.Common.PBStatusType.Penetrate;
+                                case ((int)Protocol.Common.PBStatusType.SU_FROSTBITE):
+                                    statusType = Protocol.Common.PBStatusType.SU_FROSTBITE;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.Ferocity):
-                                    statusType = Protocol.Common.PBStatusType.Ferocity;
+                                case ((int)Protocol.Common.PBStatusType.SU_BLITZ):
+                                    statusType = Protocol.Common.PBStatusType.SU_BLITZ;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.AttackDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.AttackDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_EXPANSION):
+                                    statusType = Protocol.Common.PBStatusType.SU_EXPANSION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.DefenceDamageReduced):
-                                    statusType = Protocol.Common.PBStatusType.DefenceDamageReduced;
+                                case ((int)Protocol.Common.PBStatusType.SU_REDUCTION):
+                                    statusType = Protocol.Common.PBStatusType.SU_REDUCTION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.CriticalRateIncreased):
-                                    statusType = Protocol.Common.PBStatusType.CriticalRateIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_ATTRACTION):
+                                    statusType = Protocol.Common.PBStatusType.SU_ATTRACTION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.FerocityRateIncreased):
-                                    statusType = Protocol.Common.PBStatusType.FerocityRateIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_RIGIDITY):
+                                    statusType = Protocol.Common.PBStatusType.SU_RIGIDITY;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.JewelCountIncreased):
-                                    statusType = Protocol.Common.PBStatusType.JewelCountIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_PROVOCATION):
+                                    statusType = Protocol.Common.PBStatusType.SU_PROVOCATION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.ElementAttackDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.ElementAttackDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_RESTRICTION):
+                                    statusType = Protocol.Common.PBStatusType.SU_RESTRICTION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.ConvergenceGaugeIncreased):
-                                    statusType = Protocol.Common.PBStatusType.ConvergenceGaugeIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_BLINDNESS):
+                                    statusType = Protocol.Common.PBStatusType.SU_BLINDNESS;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.RageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.RageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_SILENCE):
+                                    statusType = Protocol.Common.PBStatusType.SU_SILENCE;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.AdvDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.AdvDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_TRANSFORMATION):
+                                    statusType = Protocol.Common.PBStatusType.SU_TRANSFORMATION;
                                     break;
                                 default:
                                     // A single unknown status number aborts the whole read.
@@ -197,53 +197,53 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             number = reader.ReadInt32();
                             switch (number)
                             {
-                                case ((int)Protocol.Common.PBStatusType.JobChangeProb):
-                                    statusType = Protocol.Common.PBStatusType.JobChangeProb;
+                                case ((int)Protocol.Common.PBStatusType.SU_SLOW):
+                                    statusType = Protocol.Common.PBStatusType.SU_SLOW;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.ExpAdditionalRatio):
-                                    statusType = Protocol.Common.PBStatusType.ExpAdditionalRatio;
+                                case ((int)Protocol.Common.PBStatusType.SU_HASTE):
+                                    statusType = Protocol.Common.PBStatusType.SU_HASTE;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.JewelAdditionalRatio):
-                                    statusType = Protocol.Common.PBStatusType.JewelAdditionalRatio;
+                                case ((int)Protocol.Common.PBStatusType.SU_STUN):
+                                    statusType = Protocol.Common.PBStatusType.SU_STUN;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.CoolTimeReduced):
-                                    statusType = Protocol.Common.PBStatusType.CoolTimeReduced;
+                                case ((int)Protocol.Common.PBStatusType.SU_POISON):
+                                    statusType = Protocol.Common.PBStatusType.SU_POISON;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.CriticalDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.CriticalDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_BURN):
+                                    statusType = Protocol.Common.PBStatusType.SU_BURN;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.Penetrate):
-                                    statusType = Protocol.Common.PBStatusType.Penetrate;
+                                case ((int)Protocol.Common.PBStatusType.SU_FROSTBITE):
+                                    statusType = Protocol.Common.PBStatusType.SU_FROSTBITE;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.Ferocity):
-                                    statusType = Protocol.Common.PBStatusType.Ferocity;
+                                case ((int)Protocol.Common.PBStatusType.SU_BLITZ):
+                                    statusType = Protocol.Common.PBStatusType.SU_BLITZ;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.AttackDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.AttackDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_EXPANSION):
+                                    statusType = Protocol.Common.PBStatusType.SU_EXPANSION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.DefenceDamageReduced):
-                                    statusType = Protocol.Common.PBStatusType.DefenceDamageReduced;
+                                case ((int)Protocol.Common.PBStatusType.SU_REDUCTION):
+                                    statusType = Protocol.Common.PBStatusType.SU_REDUCTION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.CriticalRateIncreased):
-                                    statusType = Protocol.Common.PBStatusType.CriticalRateIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_ATTRACTION):
+                                    statusType = Protocol.Common.PBStatusType.SU_ATTRACTION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.FerocityRateIncreased):
-                                    statusType = Protocol.Common.PBStatusType.FerocityRateIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_RIGIDITY):
+                                    statusType = Protocol.Common.PBStatusType.SU_RIGIDITY;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.JewelCountIncreased):
-                                    statusType = Protocol.Common.PBStatusType.JewelCountIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_PROVOCATION):
+                                    statusType = Protocol.Common.PBStatusType.SU_PROVOCATION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.ElementAttackDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.ElementAttackDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_RESTRICTION):
+                                    statusType = Protocol.Common.PBStatusType.SU_RESTRICTION;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.ConvergenceGaugeIncreased):
-                                    statusType = Protocol.Common.PBStatusType.ConvergenceGaugeIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_BLINDNESS):
+                                    statusType = Protocol.Common.PBStatusType.SU_BLINDNESS;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.RageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.RageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_SILENCE):
+                                    statusType = Protocol.Common.PBStatusType.SU_SILENCE;
                                     break;
-                                case ((int)Protocol.Common.PBStatusType.AdvDamageIncreased):
-                                    statusType = Protocol.Common.PBStatusType.AdvDamageIncreased;
+                                case ((int)Protocol.Common.PBStatusType.SU_TRANSFORMATION):
+                                    statusType = Protocol.Common.PBStatusType.SU_TRANSFORMATION;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(Protocol.Common.PBStatusType), number);
@@ -295,25 +295,25 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (effectType)
             {
-                case Protocol.Common.PBStatusEffectType.ValueAdd:
+                case Protocol.Common.PBStatusEffectType.SE_SECOND:
                     // Enum values go out as Int32 varints. A small value such as 3 takes one byte,
                     // 300 takes two bytes (0xAC 0x02), and a negative value takes ten.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.ValueAdd, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.SE_SECOND, writer);
                     break;
-                case Protocol.Common.PBStatusEffectType.ValueMul:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.ValueMul, writer);
+                case Protocol.Common.PBStatusEffectType.SE_DISTANCE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.SE_DISTANCE, writer);
                     break;
-                case Protocol.Common.PBStatusEffectType.ValueAdd2ndPer:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.ValueAdd2ndPer, writer);
+                case Protocol.Common.PBStatusEffectType.SE_PERCENT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.SE_PERCENT, writer);
                     break;
-                case Protocol.Common.PBStatusEffectType.ValueAdd4thPer:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.ValueAdd4thPer, writer);
+                case Protocol.Common.PBStatusEffectType.SE_ABSOLUTE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.SE_ABSOLUTE, writer);
                     break;
-                case Protocol.Common.PBStatusEffectType.ValueIgnoreAlways:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.ValueIgnoreAlways, writer);
+                case Protocol.Common.PBStatusEffectType.SE_DAMAGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.SE_DAMAGE, writer);
                     break;
-                case Protocol.Common.PBStatusEffectType.ValueIgnore:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.ValueIgnore, writer);
+                case Protocol.Common.PBStatusEffectType.SE_DOT_DAMAGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusEffectType.SE_DOT_DAMAGE, writer);
                     break;
                 default:
                     // Only the six listed PBStatusEffectType members can be written. Any other
@@ -328,11 +328,11 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (targetType)
             {
-                case Protocol.Common.PBTargetType.Player:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBTargetType.Player, writer);
+                case Protocol.Common.PBTargetType.TT_ME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBTargetType.TT_ME, writer);
                     break;
-                case Protocol.Common.PBTargetType.Monster:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBTargetType.Monster, writer);
+                case Protocol.Common.PBTargetType.TT_OTHER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBTargetType.TT_OTHER, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, targetType);
@@ -379,23 +379,23 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                     // accepts and the other rejects would break the round trip.
                     switch (number)
                     {
-                        case ((int)Protocol.Common.PBStatusEffectType.ValueAdd):
-                            effectType = Protocol.Common.PBStatusEffectType.ValueAdd;
+                        case ((int)Protocol.Common.PBStatusEffectType.SE_SECOND):
+                            effectType = Protocol.Common.PBStatusEffectType.SE_SECOND;
                             break;
-                        case ((int)Protocol.Common.PBStatusEffectType.ValueMul):
-                            effectType = Protocol.Common.PBStatusEffectType.ValueMul;
+                        case ((int)Protocol.Common.PBStatusEffectType.SE_DISTANCE):
+                            effectType = Protocol.Common.PBStatusEffectType.SE_DISTANCE;
                             break;
-                        case ((int)Protocol.Common.PBStatusEffectType.ValueAdd2ndPer):
-                            effectType = Protocol.Common.PBStatusEffectType.ValueAdd2ndPer;
+                        case ((int)Protocol.Common.PBStatusEffectType.SE_PERCENT):
+                            effectType = Protocol.Common.PBStatusEffectType.SE_PERCENT;
                             break;
-                        case ((int)Protocol.Common.PBStatusEffectType.ValueAdd4thPer):
-                            effectType = Protocol.Common.PBStatusEffectType.ValueAdd4thPer;
+                        case ((int)Protocol.Common.PBStatusEffectType.SE_ABSOLUTE):
+                            effectType = Protocol.Common.PBStatusEffectType.SE_ABSOLUTE;
                             break;
-                        case ((int)Protocol.Common.PBStatusEffectType.ValueIgnoreAlways):
-                            effectType = Protocol.Common.PBStatusEffectType.ValueIgnoreAlways;
+                        case ((int)Protocol.Common.PBStatusEffectType.SE_DAMAGE):
+                            effectType = Protocol.Common.PBStatusEffectType.SE_DAMAGE;
                             break;
-                        case ((int)Protocol.Common.PBStatusEffectType.ValueIgnore):
-                            effectType = Protocol.Common.PBStatusEffectType.ValueIgnore;
+                        case ((int)Protocol.Common.PBStatusEffectType.SE_DOT_DAMAGE):
+                            effectType = Protocol.Common.PBStatusEffectType.SE_DOT_DAMAGE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBStatusEffectType), number);
@@ -415,11 +415,11 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                     // Only Player and Monster are accepted as targets. Any other number throws.
                     switch (number)
                     {
-                        case ((int)Protocol.Common.PBTargetType.Player):
-                            targetType = Protocol.Common.PBTargetType.Player;
+                        case ((int)Protocol.Common.PBTargetType.TT_ME):
+                            targetType = Protocol.Common.PBTargetType.TT_ME;
                             break;
-                        case ((int)Protocol.Common.PBTargetType.Monster):
-                            targetType = Protocol.Common.PBTargetType.Monster;
+                        case ((int)Protocol.Common.PBTargetType.TT_OTHER):
+                            targetType = Protocol.Common.PBTargetType.TT_OTHER;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBTargetType), number);
@@ -483,53 +483,53 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (statusType)
             {
-                case Protocol.Common.PBStatusType.JobChangeProb:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.JobChangeProb, writer);
+                case Protocol.Common.PBStatusType.SU_SLOW:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_SLOW, writer);
                     break;
-                case Protocol.Common.PBStatusType.ExpAdditionalRatio:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.ExpAdditionalRatio, writer);
+                case Protocol.Common.PBStatusType.SU_HASTE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_HASTE, writer);
                     break;
-                case Protocol.Common.PBStatusType.JewelAdditionalRatio:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.JewelAdditionalRatio, writer);
+                case Protocol.Common.PBStatusType.SU_STUN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_STUN, writer);
                     break;
-                case Protocol.Common.PBStatusType.CoolTimeReduced:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.CoolTimeReduced, writer);
+                case Protocol.Common.PBStatusType.SU_POISON:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_POISON, writer);
                     break;
-                case Protocol.Common.PBStatusType.CriticalDamageIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.CriticalDamageIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_BURN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_BURN, writer);
                     break;
-                case Protocol.Common.PBStatusType.Penetrate:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.Penetrate, writer);
+                case Protocol.Common.PBStatusType.SU_FROSTBITE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_FROSTBITE, writer);
                     break;
-                case Protocol.Common.PBStatusType.Ferocity:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.Ferocity, writer);
+                case Protocol.Common.PBStatusType.SU_BLITZ:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_BLITZ, writer);
                     break;
-                case Protocol.Common.PBStatusType.AttackDamageIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.AttackDamageIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_EXPANSION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_EXPANSION, writer);
                     break;
-                case Protocol.Common.PBStatusType.DefenceDamageReduced:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.DefenceDamageReduced, writer);
+                case Protocol.Common.PBStatusType.SU_REDUCTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_REDUCTION, writer);
                     break;
-                case Protocol.Common.PBStatusType.CriticalRateIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.CriticalRateIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_ATTRACTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_ATTRACTION, writer);
                     break;
-                case Protocol.Common.PBStatusType.FerocityRateIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.FerocityRateIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_RIGIDITY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_RIGIDITY, writer);
                     break;
-                case Protocol.Common.PBStatusType.JewelCountIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.JewelCountIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_PROVOCATION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_PROVOCATION, writer);
                     break;
-                case Protocol.Common.PBStatusType.ElementAttackDamageIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.ElementAttackDamageIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_RESTRICTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_RESTRICTION, writer);
                     break;
-                case Protocol.Common.PBStatusType.ConvergenceGaugeIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.ConvergenceGaugeIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_BLINDNESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_BLINDNESS, writer);
                     break;
-                case Protocol.Common.PBStatusType.RageIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.RageIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_SILENCE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_SILENCE, writer);
                     break;
-                case Protocol.Common.PBStatusType.AdvDamageIncreased:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.AdvDamageIncreased, writer);
+                case Protocol.Common.PBStatusType.SU_TRANSFORMATION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStatusType.SU_TRANSFORMATION, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, statusType);
@@ -596,53 +596,53 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                     // the writer above, so all three must change together.
                     switch (number)
                     {
-                        case ((int)Protocol.Common.PBStatusType.JobChangeProb):
-                            statusType = Protocol.Common.PBStatusType.JobChangeProb;
+                        case ((int)Protocol.Common.PBStatusType.SU_SLOW):
+                            statusType = Protocol.Common.PBStatusType.SU_SLOW;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.ExpAdditionalRatio):
-                            statusType = Protocol.Common.PBStatusType.ExpAdditionalRatio;
+                        case ((int)Protocol.Common.PBStatusType.SU_HASTE):
+                            statusType = Protocol.Common.PBStatusType.SU_HASTE;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.JewelAdditionalRatio):
-                            statusType = Protocol.Common.PBStatusType.JewelAdditionalRatio;
+                        case ((int)Protocol.Common.PBStatusType.SU_STUN):
+                            statusType = Protocol.Common.PBStatusType.SU_STUN;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.CoolTimeReduced):
-                            statusType = Protocol.Common.PBStatusType.CoolTimeReduced;
+                        case ((int)Protocol.Common.PBStatusType.SU_POISON):
+                            statusType = Protocol.Common.PBStatusType.SU_POISON;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.CriticalDamageIncreased):
-                            statusType = Protocol.Common.PBStatusType.CriticalDamageIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_BURN):
+                            statusType = Protocol.Common.PBStatusType.SU_BURN;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.Penetrate):
-                            statusType = Protocol.Common.PBStatusType.Penetrate;
+                        case ((int)Protocol.Common.PBStatusType.SU_FROSTBITE):
+                            statusType = Protocol.Common.PBStatusType.SU_FROSTBITE;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.Ferocity):
-                            statusType = Protocol.Common.PBStatusType.Ferocity;
+                        case ((int)Protocol.Common.PBStatusType.SU_BLITZ):
+                            statusType = Protocol.Common.PBStatusType.SU_BLITZ;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.AttackDamageIncreased):
-                            statusType = Protocol.Common.PBStatusType.AttackDamageIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_EXPANSION):
+                            statusType = Protocol.Common.PBStatusType.SU_EXPANSION;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.DefenceDamageReduced):
-                            statusType = Protocol.Common.PBStatusType.DefenceDamageReduced;
+                        case ((int)Protocol.Common.PBStatusType.SU_REDUCTION):
+                            statusType = Protocol.Common.PBStatusType.SU_REDUCTION;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.CriticalRateIncreased):
-                            statusType = Protocol.Common.PBStatusType.CriticalRateIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_ATTRACTION):
+                            statusType = Protocol.Common.PBStatusType.SU_ATTRACTION;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.FerocityRateIncreased):
-                            statusType = Protocol.Common.PBStatusType.FerocityRateIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_RIGIDITY):
+                            statusType = Protocol.Common.PBStatusType.SU_RIGIDITY;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.JewelCountIncreased):
-                            statusType = Protocol.Common.PBStatusType.JewelCountIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_PROVOCATION):
+                            statusType = Protocol.Common.PBStatusType.SU_PROVOCATION;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.ElementAttackDamageIncreased):
-                            statusType = Protocol.Common.PBStatusType.ElementAttackDamageIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_RESTRICTION):
+                            statusType = Protocol.Common.PBStatusType.SU_RESTRICTION;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.ConvergenceGaugeIncreased):
-                            statusType = Protocol.Common.PBStatusType.ConvergenceGaugeIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_BLINDNESS):
+                            statusType = Protocol.Common.PBStatusType.SU_BLINDNESS;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.RageIncreased):
-                            statusType = Protocol.Common.PBStatusType.RageIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_SILENCE):
+                            statusType = Protocol.Common.PBStatusType.SU_SILENCE;
                             break;
-                        case ((int)Protocol.Common.PBStatusType.AdvDamageIncreased):
-                            statusType = Protocol.Common.PBStatusType.AdvDamageIncreased;
+                        case ((int)Protocol.Common.PBStatusType.SU_TRANSFORMATION):
+                            statusType = Protocol.Common.PBStatusType.SU_TRANSFORMATION;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBStatusType), number);
@@ -739,41 +739,41 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             // after the field 4 header has already been emitted.
             switch (stageType)
             {
-                case Protocol.Common.PBStageType.Normal:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Normal, writer);
+                case Protocol.Common.PBStageType.ST_NORMAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_NORMAL, writer);
                     break;
-                case Protocol.Common.PBStageType.Elite:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Elite, writer);
+                case Protocol.Common.PBStageType.ST_BOSS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_BOSS, writer);
                     break;
-                case Protocol.Common.PBStageType.Boss:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Boss, writer);
+                case Protocol.Common.PBStageType.ST_WEEK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_WEEK, writer);
                     break;
-                case Protocol.Common.PBStageType.Mission:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Mission, writer);
+                case Protocol.Common.PBStageType.ST_TIMEATTACK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_TIMEATTACK, writer);
                     break;
-                case Protocol.Common.PBStageType.Daily:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Daily, writer);
+                case Protocol.Common.PBStageType.ST_TIMEATTACK_OFFENSE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_TIMEATTACK_OFFENSE, writer);
                     break;
-                case Protocol.Common.PBStageType.Revive:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Revive, writer);
+                case Protocol.Common.PBStageType.ST_SURVIVAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_SURVIVAL, writer);
                     break;
-                case Protocol.Common.PBStageType.Trial:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Trial, writer);
+                case Protocol.Common.PBStageType.ST_SURVIVAL_DEFENSE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_SURVIVAL_DEFENSE, writer);
                     break;
-                case Protocol.Common.PBStageType.Colosseum:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.Colosseum, writer);
+                case Protocol.Common.PBStageType.ST_STORY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_STORY, writer);
                     break;
-                case Protocol.Common.PBStageType.GuildDonation:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.GuildDonation, writer);
+                case Protocol.Common.PBStageType.ST_HERO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_HERO, writer);
                     break;
-                case Protocol.Common.PBStageType.StageReplay:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.StageReplay, writer);
+                case Protocol.Common.PBStageType.ST_RIVAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_RIVAL, writer);
                     break;
-                case Protocol.Common.PBStageType.BossReplay:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.BossReplay, writer);
+                case Protocol.Common.PBStageType.ST_EVENT_RANKING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_EVENT_RANKING, writer);
                     break;
-                case Protocol.Common.PBStageType.ReplayMap:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ReplayMap, writer);
+                case Protocol.Common.PBStageType.ST_EVENT_SIMPLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.Common.PBStageType.ST_EVENT_SIMPLE, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, stageType);

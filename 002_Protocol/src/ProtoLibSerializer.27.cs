@@ -120,31 +120,31 @@ public sealed class ProtoLibSerializer : TypeModel
 		if (obj.stageIdSpecified)
 		{
 			int stageId = obj.stageId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(stageId, writer);
 		}
 		if (obj.levelSpecified)
 		{
 			int level = obj.level;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		if (obj.clearEnergySpecified)
 		{
 			int clearEnergy = obj.clearEnergy;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(clearEnergy, writer);
 		}
 		if (obj.revivalCostSpecified)
 		{
 			int revivalCost = obj.revivalCost;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(revivalCost, writer);
 		}
 		if (obj.rewardGoldSpecified)
 		{
 			int rewardGold = obj.rewardGold;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardGold, writer);
 		}
 		if (obj.titleXltKeySpecified)
@@ -277,25 +277,25 @@ public sealed class ProtoLibSerializer : TypeModel
 		if (obj.levelSpecified)
 		{
 			int level = obj.level;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		if (obj.startEnergySpecified)
 		{
 			int startEnergy = obj.startEnergy;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(startEnergy, writer);
 		}
 		if (obj.clearEnergySpecified)
 		{
 			int clearEnergy = obj.clearEnergy;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(clearEnergy, writer);
 		}
 		if (obj.revivalCostSpecified)
 		{
 			int revivalCost = obj.revivalCost;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(revivalCost, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -389,13 +389,13 @@ public sealed class ProtoLibSerializer : TypeModel
 		if (obj.levelSpecified)
 		{
 			int level = obj.level;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		if (obj.rewardTypeSpecified)
 		{
 			Protocol.Common.PBRewardType rewardType = obj.rewardType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// The enum is written as its plain int value; 1011, for example, goes out as that
 			// number and not as a position in the enum.
 			int rewardValue = (int)rewardType;
@@ -460,25 +460,25 @@ public sealed class ProtoLibSerializer : TypeModel
 		if (obj.rewardIdSpecified)
 		{
 			int rewardId = obj.rewardId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardId, writer);
 		}
 		if (obj.gradeSpecified)
 		{
 			int grade = obj.grade;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(grade, writer);
 		}
 		if (obj.rewardAmountSpecified)
 		{
 			int rewardAmount = obj.rewardAmount;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardAmount, writer);
 		}
 		if (obj.displayOrderSpecified)
 		{
 			int displayOrder = obj.displayOrder;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(displayOrder, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -45,40 +45,40 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
               switch (stageTypeValue)
               {
                   case 1:
-                      tmpPBStageType = Protocol.Common.PBStageType.Normal;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_NORMAL;
                       break;
                   case 2:
-                      tmpPBStageType = Protocol.Common.PBStageType.BossBattle;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_BOSS;
                       break;
                   case 3:
-                      tmpPBStageType = Protocol.Common.PBStageType.Quest;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_WEEK;
                       break;
                   case 4:
-                      tmpPBStageType = Protocol.Common.PBStageType.TwelvePortal;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_TIMEATTACK;
                       break;
                   case 5:
-                      tmpPBStageType = Protocol.Common.PBStageType.Underworld;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_TIMEATTACK_OFFENSE;
                       break;
                   case 6:
-                      tmpPBStageType = Protocol.Common.PBStageType.Arena;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_SURVIVAL;
                       break;
                   case 7:
-                      tmpPBStageType = Protocol.Common.PBStageType.GB;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_SURVIVAL_DEFENSE;
                       break;
                   case 8:
-                      tmpPBStageType = Protocol.Common.PBStageType.AffinityDungeon;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_STORY;
                       break;
                   case 9:
-                      tmpPBStageType = Protocol.Common.PBStageType.Defense;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_HERO;
                       break;
                   case 10:
-                      tmpPBStageType = Protocol.Common.PBStageType.WorldBoss;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_RIVAL;
                       break;
                   case 11:
-                      tmpPBStageType = Protocol.Common.PBStageType.Training;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_EVENT_RANKING;
                       break;
                   case 12:
-                      tmpPBStageType = Protocol.Common.PBStageType.Event;
+                      tmpPBStageType = Protocol.Common.PBStageType.ST_EVENT_SIMPLE;
                       break;
                   default:
                       // ThrowEnumException raises an exception, so the assignment after the switch
@@ -103,10 +103,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
               switch (battleTypeValue)
               {
                   case 1:
-                      tmpPBBattleType = Protocol.Common.PBBattleType.Pve;
+                      tmpPBBattleType = Protocol.Common.PBBattleType.BT_SINGLE;
                       break;
                   case 2:
-                      tmpPBBattleType = Protocol.Common.PBBattleType.Pvp;
+                      tmpPBBattleType = Protocol.Common.PBBattleType.BT_TEAM;
                       break;
                   default:
                       source.ThrowEnumException(typeof(global::Protocol.Common.PBBattleType), battleTypeValue);
@@ -283,16 +283,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
               switch (stageAttributeValue)
               {
                   case 1:
-                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.Defense;
+                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.STA_FIRE;
                       break;
                   case 2:
-                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.Affinity;
+                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.STA_ELECTRIC;
                       break;
                   case 3:
-                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.ArtifactExp;
+                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.STA_ICE;
                       break;
                   case 4:
-                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.MonsterExp;
+                      tmpPBSpecialStageAttributeType = Protocol.Common.PBSpecialStageAttributeType.STA_NORMAL;
                       break;
                   default:
                       source.ThrowEnumException(typeof(global::Protocol.Common.PBSpecialStageAttributeType), stageAttributeValue);
@@ -459,12 +459,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
 
       if(instance.levelSpecified)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(instance.level, dest);
       }
       if(instance.waveNoSpecified)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(instance.waveNo, dest);
       }
       if(instance.pointOrderSpecified)
@@ -479,31 +479,31 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
       }
       if(instance.spawnOrderSpecified)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(instance.spawnOrder, dest);
       }
       if(instance.spawnTypeSpecified)
       {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // The field header is written before the value is checked. An unmapped member throws
             // after the header, so the output stream must be discarded when this fails.
             switch (instance.spawnType)
             {
-                case Protocol.Common.PBSpawnType.Regular:
+                case Protocol.Common.PBSpawnType.SP_PRE:
                     // These wire numbers must match the ones the reader maps back. Changing one
                     // here without the other makes saved data decode as a different spawn type.
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Protocol.Common.PBSpawnType.Immediate:
+                case Protocol.Common.PBSpawnType.SP_RANGERECOGNIZE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Protocol.Common.PBSpawnType.WaveEnd:
+                case Protocol.Common.PBSpawnType.SP_ORDER:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Protocol.Common.PBSpawnType.PositionDeath:
+                case Protocol.Common.PBSpawnType.SP_OBJECT:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Protocol.Common.PBSpawnType.CertainBuffDone:
+                case Protocol.Common.PBSpawnType.SP_TRAP:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
@@ -513,21 +513,21 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         }
       if(instance.formationTypeSpecified)
       {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             // Only the four named formation types are encoded, as 1 to 4. Any other value,
             // including an enum value cast from an int, throws.
             switch (instance.formationType)
             {
-                case Protocol.Common.PBFormationType.SpawnPointWithOffset:
+                case Protocol.Common.PBFormationType.FM_RANDOM:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Protocol.Common.PBFormationType.AllSpawnPoints:
+                case Protocol.Common.PBFormationType.FM_ONE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Protocol.Common.PBFormationType.RandomSpawnPoints:
+                case Protocol.Common.PBFormationType.FM_TWO:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Protocol.Common.PBFormationType.TeamFormation:
+                case Protocol.Common.PBFormationType.FM_THREE:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -544,14 +544,14 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
       }
       if(instance.respawnTypeSpecified)
       {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             // Only WaveRespawn (1) and TimeRespawn (2) can be written. Other values throw.
             switch (instance.respawnType)
             {
-                case Protocol.Common.PBRespawnType.WaveRespawn:
+                case Protocol.Common.PBRespawnType.RT_NORMAL:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Protocol.Common.PBRespawnType.TimeRespawn:
+                case Protocol.Common.PBRespawnType.RT_RANDOM:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -561,7 +561,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         }
       if(instance.respawnCountSpecified)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(instance.respawnCount, dest);
       }
       if(instance.respawnDelaySecondSpecified)

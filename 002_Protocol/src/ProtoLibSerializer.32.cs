@@ -57,10 +57,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (num4)
                 {
                 case 1:
-                    pBBattleType = Protocol.Common.PBBattleType.PB_BATTLE_TYPE_NORMAL;
+                    pBBattleType = Protocol.Common.PBBattleType.BT_SINGLE;
                     break;
                 case 2:
-                    pBBattleType = Protocol.Common.PBBattleType.PB_BATTLE_TYPE_BOSS;
+                    pBBattleType = Protocol.Common.PBBattleType.BT_TEAM;
                     break;
                 default:
                     d.ThrowEnumException(typeof(Protocol.Common.PBBattleType), num4);
@@ -285,10 +285,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (num5)
                 {
                 case 0:
-                    pBStageDifficultyType = Protocol.Common.PBStageDifficultyType.PB_STAGE_DIFFICULTY_TYPE_NORMAL;
+                    pBStageDifficultyType = Protocol.Common.PBStageDifficultyType.DF_NORMAL;
                     break;
                 case 1:
-                    pBStageDifficultyType = Protocol.Common.PBStageDifficultyType.PB_STAGE_DIFFICULTY_TYPE_HARD;
+                    pBStageDifficultyType = Protocol.Common.PBStageDifficultyType.DF_HARD;
                     break;
                 default:
                     d.ThrowEnumException(typeof(Protocol.Common.PBStageDifficultyType), num5);
@@ -373,7 +373,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a.waveNoSpecified)
         {
             int num = a.waveNo;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         if (a.pointOrderSpecified)
@@ -390,27 +390,27 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a.spawnOrderSpecified)
         {
             int num2 = a.spawnOrder;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         }
         if (a.spawnTypeSpecified)
         {
             Protocol.Common.PBSpawnType pBSpawnType = a.spawnType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             // Each enum member is mapped to an explicit wire number: normal is 1, time gate is 2,
             // core crash is 3, fortress gate is 4, and fortress barrack is 5. A value outside
             // these throws, after the field header has already been written.
             switch (pBSpawnType)
             {
-            case Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_NORMAL:
+            case Protocol.Common.PBSpawnType.SP_PRE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-            case Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_TIME_GATE:
+            case Protocol.Common.PBSpawnType.SP_RANGERECOGNIZE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-            case Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_CORE_CRASH:
+            case Protocol.Common.PBSpawnType.SP_ORDER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-            case Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_FORTRESS_GATE:
+            case Protocol.Common.PBSpawnType.SP_OBJECT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-            case Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_FORTRESS_BARRACK:
+            case Protocol.Common.PBSpawnType.SP_TRAP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pBSpawnType); break;
@@ -419,18 +419,18 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a.formationTypeSpecified)
         {
             Protocol.Common.PBFormationType pBFormationType = a.formationType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             // Formation wire numbers are: centre 1, top 2, middle 3, bottom 4. The reader must use
             // the same table.
             switch (pBFormationType)
             {
-            case Protocol.Common.PBFormationType.PB_FORMATION_CENTRE:
+            case Protocol.Common.PBFormationType.FM_RANDOM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-            case Protocol.Common.PBFormationType.PB_FORMATION_TOP:
+            case Protocol.Common.PBFormationType.FM_ONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-            case Protocol.Common.PBFormationType.PB_FORMATION_MIDDLE:
+            case Protocol.Common.PBFormationType.FM_TWO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-            case Protocol.Common.PBFormationType.PB_FORMATION_BOTTOM:
+            case Protocol.Common.PBFormationType.FM_THREE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pBFormationType); break;
@@ -447,13 +447,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a.respawnTypeSpecified)
         {
             Protocol.Common.PBRespawnType pBRespawnType = a.respawnType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
             // Respawn type is written as count 1 or energy 2. Any other value throws.
             switch (pBRespawnType)
             {
-            case Protocol.Common.PBRespawnType.PB_RESPAWN_TYPE_COUNT:
+            case Protocol.Common.PBRespawnType.RT_NORMAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-            case Protocol.Common.PBRespawnType.PB_RESPAWN_TYPE_ENERGY:
+            case Protocol.Common.PBRespawnType.RT_RANDOM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pBRespawnType); break;
@@ -462,7 +462,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a.respawnCountSpecified)
         {
             int num4 = a.respawnCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
         }
         if (a.respawnDelaySecondSpecified)
@@ -620,19 +620,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (num3)
                 {
                 case 1:
-                    pBSpawnType = Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_NORMAL;
+                    pBSpawnType = Protocol.Common.PBSpawnType.SP_PRE;
                     break;
                 case 2:
-                    pBSpawnType = Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_TIME_GATE;
+                    pBSpawnType = Protocol.Common.PBSpawnType.SP_RANGERECOGNIZE;
                     break;
                 case 3:
-                    pBSpawnType = Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_CORE_CRASH;
+                    pBSpawnType = Protocol.Common.PBSpawnType.SP_ORDER;
                     break;
                 case 4:
-                    pBSpawnType = Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_FORTRESS_GATE;
+                    pBSpawnType = Protocol.Common.PBSpawnType.SP_OBJECT;
                     break;
                 case 5:
-                    pBSpawnType = Protocol.Common.PBSpawnType.PB_SPAWN_TYPE_FORTRESS_BARRACK;
+                    pBSpawnType = Protocol.Common.PBSpawnType.SP_TRAP;
                     break;
                 default:
                     d.ThrowEnumException(typeof(Protocol.Common.PBSpawnType), num3);
@@ -655,16 +655,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (num3)
                 {
                 case 1:
-                    pBFormationType = Protocol.Common.PBFormationType.PB_FORMATION_CENTRE;
+                    pBFormationType = Protocol.Common.PBFormationType.FM_RANDOM;
                     break;
                 case 2:
-                    pBFormationType = Protocol.Common.PBFormationType.PB_FORMATION_TOP;
+                    pBFormationType = Protocol.Common.PBFormationType.FM_ONE;
                     break;
                 case 3:
-                    pBFormationType = Protocol.Common.PBFormationType.PB_FORMATION_MIDDLE;
+                    pBFormationType = Protocol.Common.PBFormationType.FM_TWO;
                     break;
                 case 4:
-                    pBFormationType = Protocol.Common.PBFormationType.PB_FORMATION_BOTTOM;
+                    pBFormationType = Protocol.Common.PBFormationType.FM_THREE;
                     break;
                 default:
                     d.ThrowEnumException(typeof(Protocol.Common.PBFormationType), num3);
@@ -699,10 +699,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 switch (num3)
                 {
                 case 1:
-                    pBRespawnType = Protocol.Common.PBRespawnType.PB_RESPAWN_TYPE_COUNT;
+                    pBRespawnType = Protocol.Common.PBRespawnType.RT_NORMAL;
                     break;
                 case 2:
-                    pBRespawnType = Protocol.Common.PBRespawnType.PB_RESPAWN_TYPE_ENERGY;
+                    pBRespawnType = Protocol.Common.PBRespawnType.RT_RANDOM;
                     break;
                 default:
                     d.ThrowEnumException(typeof(Protocol.Common.PBRespawnType), num3);

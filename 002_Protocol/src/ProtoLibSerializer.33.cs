@@ -38,29 +38,29 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // members throws instead of writing a number the reader would reject.
             switch (enumValue1)
             {
-                case PBStoryTellingExecuteLocationType.STT_FIRST: 
-                case PBStoryTellingExecuteLocationType.STT_START: 
+                case PBStoryTellingExecuteLocationType.STL_BATTLE_START: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE1_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_END: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE1_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_BEFORE_ANY_ATTACK: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE2_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_ANY_ATTACK: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE2_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_MOSHER: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE3_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_CHAMPION: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE3_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_RAPTOR: 
+                case PBStoryTellingExecuteLocationType.STL_BOSS: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_ALL_CLEAR: 
+                case PBStoryTellingExecuteLocationType.STL_BATTLE_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
                 default: 
@@ -82,22 +82,22 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             switch (enumValue1)
             {
-                case PBStoryTellingEffectType.STET_CUT_SCREEN: 
+                case PBStoryTellingEffectType.STE_BGIMAGE: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingEffectType.STET_CUT_SCREEN_OFF: 
+                case PBStoryTellingEffectType.STE_BGM: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingEffectType.STET_CUT_TEXT: 
+                case PBStoryTellingEffectType.STE_SOUND: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingEffectType.STET_CUT_TEXT_OFF: 
+                case PBStoryTellingEffectType.STE_SPEAKER_BYE: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingEffectType.STET_BLIND: 
+                case PBStoryTellingEffectType.STE_OTHER_SPEAKER_OUT: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingEffectType.STET_BLIND_OFF: 
+                case PBStoryTellingEffectType.STE_POPUP_IMAGE: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
                 default: 
@@ -173,31 +173,31 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     switch (num)
                     {
                         case 1: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_FIRST;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_BATTLE_START;
                             break;
                         case 2: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_START;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE1_START;
                             break;
                         case 3: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_END;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE1_END;
                             break;
                         case 4: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_BEFORE_ANY_ATTACK;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE2_START;
                             break;
                         case 5: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_ANY_ATTACK;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE2_END;
                             break;
                         case 6: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_MOSHER;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE3_START;
                             break;
                         case 7: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_CHAMPION;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE3_END;
                             break;
                         case 8: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_RAPTOR;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_BOSS;
                             break;
                         case 9: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_ALL_CLEAR;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_BATTLE_END;
                             break;
                         default: 
                             reader.ThrowEnumException(typeof(PBStoryTellingExecuteLocationType), num);
@@ -230,22 +230,22 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     switch (num)
                     {
                         case 1: 
-                            stoEff = PBStoryTellingEffectType.STET_CUT_SCREEN;
+                            stoEff = PBStoryTellingEffectType.STE_BGIMAGE;
                             break;
                         case 2: 
-                            stoEff = PBStoryTellingEffectType.STET_CUT_SCREEN_OFF;
+                            stoEff = PBStoryTellingEffectType.STE_BGM;
                             break;
                         case 3: 
-                            stoEff = PBStoryTellingEffectType.STET_CUT_TEXT;
+                            stoEff = PBStoryTellingEffectType.STE_SOUND;
                             break;
                         case 4: 
-                            stoEff = PBStoryTellingEffectType.STET_CUT_TEXT_OFF;
+                            stoEff = PBStoryTellingEffectType.STE_SPEAKER_BYE;
                             break;
                         case 5: 
-                            stoEff = PBStoryTellingEffectType.STET_BLIND;
+                            stoEff = PBStoryTellingEffectType.STE_OTHER_SPEAKER_OUT;
                             break;
                         case 6: 
-                            stoEff = PBStoryTellingEffectType.STET_BLIND_OFF;
+                            stoEff = PBStoryTellingEffectType.STE_POPUP_IMAGE;
                             break;
                         default: 
                             reader.ThrowEnumException(typeof(PBStoryTellingEffectType), num);
@@ -319,29 +319,29 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (enumValue1)
             {
-                case PBStoryTellingExecuteLocationType.STT_FIRST: 
-                case PBStoryTellingExecuteLocationType.STT_START: 
+                case PBStoryTellingExecuteLocationType.STL_BATTLE_START: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE1_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_END: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE1_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_BEFORE_ANY_ATTACK: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE2_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_ANY_ATTACK: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE2_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_MOSHER: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE3_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_CHAMPION: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE3_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_RAPTOR: 
+                case PBStoryTellingExecuteLocationType.STL_BOSS: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_ALL_CLEAR: 
+                case PBStoryTellingExecuteLocationType.STL_BATTLE_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
                 default: 
@@ -432,31 +432,31 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     switch (num)
                     {
                         case 1: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_FIRST;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_BATTLE_START;
                             break;
                         case 2: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_START;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE1_START;
                             break;
                         case 3: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_END;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE1_END;
                             break;
                         case 4: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_BEFORE_ANY_ATTACK;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE2_START;
                             break;
                         case 5: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_ANY_ATTACK;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE2_END;
                             break;
                         case 6: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_MOSHER;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE3_START;
                             break;
                         case 7: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_CHAMPION;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_WAVE3_END;
                             break;
                         case 8: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_RAPTOR;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_BOSS;
                             break;
                         case 9: 
-                            stoEx = PBStoryTellingExecuteLocationType.STT_ALL_CLEAR;
+                            stoEx = PBStoryTellingExecuteLocationType.STL_BATTLE_END;
                             break;
                         default: 
                             reader.ThrowEnumException(typeof(PBStoryTellingExecuteLocationType), num);
@@ -566,29 +566,29 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (enumValue1)
             {
-                case PBStoryTellingExecuteLocationType.STT_FIRST: 
-                case PBStoryTellingExecuteLocationType.STT_START: 
+                case PBStoryTellingExecuteLocationType.STL_BATTLE_START: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE1_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_END: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE1_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_BEFORE_ANY_ATTACK: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE2_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_ANY_ATTACK: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE2_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_MOSHER: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE3_START: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_CHAMPION: 
+                case PBStoryTellingExecuteLocationType.STL_WAVE3_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_AFTER_SKILL_RAPTOR: 
+                case PBStoryTellingExecuteLocationType.STL_BOSS: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBStoryTellingExecuteLocationType.STT_ALL_CLEAR: 
+                case PBStoryTellingExecuteLocationType.STL_BATTLE_END: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
                 default: 
@@ -632,37 +632,37 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // integer value like the rest.
             switch (enumValue1)
             {
-                case PBSpeakerLocationType.SLT_NONE: 
+                case PBSpeakerLocationType.SPL_NONE: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_TEAM_1: 
+                case PBSpeakerLocationType.SPL_L1: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_TEAM_2: 
+                case PBSpeakerLocationType.SPL_L2: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_TEAM_3: 
+                case PBSpeakerLocationType.SPL_L3: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_TEAM_4: 
+                case PBSpeakerLocationType.SPL_L4: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_NEUTRAL: 
+                case PBSpeakerLocationType.SPL_L5: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_ENEMY_NEUTRAL: 
+                case PBSpeakerLocationType.SPL_R1: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_ENEMY_MOSHER: 
+                case PBSpeakerLocationType.SPL_R2: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_ENEMY_CHAMPION: 
+                case PBSpeakerLocationType.SPL_R3: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_ENEMY_RAPTOR: 
+                case PBSpeakerLocationType.SPL_R4: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
-                case PBSpeakerLocationType.SLT_ALLY: 
+                case PBSpeakerLocationType.SPL_R5: 
                     ProtoWriter.WriteInt32((int) enumValue1, writer);
                     break;
                 default: 

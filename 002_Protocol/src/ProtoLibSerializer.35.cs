@@ -22,139 +22,139 @@ public sealed partial class ProtoLibSerializer: TypeModel
 			// 1011, and every case must match the one in Read.
 			switch(obj.rewardType)
 			{
-				case Protocol.Common.PBRewardType.REWARD_NONE:
+				case Protocol.Common.PBRewardType.RD_NONE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_GOLD:
+				case Protocol.Common.PBRewardType.RD_GOLD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_DIAMOND:
+				case Protocol.Common.PBRewardType.RD_DIAMOND:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_HONOUR:
+				case Protocol.Common.PBRewardType.RD_ITEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_MEDAL:
+				case Protocol.Common.PBRewardType.RD_FIGHTEREXP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_ENERGY:
+				case Protocol.Common.PBRewardType.RD_PVE_ENERGY:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_PET_POSITION_COUNT:
+				case Protocol.Common.PBRewardType.RD_PVP_ENERGY:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_VIP_EXP:
+				case Protocol.Common.PBRewardType.RD_PVP_POINT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_MAX_ENERGY:
+				case Protocol.Common.PBRewardType.RD_FRIEND_POINT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_ENERGY_LIMIT:
+				case Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_ENERGY_LIMIT:
+				case Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_ENERGY:
+				case Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_WINNING_STREAK_COUNT:
+				case Protocol.Common.PBRewardType.RD_HP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_WINNING_STREAK_COUNT_LIMIT:
+				case Protocol.Common.PBRewardType.RD_MP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_BUSINESS_VOUCHER:
+				case Protocol.Common.PBRewardType.RD_GROUP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_POINT:
+				case Protocol.Common.PBRewardType.RD_RUNE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_WEAPON:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1011, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_HELMET:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1012, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_CLOTH:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1013, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_GLOVE:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1014, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_WEAPON_CHIP:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1031, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_WEAPON_GEM:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1034, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_HELMET_CHIP:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1032, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_HELMET_GEM:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1033, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_GLOVE_GEM:
+				case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1035, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_PET_CRYSTAL:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2011, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_PET_FIREMON:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2012, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_PET_STONE:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2013, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_PET_ELEMENTARY_SYMBOLS:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2014, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_MATERIAL_CRYSTAL_MATERIAL:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2031, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_MATERIAL_REFINING_STONE:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2034, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_MATERIAL_FIRE_MON_MATERIAL:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2032, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_MATERIAL_STONE_MATERIAL:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2033, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_MATERIAL_ELEMENTARY_SYMBOLS_MATERIAL:
+				case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2035, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ITEM_REBIRTH_STEP_REDUCE_RATE:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5104, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ITEM_EXP_MEDICINE_S:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5031, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ITEM_EXP_MEDICINE_M:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5032, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ITEM_EXP_MEDICINE_L:
+				case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5033, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ITEM_PET_POSITION_AMOUNT_UP:
+				case Protocol.Common.PBRewardType.RD_CHARACTER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6000, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_WEAPON:
+				case Protocol.Common.PBRewardType.RD_RED_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7000, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_HELMET:
+				case Protocol.Common.PBRewardType.RD_BLUE_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7001, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_CLOTH:
+				case Protocol.Common.PBRewardType.RD_BROWN_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7002, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_GLOVE:
+				case Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7003, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_WEAPON_CHIP:
+				case Protocol.Common.PBRewardType.RD_GREEN_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7004, writer);
 					break;
-				case Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_GLOVE_CHIP:
+				case Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7005, writer);
 					break;
 				// An enum value with no case, such as a cast integer, throws. The field header has
@@ -228,146 +228,146 @@ public sealed partial class ProtoLibSerializer: TypeModel
 					switch (num)
 					{
 						case 0:
-							xx = Protocol.Common.PBRewardType.REWARD_NONE;
+							xx = Protocol.Common.PBRewardType.RD_NONE;
 							break;
 						case 1:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_GOLD;
+							xx = Protocol.Common.PBRewardType.RD_GOLD;
 							break;
 						case 2:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_DIAMOND;
+							xx = Protocol.Common.PBRewardType.RD_DIAMOND;
 							break;
 						case 3:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_HONOUR;
+							xx = Protocol.Common.PBRewardType.RD_ITEM;
 							break;
 						case 4:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_MEDAL;
+							xx = Protocol.Common.PBRewardType.RD_FIGHTEREXP;
 							break;
 						case 5:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_ENERGY;
+							xx = Protocol.Common.PBRewardType.RD_PVE_ENERGY;
 							break;
 						case 6:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_PET_POSITION_COUNT;
+							xx = Protocol.Common.PBRewardType.RD_PVP_ENERGY;
 							break;
 						case 7:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_VIP_EXP;
+							xx = Protocol.Common.PBRewardType.RD_PVP_POINT;
 							break;
 						case 8:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_MAX_ENERGY;
+							xx = Protocol.Common.PBRewardType.RD_FRIEND_POINT;
 							break;
 						case 9:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_ENERGY_LIMIT;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM;
 							break;
 						case 10:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_ENERGY_LIMIT;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM;
 							break;
 						case 11:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_ENERGY;
+							xx = Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM;
 							break;
 						case 12:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_WINNING_STREAK_COUNT;
+							xx = Protocol.Common.PBRewardType.RD_HP;
 							break;
 						case 13:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_WINNING_STREAK_COUNT_LIMIT;
+							xx = Protocol.Common.PBRewardType.RD_MP;
 							break;
 						case 14:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_BUSINESS_VOUCHER;
+							xx = Protocol.Common.PBRewardType.RD_GROUP;
 							break;
 						case 15:
-							xx = Protocol.Common.PBRewardType.REWARD_CURRENCY_CYOA_POINT;
+							xx = Protocol.Common.PBRewardType.RD_RUNE;
 							break;
 						case 1011:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_WEAPON;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1;
 							break;
 						case 1012:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_HELMET;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2;
 							break;
 						case 1013:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_CLOTH;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3;
 							break;
 						case 1014:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_GLOVE;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4;
 							break;
 						// This block is not in numeric order: 1031 is WEAPON_CHIP, 1034 is
 						// WEAPON_GEM, 1032 is HELMET_CHIP and 1033 is HELMET_GEM. Keep every pair
 						// identical to the matching case in Write, or a round trip will change the
 						// reward type.
 						case 1031:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_WEAPON_CHIP;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2;
 							break;
 						case 1034:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_WEAPON_GEM;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3;
 							break;
 						case 1032:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_HELMET_CHIP;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3;
 							break;
 						case 1033:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_HELMET_GEM;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4;
 							break;
 						case 1035:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_GLOVE_GEM;
+							xx = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4;
 							break;
 						case 2011:
-							xx = Protocol.Common.PBRewardType.REWARD_PET_CRYSTAL;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1;
 							break;
 						case 2012:
-							xx = Protocol.Common.PBRewardType.REWARD_PET_FIREMON;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2;
 							break;
 						case 2013:
-							xx = Protocol.Common.PBRewardType.REWARD_PET_STONE;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3;
 							break;
 						case 2014:
-							xx = Protocol.Common.PBRewardType.REWARD_PET_ELEMENTARY_SYMBOLS;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4;
 							break;
 						// The same out-of-order pattern applies here: 2031, then 2034, then 2032
 						// and 2033. Each number must stay tied to its name, not to its position in
 						// the list.
 						case 2031:
-							xx = Protocol.Common.PBRewardType.REWARD_MATERIAL_CRYSTAL_MATERIAL;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2;
 							break;
 						case 2034:
-							xx = Protocol.Common.PBRewardType.REWARD_MATERIAL_REFINING_STONE;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3;
 							break;
 						case 2032:
-							xx = Protocol.Common.PBRewardType.REWARD_MATERIAL_FIRE_MON_MATERIAL;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3;
 							break;
 						case 2033:
-							xx = Protocol.Common.PBRewardType.REWARD_MATERIAL_STONE_MATERIAL;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4;
 							break;
 						case 2035:
-							xx = Protocol.Common.PBRewardType.REWARD_MATERIAL_ELEMENTARY_SYMBOLS_MATERIAL;
+							xx = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4;
 							break;
 						case 5104:
-							xx = Protocol.Common.PBRewardType.REWARD_ITEM_REBIRTH_STEP_REDUCE_RATE;
+							xx = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET;
 							break;
 						case 5031:
-							xx = Protocol.Common.PBRewardType.REWARD_ITEM_EXP_MEDICINE_S;
+							xx = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2;
 							break;
 						case 5032:
-							xx = Protocol.Common.PBRewardType.REWARD_ITEM_EXP_MEDICINE_M;
+							xx = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3;
 							break;
 						case 5033:
-							xx = Protocol.Common.PBRewardType.REWARD_ITEM_EXP_MEDICINE_L;
+							xx = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4;
 							break;
 						case 6000:
-							xx = Protocol.Common.PBRewardType.REWARD_ITEM_PET_POSITION_AMOUNT_UP;
+							xx = Protocol.Common.PBRewardType.RD_CHARACTER;
 							break;
 						case 7000:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_WEAPON;
+							xx = Protocol.Common.PBRewardType.RD_RED_CAPSULE;
 							break;
 						case 7001:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_HELMET;
+							xx = Protocol.Common.PBRewardType.RD_BLUE_CAPSULE;
 							break;
 						case 7002:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_CLOTH;
+							xx = Protocol.Common.PBRewardType.RD_BROWN_CAPSULE;
 							break;
 						case 7003:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_GLOVE;
+							xx = Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE;
 							break;
 						case 7004:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_WEAPON_CHIP;
+							xx = Protocol.Common.PBRewardType.RD_GREEN_CAPSULE;
 							break;
 						case 7005:
-							xx = Protocol.Common.PBRewardType.REWARD_ARTIFACT_USER_GLOVE_CHIP;
+							xx = Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(Protocol.Common.PBRewardType), num);
@@ -620,40 +620,40 @@ public sealed partial class ProtoLibSerializer: TypeModel
 			// member, if one exists, throws here.
 			switch(obj.stageType)
 			{
-				case Protocol.Common.PBStageType.STAGE_MAIN:
+				case Protocol.Common.PBStageType.ST_NORMAL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_TREASURE:
+				case Protocol.Common.PBStageType.ST_BOSS:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_BUSINESS:
+				case Protocol.Common.PBStageType.ST_WEEK:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_BOSS:
+				case Protocol.Common.PBStageType.ST_TIMEATTACK:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_PAIR_WAR:
+				case Protocol.Common.PBStageType.ST_TIMEATTACK_OFFENSE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_SURVIVAL_SA:
+				case Protocol.Common.PBStageType.ST_SURVIVAL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_RELAY_BOSS:
+				case Protocol.Common.PBStageType.ST_SURVIVAL_DEFENSE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_BOUNTY:
+				case Protocol.Common.PBStageType.ST_STORY:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_UIF:
+				case Protocol.Common.PBStageType.ST_HERO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_DEV_UT:
+				case Protocol.Common.PBStageType.ST_RIVAL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_GATE_OF_TIME:
+				case Protocol.Common.PBStageType.ST_EVENT_RANKING:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 					break;
-				case Protocol.Common.PBStageType.STAGE_CYOA:
+				case Protocol.Common.PBStageType.ST_EVENT_SIMPLE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 					break;
 				default:
@@ -668,31 +668,31 @@ public sealed partial class ProtoLibSerializer: TypeModel
 			// match the reading side for the same type.
 			switch(obj.executeLocationType)
 			{
-				case Protocol.Common.PBStoryTellingExecuteLocationType.CHAPTER_IN_CLEAR:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_BATTLE_START:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.CHAPTER_CLEAR:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_WAVE1_START:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.NEXT_CHAPTER_IN_OPEN:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_WAVE1_END:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.NEXT_CHAPTER_OPEN:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_WAVE2_START:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.BATTLE_BEGIN:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_WAVE2_END:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.BATTLE_1ST_ROUND:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_WAVE3_START:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.BATTLE_END:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_WAVE3_END:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.BATTLE_AFTER_BOSS_HP_80PERCENT:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_BOSS:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
-				case Protocol.Common.PBStoryTellingExecuteLocationType.MISSION_CLEAR:
+				case Protocol.Common.PBStoryTellingExecuteLocationType.STL_BATTLE_END:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
 				default:
@@ -713,22 +713,22 @@ public sealed partial class ProtoLibSerializer: TypeModel
 			// header for field 12 has been written.
 			switch(obj.effectType)
 			{
-				case Protocol.Common.PBStoryTellingEffectType.BATTLE_BACKGROUND:
+				case Protocol.Common.PBStoryTellingEffectType.STE_BGIMAGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case Protocol.Common.PBStoryTellingEffectType.DIALOG_BG_LEFT:
+				case Protocol.Common.PBStoryTellingEffectType.STE_BGM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case Protocol.Common.PBStoryTellingEffectType.DIALOG_BG_RIGHT:
+				case Protocol.Common.PBStoryTellingEffectType.STE_SOUND:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
-				case Protocol.Common.PBStoryTellingEffectType.SOUND_BGM:
+				case Protocol.Common.PBStoryTellingEffectType.STE_SPEAKER_BYE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
-				case Protocol.Common.PBStoryTellingEffectType.SOUND_BATTLE_BGM:
+				case Protocol.Common.PBStoryTellingEffectType.STE_OTHER_SPEAKER_OUT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
-				case Protocol.Common.PBStoryTellingEffectType.CAMERA_EFFECT_SHADER_CHANGE:
+				case Protocol.Common.PBStoryTellingEffectType.STE_POPUP_IMAGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
 				default:

@@ -320,7 +320,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if(obj.levelSpecified) {
             int level = (int)obj.level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The value is sent as a plain varint. A negative level therefore takes the full ten
             // bytes on the wire, while a value such as 5 takes one.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)level, writer);
@@ -329,12 +329,12 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             // Experience is a 64-bit field, written with WriteInt64 here and read with ReadInt64
             // in Read. Narrowing either side to 32 bits would truncate values above int.MaxValue.
             long requiredExperience = (long)obj.requiredExperience;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)requiredExperience, writer);
         }
         if(obj.maxEnergySpecified) {
             int maxEnergy = (int)obj.maxEnergy;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)maxEnergy, writer);
         }
         // Unlike the plain integer fields, the reward type is checked against a closed list before
@@ -342,7 +342,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         // member needs a branch here and in the matching Read.
         if(obj.rewardTypeSpecified) {
             Protocol.Common.PBRewardType rewardType = (Protocol.Common.PBRewardType)obj.rewardType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             // The values are sparse, running 0 to 15 and then jumping to groups in the thousands.
             // The order of the tests does not matter because each one is an exact equality, so
             // 1034 being checked before 1032 changes nothing.
@@ -493,12 +493,12 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if(obj.rewardAmountSpecified) {
             int rewardAmount = (int)obj.rewardAmount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)rewardAmount, writer);
         }
         if(obj.totalDeckCountSpecified) {
             int totalDeckCount = (int)obj.totalDeckCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)totalDeckCount, writer);
         }
         // Unknown fields kept by Read are emitted after all known fields. This preserves data from
@@ -793,7 +793,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             long seed = (long)obj.seed;
             // The high field number makes the header itself longer. (10001 << 3) | 0 = 80008 lies
             // between 2^14 and 2^21, so the header encodes as a 3-byte varint.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10001, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10001, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)seed, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

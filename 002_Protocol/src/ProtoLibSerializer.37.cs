@@ -79,28 +79,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             // stable if the C# enum values are reordered. For example, AMMO is always written as
             // 2.
             switch (itemType) {
-                case Protocol.Common.PBItemType.WEAPON:
+                case Protocol.Common.PBItemType.IT_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Protocol.Common.PBItemType.ARMOR:
+                case Protocol.Common.PBItemType.IT_WEAPON:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBItemType.AMMO:
+                case Protocol.Common.PBItemType.IT_HEAD:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Protocol.Common.PBItemType.ENGINE:
+                case Protocol.Common.PBItemType.IT_BODY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Protocol.Common.PBItemType.CORE:
+                case Protocol.Common.PBItemType.IT_ACCESSORY:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Protocol.Common.PBItemType.BOOSTER:
+                case Protocol.Common.PBItemType.IT_MATERIAL_WEAPON:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case Protocol.Common.PBItemType.GENERATOR:
+                case Protocol.Common.PBItemType.IT_MATERIAL_ARMOR:
                     ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case Protocol.Common.PBItemType.RADAR:
+                case Protocol.Common.PBItemType.IT_RING:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 // An itemType outside the eight known members throws. The field header has already
@@ -114,19 +114,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             Protocol.Common.PBBagType bagType = obj.bagType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             switch (bagType) {
-                case Protocol.Common.PBBagType.TEMP:
+                case Protocol.Common.PBBagType.BG_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Protocol.Common.PBBagType.INVENTORY:
+                case Protocol.Common.PBBagType.BG_WEAPON:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBBagType.WEAPON:
+                case Protocol.Common.PBBagType.BG_ARMOR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Protocol.Common.PBBagType.COMMANDER:
+                case Protocol.Common.PBBagType.BG_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Protocol.Common.PBBagType.GENE_INVENTORY:
+                case Protocol.Common.PBBagType.BG_CHARACTER:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -223,16 +223,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             Protocol.Common.PBDamageTendencyType damageTendencyType = obj.damageTendencyType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.Variant, writer);
             switch (damageTendencyType) {
-                case Protocol.Common.PBDamageTendencyType.NORMAL:
+                case Protocol.Common.PBDamageTendencyType.DT_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Protocol.Common.PBDamageTendencyType.MAKE:
+                case Protocol.Common.PBDamageTendencyType.DT_FIRE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBDamageTendencyType.BREAK:
+                case Protocol.Common.PBDamageTendencyType.DT_ICE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Protocol.Common.PBDamageTendencyType.SPEND:
+                case Protocol.Common.PBDamageTendencyType.DT_ELECTRIC:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -272,28 +272,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     // throws, instead of storing an undefined enum value.
                     switch (itemTypeValue) {
                         case 0:
-                            itemType = Protocol.Common.PBItemType.WEAPON;
+                            itemType = Protocol.Common.PBItemType.IT_NONE;
                             break;
                         case 1:
-                            itemType = Protocol.Common.PBItemType.ARMOR;
+                            itemType = Protocol.Common.PBItemType.IT_WEAPON;
                             break;
                         case 2:
-                            itemType = Protocol.Common.PBItemType.AMMO;
+                            itemType = Protocol.Common.PBItemType.IT_HEAD;
                             break;
                         case 3:
-                            itemType = Protocol.Common.PBItemType.ENGINE;
+                            itemType = Protocol.Common.PBItemType.IT_BODY;
                             break;
                         case 4:
-                            itemType = Protocol.Common.PBItemType.CORE;
+                            itemType = Protocol.Common.PBItemType.IT_ACCESSORY;
                             break;
                         case 5:
-                            itemType = Protocol.Common.PBItemType.BOOSTER;
+                            itemType = Protocol.Common.PBItemType.IT_MATERIAL_WEAPON;
                             break;
                         case 6:
-                            itemType = Protocol.Common.PBItemType.GENERATOR;
+                            itemType = Protocol.Common.PBItemType.IT_MATERIAL_ARMOR;
                             break;
                         case 7:
-                            itemType = Protocol.Common.PBItemType.RADAR;
+                            itemType = Protocol.Common.PBItemType.IT_RING;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBItemType), itemTypeValue);
@@ -308,19 +308,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     int bagTypeValue = reader.ReadInt32();
                     switch (bagTypeValue) {
                         case 0:
-                            bagType = Protocol.Common.PBBagType.TEMP;
+                            bagType = Protocol.Common.PBBagType.BG_NONE;
                             break;
                         case 1:
-                            bagType = Protocol.Common.PBBagType.INVENTORY;
+                            bagType = Protocol.Common.PBBagType.BG_WEAPON;
                             break;
                         case 2:
-                            bagType = Protocol.Common.PBBagType.WEAPON;
+                            bagType = Protocol.Common.PBBagType.BG_ARMOR;
                             break;
                         case 3:
-                            bagType = Protocol.Common.PBBagType.COMMANDER;
+                            bagType = Protocol.Common.PBBagType.BG_RUNE;
                             break;
                         case 4:
-                            bagType = Protocol.Common.PBBagType.GENE_INVENTORY;
+                            bagType = Protocol.Common.PBBagType.BG_CHARACTER;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBBagType), bagTypeValue);
@@ -453,16 +453,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     int damageTendencyTypeValue = reader.ReadInt32();
                     switch (damageTendencyTypeValue) {
                         case 0:
-                            damageTendencyType = Protocol.Common.PBDamageTendencyType.NORMAL;
+                            damageTendencyType = Protocol.Common.PBDamageTendencyType.DT_NONE;
                             break;
                         case 1:
-                            damageTendencyType = Protocol.Common.PBDamageTendencyType.MAKE;
+                            damageTendencyType = Protocol.Common.PBDamageTendencyType.DT_FIRE;
                             break;
                         case 2:
-                            damageTendencyType = Protocol.Common.PBDamageTendencyType.BREAK;
+                            damageTendencyType = Protocol.Common.PBDamageTendencyType.DT_ICE;
                             break;
                         case 3:
-                            damageTendencyType = Protocol.Common.PBDamageTendencyType.SPEND;
+                            damageTendencyType = Protocol.Common.PBDamageTendencyType.DT_ELECTRIC;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protocol.Common.PBDamageTendencyType), damageTendencyTypeValue);

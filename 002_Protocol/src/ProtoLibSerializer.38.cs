@@ -19,26 +19,26 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if(a.chargedDiamondBalanceSpecified)
         {
             global::System.Int32 __val = a.chargedDiamondBalance;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Int32 values go out as varints, so a negative balance takes ten bytes on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         if(a.freeDiamondBalanceSpecified)
         {
             global::System.Int32 __val = a.freeDiamondBalance;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         if(a.chargedGoldBalanceSpecified)
         {
             global::System.Int32 __val = a.chargedGoldBalance;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         if(a.freeGoldBalanceSpecified)
         {
             global::System.Int32 __val = a.freeGoldBalance;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         // Unknown fields captured during Read are written after the known ones. This is how data
@@ -110,25 +110,25 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if(a.commonPushYnSpecified)
         {
             global::System.Boolean __val = a.commonPushYn;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(__val, b);
         }
         if(a.linePushYnSpecified)
         {
             global::System.Boolean __val = a.linePushYn;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(__val, b);
         }
         if(a.lineProfileExposureYnSpecified)
         {
             global::System.Boolean __val = a.lineProfileExposureYn;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(__val, b);
         }
         if(a.lineProfileExposureSpecified)
         {
             global::System.Int32 __val = a.lineProfileExposure;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -192,19 +192,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if(a.itemIdSpecified)
         {
             global::System.Int32 __val = a.itemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         if(a.gradeTypeSpecified)
         {
             global::System.Int32 __val = a.gradeType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(__val, b);
         }
         if(a.statTypeSpecified)
         {
             Protocol.Common.PBStatType __val = a.statType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             // Any value outside this list, for example 38 or 100, throws instead of being written.
             // A new stat type has to be added here and in the matching list in Read, or the two
             // sides will disagree.
@@ -267,7 +267,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         if(a.bagTypeSpecified)
         {
             Protocol.Common.PBBagType __val = a.bagType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             // Only 0 to 4 are written. Any other value throws, because the enum's underlying int
             // can hold numbers that were never declared.
             switch ((int)__val)

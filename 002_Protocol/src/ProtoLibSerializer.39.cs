@@ -17,11 +17,11 @@ public sealed partial class ProtoLibSerializer : TypeModel {
       // renumbering the enum does not change the wire format, but a new member must be added here
       // and in Read or it throws.
       switch(shopType) {
-      case Protocol.Common.PBShopType.BillingForDiamond: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-      case Protocol.Common.PBShopType.OtherShopForDiamond: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-      case Protocol.Common.PBShopType.GameItemForDiamond: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-      case Protocol.Common.PBShopType.BossItemForDiamond: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-      case Protocol.Common.PBShopType.LevelToDiamond: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+      case Protocol.Common.PBShopType.SH_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+      case Protocol.Common.PBShopType.SH_GOLD: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+      case Protocol.Common.PBShopType.SH_ENERGY: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+      case Protocol.Common.PBShopType.SH_PACKAGE: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+      case Protocol.Common.PBShopType.SH_COSTUME: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
       default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, shopType); break;
       }
     }
@@ -70,11 +70,11 @@ public sealed partial class ProtoLibSerializer : TypeModel {
         // including 0, throws instead of producing an undefined enum value.
         Int32 rawShopType = reader.ReadInt32();
         Protocol.Common.PBShopType shopType; switch(rawShopType) {
-        case 1: shopType = (Protocol.Common.PBShopType.BillingForDiamond); break;
-        case 2: shopType = (Protocol.Common.PBShopType.OtherShopForDiamond); break;
-        case 3: shopType = (Protocol.Common.PBShopType.GameItemForDiamond); break;
-        case 4: shopType = (Protocol.Common.PBShopType.BossItemForDiamond); break;
-        case 5: shopType = (Protocol.Common.PBShopType.LevelToDiamond); break;
+        case 1: shopType = (Protocol.Common.PBShopType.SH_DIAMOND); break;
+        case 2: shopType = (Protocol.Common.PBShopType.SH_GOLD); break;
+        case 3: shopType = (Protocol.Common.PBShopType.SH_ENERGY); break;
+        case 4: shopType = (Protocol.Common.PBShopType.SH_PACKAGE); break;
+        case 5: shopType = (Protocol.Common.PBShopType.SH_COSTUME); break;
         // The assignment after the throw only satisfies definite assignment. Execution never
         // reaches it with a usable value.
         default: reader.ThrowEnumException(typeof(Protocol.Common.PBShopType), rawShopType); shopType = default; break;
@@ -158,11 +158,11 @@ public sealed partial class ProtoLibSerializer : TypeModel {
       Protocol.Common.PBShopType shopType = obj.shopType;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       switch(shopType) {
-      case Protocol.Common.PBShopType.BillingForDiamond: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-      case Protocol.Common.PBShopType.OtherShopForDiamond: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-      case Protocol.Common.PBShopType.GameItemForDiamond: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-      case Protocol.Common.PBShopType.BossItemForDiamond: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-      case Protocol.Common.PBShopType.LevelToDiamond: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+      case Protocol.Common.PBShopType.SH_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+      case Protocol.Common.PBShopType.SH_GOLD: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+      case Protocol.Common.PBShopType.SH_ENERGY: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+      case Protocol.Common.PBShopType.SH_PACKAGE: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+      case Protocol.Common.PBShopType.SH_COSTUME: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
       default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, shopType); break;
       }
     }
@@ -173,9 +173,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
         // and a packed block.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         switch(section) {
-        case Protocol.Common.PBShopExposeSectionType.DiamondSection: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-        case Protocol.Common.PBShopExposeSectionType.GoldSection: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-        case Protocol.Common.PBShopExposeSectionType.EnergySection: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+        case Protocol.Common.PBShopExposeSectionType.ES_ENTER_SHOP: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+        case Protocol.Common.PBShopExposeSectionType.ES_ENTER_MAIN: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case Protocol.Common.PBShopExposeSectionType.ES_DEFEAT_BATTLE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, section); break;
         }
       }
@@ -209,11 +209,11 @@ public sealed partial class ProtoLibSerializer : TypeModel {
         if(obj == null) { ProtoBuf.ProtoReader.NoteObject((obj = new Protocol.Shop.PBPackageShop()), reader); }
         Int32 rawShopType = reader.ReadInt32();
         Protocol.Common.PBShopType shopType; switch(rawShopType) {
-        case 1: shopType = (Protocol.Common.PBShopType.BillingForDiamond); break;
-        case 2: shopType = (Protocol.Common.PBShopType.OtherShopForDiamond); break;
-        case 3: shopType = (Protocol.Common.PBShopType.GameItemForDiamond); break;
-        case 4: shopType = (Protocol.Common.PBShopType.BossItemForDiamond); break;
-        case 5: shopType = (Protocol.Common.PBShopType.LevelToDiamond); break;
+        case 1: shopType = (Protocol.Common.PBShopType.SH_DIAMOND); break;
+        case 2: shopType = (Protocol.Common.PBShopType.SH_GOLD); break;
+        case 3: shopType = (Protocol.Common.PBShopType.SH_ENERGY); break;
+        case 4: shopType = (Protocol.Common.PBShopType.SH_PACKAGE); break;
+        case 5: shopType = (Protocol.Common.PBShopType.SH_COSTUME); break;
         default: reader.ThrowEnumException(typeof(Protocol.Common.PBShopType), rawShopType); shopType = default; break;
         }
         obj.shopType=shopType;
@@ -233,9 +233,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
             List<Protocol.Common.PBShopExposeSectionType> target = sections;
             Int32 rawSection = reader.ReadInt32();
             Protocol.Common.PBShopExposeSectionType section; switch(rawSection) {
-            case 1: section = (Protocol.Common.PBShopExposeSectionType.DiamondSection); break;
-            case 2: section = (Protocol.Common.PBShopExposeSectionType.GoldSection); break;
-            case 3: section = (Protocol.Common.PBShopExposeSectionType.EnergySection); break;
+            case 1: section = (Protocol.Common.PBShopExposeSectionType.ES_ENTER_SHOP); break;
+            case 2: section = (Protocol.Common.PBShopExposeSectionType.ES_ENTER_MAIN); break;
+            case 3: section = (Protocol.Common.PBShopExposeSectionType.ES_DEFEAT_BATTLE); break;
             default: reader.ThrowEnumException(typeof(Protocol.Common.PBShopExposeSectionType), rawSection); section = default; break;
             }
             target.Add(section);
@@ -248,9 +248,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
             List<Protocol.Common.PBShopExposeSectionType> target = sections;
             Int32 rawSection = reader.ReadInt32();
             Protocol.Common.PBShopExposeSectionType section; switch(rawSection) {
-            case 1: section = (Protocol.Common.PBShopExposeSectionType.DiamondSection); break;
-            case 2: section = (Protocol.Common.PBShopExposeSectionType.GoldSection); break;
-            case 3: section = (Protocol.Common.PBShopExposeSectionType.EnergySection); break;
+            case 1: section = (Protocol.Common.PBShopExposeSectionType.ES_ENTER_SHOP); break;
+            case 2: section = (Protocol.Common.PBShopExposeSectionType.ES_ENTER_MAIN); break;
+            case 3: section = (Protocol.Common.PBShopExposeSectionType.ES_DEFEAT_BATTLE); break;
             default: reader.ThrowEnumException(typeof(Protocol.Common.PBShopExposeSectionType), rawSection); section = default; break;
             }
             target.Add(section);
@@ -425,10 +425,10 @@ public sealed partial class ProtoLibSerializer : TypeModel {
       Protocol.Common.PBPurchaseAssetType assetType = obj.purchaseAssetType;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       switch(assetType) {
-      case Protocol.Common.PBPurchaseAssetType.PurchaseByDiamond: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-      case Protocol.Common.PBPurchaseAssetType.PurchaseByGold: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-      case Protocol.Common.PBPurchaseAssetType.PurchaseByEnergy: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-      case Protocol.Common.PBPurchaseAssetType.PurchaseByRealMoney: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+      case Protocol.Common.PBPurchaseAssetType.PA_CASH: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+      case Protocol.Common.PBPurchaseAssetType.PA_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+      case Protocol.Common.PBPurchaseAssetType.PA_FRIEND_POINT: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+      case Protocol.Common.PBPurchaseAssetType.PA_GOLD: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
       default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, assetType); break;
       }
     }

@@ -528,28 +528,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
 			// payload is written, so a new enum member needs a case here too.
 			switch (val)
 	        {
-	            case Protocol.Common.PBItemType.ITEM_TYPE_MATERIAL:
+	            case Protocol.Common.PBItemType.IT_NONE:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_CONSUMABLE:
+	            case Protocol.Common.PBItemType.IT_WEAPON:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_EQUIPMENT:
+	            case Protocol.Common.PBItemType.IT_HEAD:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_STORY_PIECE:
+	            case Protocol.Common.PBItemType.IT_BODY:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_CONSUMABLE_STORY_PIECE:
+	            case Protocol.Common.PBItemType.IT_ACCESSORY:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_MEMORY_PIECE:
+	            case Protocol.Common.PBItemType.IT_MATERIAL_WEAPON:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_CONSUMABLE_MEMORY_PIECE:
+	            case Protocol.Common.PBItemType.IT_MATERIAL_ARMOR:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
-	            case Protocol.Common.PBItemType.ITEM_TYPE_TICKET:
+	            case Protocol.Common.PBItemType.IT_RING:
 	                ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
 				break;
 	            default:
@@ -619,28 +619,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 					case 0:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_MATERIAL;
+						itemType = Protocol.Common.PBItemType.IT_NONE;
 						break;
 					case 1:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_CONSUMABLE;
+						itemType = Protocol.Common.PBItemType.IT_WEAPON;
 						break;
 					case 2:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_EQUIPMENT;
+						itemType = Protocol.Common.PBItemType.IT_HEAD;
 						break;
 					case 3:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_STORY_PIECE;
+						itemType = Protocol.Common.PBItemType.IT_BODY;
 						break;
 					case 4:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_CONSUMABLE_STORY_PIECE;
+						itemType = Protocol.Common.PBItemType.IT_ACCESSORY;
 						break;
 					case 5:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_MEMORY_PIECE;
+						itemType = Protocol.Common.PBItemType.IT_MATERIAL_WEAPON;
 						break;
 					case 6:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_CONSUMABLE_MEMORY_PIECE;
+						itemType = Protocol.Common.PBItemType.IT_MATERIAL_ARMOR;
 						break;
 					case 7:
-						itemType = Protocol.Common.PBItemType.ITEM_TYPE_TICKET;
+						itemType = Protocol.Common.PBItemType.IT_RING;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(Protocol.Common.PBItemType), num2);

@@ -22,56 +22,56 @@ public sealed partial class ProtoLibSerializer : TypeModel
             // Wire numbers here must mirror the mapping in Read exactly. A value changed on one
             // side only decodes as a different reward type, or throws on the other side.
             switch (__obj) {
-                case Protocol.Common.PBRewardType.UNDEFINED__: ProtoWriter.WriteInt32(0, dest); break;
-                case Protocol.Common.PBRewardType.GOLD: ProtoWriter.WriteInt32(1, dest); break;
-                case Protocol.Common.PBRewardType.MANA: ProtoWriter.WriteInt32(2, dest); break;
-                case Protocol.Common.PBRewardType.POINT: ProtoWriter.WriteInt32(3, dest); break;
-                case Protocol.Common.PBRewardType.ITEM: ProtoWriter.WriteInt32(4, dest); break;
-                case Protocol.Common.PBRewardType.EQUIP: ProtoWriter.WriteInt32(5, dest); break;
-                case Protocol.Common.PBRewardType.RUNE: ProtoWriter.WriteInt32(6, dest); break;
-                case Protocol.Common.PBRewardType.INVOKE: ProtoWriter.WriteInt32(7, dest); break;
-                case Protocol.Common.PBRewardType.TACTICS: ProtoWriter.WriteInt32(8, dest); break;
-                case Protocol.Common.PBRewardType.LUPIN: ProtoWriter.WriteInt32(9, dest); break;
-                case Protocol.Common.PBRewardType.COSTUME: ProtoWriter.WriteInt32(10, dest); break;
-                case Protocol.Common.PBRewardType.ENCHANTRATE: ProtoWriter.WriteInt32(11, dest); break;
-                case Protocol.Common.PBRewardType.ENCHANTPROTECT: ProtoWriter.WriteInt32(12, dest); break;
-                case Protocol.Common.PBRewardType.NICKNAME: ProtoWriter.WriteInt32(13, dest); break;
-                case Protocol.Common.PBRewardType.WORLDBOSSBUFF: ProtoWriter.WriteInt32(14, dest); break;
-                case Protocol.Common.PBRewardType.EXPCARD: ProtoWriter.WriteInt32(15, dest); break;
+                case Protocol.Common.PBRewardType.RD_NONE: ProtoWriter.WriteInt32(0, dest); break;
+                case Protocol.Common.PBRewardType.RD_GOLD: ProtoWriter.WriteInt32(1, dest); break;
+                case Protocol.Common.PBRewardType.RD_DIAMOND: ProtoWriter.WriteInt32(2, dest); break;
+                case Protocol.Common.PBRewardType.RD_ITEM: ProtoWriter.WriteInt32(3, dest); break;
+                case Protocol.Common.PBRewardType.RD_FIGHTEREXP: ProtoWriter.WriteInt32(4, dest); break;
+                case Protocol.Common.PBRewardType.RD_PVE_ENERGY: ProtoWriter.WriteInt32(5, dest); break;
+                case Protocol.Common.PBRewardType.RD_PVP_ENERGY: ProtoWriter.WriteInt32(6, dest); break;
+                case Protocol.Common.PBRewardType.RD_PVP_POINT: ProtoWriter.WriteInt32(7, dest); break;
+                case Protocol.Common.PBRewardType.RD_FRIEND_POINT: ProtoWriter.WriteInt32(8, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM: ProtoWriter.WriteInt32(9, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM: ProtoWriter.WriteInt32(10, dest); break;
+                case Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM: ProtoWriter.WriteInt32(11, dest); break;
+                case Protocol.Common.PBRewardType.RD_HP: ProtoWriter.WriteInt32(12, dest); break;
+                case Protocol.Common.PBRewardType.RD_MP: ProtoWriter.WriteInt32(13, dest); break;
+                case Protocol.Common.PBRewardType.RD_GROUP: ProtoWriter.WriteInt32(14, dest); break;
+                case Protocol.Common.PBRewardType.RD_RUNE: ProtoWriter.WriteInt32(15, dest); break;
                 // Wire numbers are not contiguous, for example 15 jumps to 1011. A new member
                 // needs its own explicit case here and in Read, or it falls into the default and
                 // throws.
-                case Protocol.Common.PBRewardType.BONDTICKET: ProtoWriter.WriteInt32(1011, dest); break;
-                case Protocol.Common.PBRewardType.NICKNAMETICKET: ProtoWriter.WriteInt32(1012, dest); break;
-                case Protocol.Common.PBRewardType.CARD: ProtoWriter.WriteInt32(1013, dest); break;
-                case Protocol.Common.PBRewardType.BONDISLANDTICKET: ProtoWriter.WriteInt32(1014, dest); break;
-                case Protocol.Common.PBRewardType.ACTIONPOINT_0: ProtoWriter.WriteInt32(1031, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1: ProtoWriter.WriteInt32(1011, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2: ProtoWriter.WriteInt32(1012, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3: ProtoWriter.WriteInt32(1013, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4: ProtoWriter.WriteInt32(1014, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2: ProtoWriter.WriteInt32(1031, dest); break;
                 // Case order does not matter because each member maps to a fixed number.
                 // TENBINIPOINT is 1034 even though it is listed before DICEGOLD (1032).
-                case Protocol.Common.PBRewardType.TENBINIPOINT: ProtoWriter.WriteInt32(1034, dest); break;
-                case Protocol.Common.PBRewardType.DICEGOLD: ProtoWriter.WriteInt32(1032, dest); break;
-                case Protocol.Common.PBRewardType.DICEDRINK: ProtoWriter.WriteInt32(1033, dest); break;
-                case Protocol.Common.PBRewardType.RUNESTIXCNT: ProtoWriter.WriteInt32(1035, dest); break;
-                case Protocol.Common.PBRewardType.STAMINA_0: ProtoWriter.WriteInt32(2011, dest); break;
-                case Protocol.Common.PBRewardType.BINGO_DICE: ProtoWriter.WriteInt32(2012, dest); break;
-                case Protocol.Common.PBRewardType.FRIEND_EXP: ProtoWriter.WriteInt32(2013, dest); break;
-                case Protocol.Common.PBRewardType.TILE_MOVE_DICE: ProtoWriter.WriteInt32(2014, dest); break;
-                case Protocol.Common.PBRewardType.ACTIONPOINT_1: ProtoWriter.WriteInt32(2031, dest); break;
-                case Protocol.Common.PBRewardType.ELITEPOINT: ProtoWriter.WriteInt32(2034, dest); break;
-                case Protocol.Common.PBRewardType.DICE_AP: ProtoWriter.WriteInt32(2032, dest); break;
-                case Protocol.Common.PBRewardType.DICE_ELITEPOINT: ProtoWriter.WriteInt32(2033, dest); break;
-                case Protocol.Common.PBRewardType.GROWTH_POINT: ProtoWriter.WriteInt32(2035, dest); break;
-                case Protocol.Common.PBRewardType.CASH_5: ProtoWriter.WriteInt32(5104, dest); break;
-                case Protocol.Common.PBRewardType.ACTIONPOINT_2: ProtoWriter.WriteInt32(5031, dest); break;
-                case Protocol.Common.PBRewardType.ACTIONPOINT_3: ProtoWriter.WriteInt32(5032, dest); break;
-                case Protocol.Common.PBRewardType.ACTIONPOINT_4: ProtoWriter.WriteInt32(5033, dest); break;
-                case Protocol.Common.PBRewardType.MATCH_REWARD: ProtoWriter.WriteInt32(6000, dest); break;
-                case Protocol.Common.PBRewardType.UNIT_MATERIAL: ProtoWriter.WriteInt32(7000, dest); break;
-                case Protocol.Common.PBRewardType.TRAINING_AUTOCOMP_REWARD: ProtoWriter.WriteInt32(7001, dest); break;
-                case Protocol.Common.PBRewardType.STAGECARD: ProtoWriter.WriteInt32(7002, dest); break;
-                case Protocol.Common.PBRewardType.ITEM_PAYBACK: ProtoWriter.WriteInt32(7003, dest); break;
-                case Protocol.Common.PBRewardType.GOLD_PAYBACK: ProtoWriter.WriteInt32(7004, dest); break;
-                case Protocol.Common.PBRewardType.CASH_PAYBACK: ProtoWriter.WriteInt32(7005, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3: ProtoWriter.WriteInt32(1034, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3: ProtoWriter.WriteInt32(1032, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4: ProtoWriter.WriteInt32(1033, dest); break;
+                case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4: ProtoWriter.WriteInt32(1035, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1: ProtoWriter.WriteInt32(2011, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2: ProtoWriter.WriteInt32(2012, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3: ProtoWriter.WriteInt32(2013, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4: ProtoWriter.WriteInt32(2014, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2: ProtoWriter.WriteInt32(2031, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3: ProtoWriter.WriteInt32(2034, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3: ProtoWriter.WriteInt32(2032, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4: ProtoWriter.WriteInt32(2033, dest); break;
+                case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4: ProtoWriter.WriteInt32(2035, dest); break;
+                case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET: ProtoWriter.WriteInt32(5104, dest); break;
+                case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2: ProtoWriter.WriteInt32(5031, dest); break;
+                case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3: ProtoWriter.WriteInt32(5032, dest); break;
+                case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4: ProtoWriter.WriteInt32(5033, dest); break;
+                case Protocol.Common.PBRewardType.RD_CHARACTER: ProtoWriter.WriteInt32(6000, dest); break;
+                case Protocol.Common.PBRewardType.RD_RED_CAPSULE: ProtoWriter.WriteInt32(7000, dest); break;
+                case Protocol.Common.PBRewardType.RD_BLUE_CAPSULE: ProtoWriter.WriteInt32(7001, dest); break;
+                case Protocol.Common.PBRewardType.RD_BROWN_CAPSULE: ProtoWriter.WriteInt32(7002, dest); break;
+                case Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE: ProtoWriter.WriteInt32(7003, dest); break;
+                case Protocol.Common.PBRewardType.RD_GREEN_CAPSULE: ProtoWriter.WriteInt32(7004, dest); break;
+                case Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE: ProtoWriter.WriteInt32(7005, dest); break;
                 // An enum value outside this list is never written as a raw integer. Serialization
                 // fails instead.
                 default: ProtoWriter.ThrowEnumException(dest, __obj); break;
@@ -132,51 +132,51 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     int __enumValue = source.ReadInt32();
                     switch (__enumValue) {
-                        case 0: __value = Protocol.Common.PBRewardType.UNDEFINED__; break;
-                        case 1: __value = Protocol.Common.PBRewardType.GOLD; break;
-                        case 2: __value = Protocol.Common.PBRewardType.MANA; break;
-                        case 3: __value = Protocol.Common.PBRewardType.POINT; break;
-                        case 4: __value = Protocol.Common.PBRewardType.ITEM; break;
-                        case 5: __value = Protocol.Common.PBRewardType.EQUIP; break;
-                        case 6: __value = Protocol.Common.PBRewardType.RUNE; break;
-                        case 7: __value = Protocol.Common.PBRewardType.INVOKE; break;
-                        case 8: __value = Protocol.Common.PBRewardType.TACTICS; break;
-                        case 9: __value = Protocol.Common.PBRewardType.LUPIN; break;
-                        case 10: __value = Protocol.Common.PBRewardType.COSTUME; break;
-                        case 11: __value = Protocol.Common.PBRewardType.ENCHANTRATE; break;
-                        case 12: __value = Protocol.Common.PBRewardType.ENCHANTPROTECT; break;
-                        case 13: __value = Protocol.Common.PBRewardType.NICKNAME; break;
-                        case 14: __value = Protocol.Common.PBRewardType.WORLDBOSSBUFF; break;
-                        case 15: __value = Protocol.Common.PBRewardType.EXPCARD; break;
-                        case 1011: __value = Protocol.Common.PBRewardType.BONDTICKET; break;
-                        case 1012: __value = Protocol.Common.PBRewardType.NICKNAMETICKET; break;
-                        case 1013: __value = Protocol.Common.PBRewardType.CARD; break;
-                        case 1014: __value = Protocol.Common.PBRewardType.BONDISLANDTICKET; break;
-                        case 1031: __value = Protocol.Common.PBRewardType.ACTIONPOINT_0; break;
-                        case 1034: __value = Protocol.Common.PBRewardType.TENBINIPOINT; break;
-                        case 1032: __value = Protocol.Common.PBRewardType.DICEGOLD; break;
-                        case 1033: __value = Protocol.Common.PBRewardType.DICEDRINK; break;
-                        case 1035: __value = Protocol.Common.PBRewardType.RUNESTIXCNT; break;
-                        case 2011: __value = Protocol.Common.PBRewardType.STAMINA_0; break;
-                        case 2012: __value = Protocol.Common.PBRewardType.BINGO_DICE; break;
-                        case 2013: __value = Protocol.Common.PBRewardType.FRIEND_EXP; break;
-                        case 2014: __value = Protocol.Common.PBRewardType.TILE_MOVE_DICE; break;
-                        case 2031: __value = Protocol.Common.PBRewardType.ACTIONPOINT_1; break;
-                        case 2034: __value = Protocol.Common.PBRewardType.ELITEPOINT; break;
-                        case 2032: __value = Protocol.Common.PBRewardType.DICE_AP; break;
-                        case 2033: __value = Protocol.Common.PBRewardType.DICE_ELITEPOINT; break;
-                        case 2035: __value = Protocol.Common.PBRewardType.GROWTH_POINT; break;
-                        case 5104: __value = Protocol.Common.PBRewardType.CASH_5; break;
-                        case 5031: __value = Protocol.Common.PBRewardType.ACTIONPOINT_2; break;
-                        case 5032: __value = Protocol.Common.PBRewardType.ACTIONPOINT_3; break;
-                        case 5033: __value = Protocol.Common.PBRewardType.ACTIONPOINT_4; break;
-                        case 6000: __value = Protocol.Common.PBRewardType.MATCH_REWARD; break;
-                        case 7000: __value = Protocol.Common.PBRewardType.UNIT_MATERIAL; break;
-                        case 7001: __value = Protocol.Common.PBRewardType.TRAINING_AUTOCOMP_REWARD; break;
-                        case 7002: __value = Protocol.Common.PBRewardType.STAGECARD; break;
-                        case 7003: __value = Protocol.Common.PBRewardType.ITEM_PAYBACK; break;
-                        case 7004: __value = Protocol.Common.PBRewardType.GOLD_PAYBACK; break;
-                        case 7005: __value = Protocol.Common.PBRewardType.CASH_PAYBACK; break;
+                        case 0: __value = Protocol.Common.PBRewardType.RD_NONE; break;
+                        case 1: __value = Protocol.Common.PBRewardType.RD_GOLD; break;
+                        case 2: __value = Protocol.Common.PBRewardType.RD_DIAMOND; break;
+                        case 3: __value = Protocol.Common.PBRewardType.RD_ITEM; break;
+                        case 4: __value = Protocol.Common.PBRewardType.RD_FIGHTEREXP; break;
+                        case 5: __value = Protocol.Common.PBRewardType.RD_PVE_ENERGY; break;
+                        case 6: __value = Protocol.Common.PBRewardType.RD_PVP_ENERGY; break;
+                        case 7: __value = Protocol.Common.PBRewardType.RD_PVP_POINT; break;
+                        case 8: __value = Protocol.Common.PBRewardType.RD_FRIEND_POINT; break;
+                        case 9: __value = Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM; break;
+                        case 10: __value = Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM; break;
+                        case 11: __value = Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM; break;
+                        case 12: __value = Protocol.Common.PBRewardType.RD_HP; break;
+                        case 13: __value = Protocol.Common.PBRewardType.RD_MP; break;
+                        case 14: __value = Protocol.Common.PBRewardType.RD_GROUP; break;
+                        case 15: __value = Protocol.Common.PBRewardType.RD_RUNE; break;
+                        case 1011: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1; break;
+                        case 1012: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2; break;
+                        case 1013: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3; break;
+                        case 1014: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4; break;
+                        case 1031: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2; break;
+                        case 1034: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3; break;
+                        case 1032: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3; break;
+                        case 1033: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4; break;
+                        case 1035: __value = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4; break;
+                        case 2011: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1; break;
+                        case 2012: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2; break;
+                        case 2013: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3; break;
+                        case 2014: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4; break;
+                        case 2031: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2; break;
+                        case 2034: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3; break;
+                        case 2032: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3; break;
+                        case 2033: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4; break;
+                        case 2035: __value = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4; break;
+                        case 5104: __value = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET; break;
+                        case 5031: __value = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2; break;
+                        case 5032: __value = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3; break;
+                        case 5033: __value = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4; break;
+                        case 6000: __value = Protocol.Common.PBRewardType.RD_CHARACTER; break;
+                        case 7000: __value = Protocol.Common.PBRewardType.RD_RED_CAPSULE; break;
+                        case 7001: __value = Protocol.Common.PBRewardType.RD_BLUE_CAPSULE; break;
+                        case 7002: __value = Protocol.Common.PBRewardType.RD_BROWN_CAPSULE; break;
+                        case 7003: __value = Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE; break;
+                        case 7004: __value = Protocol.Common.PBRewardType.RD_GREEN_CAPSULE; break;
+                        case 7005: __value = Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE; break;
                         // An unknown reward number throws rather than being kept as extension
                         // data. The whole read fails on a newer enum value.
                         default: source.ThrowEnumException(typeof(Protocol.Common.PBRewardType), __enumValue); break;
@@ -375,10 +375,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
             switch (__obj) {
                 // BINGO_PROFILE maps to wire value 0, the same as the enum's default. Only
                 // popupTypeSpecified tells a real BINGO_PROFILE apart from an unset field.
-                case Protocol.Common.PBPopupType.BINGO_PROFILE: ProtoWriter.WriteInt32(0, dest); break;
-                case Protocol.Common.PBPopupType.CONTINUOUS_NOTICE: ProtoWriter.WriteInt32(1, dest); break;
-                case Protocol.Common.PBPopupType.CONTINUOUS_PURCHASE: ProtoWriter.WriteInt32(2, dest); break;
-                case Protocol.Common.PBPopupType.ANSWER_QUIZ: ProtoWriter.WriteInt32(3, dest); break;
+                case Protocol.Common.PBPopupType.PT_UNKNOWN: ProtoWriter.WriteInt32(0, dest); break;
+                case Protocol.Common.PBPopupType.PT_NORMAL: ProtoWriter.WriteInt32(1, dest); break;
+                case Protocol.Common.PBPopupType.PT_LINK: ProtoWriter.WriteInt32(2, dest); break;
+                case Protocol.Common.PBPopupType.PT_SALES: ProtoWriter.WriteInt32(3, dest); break;
                 // Any value outside these four throws after the field 2 header has already been
                 // written.
                 default: ProtoWriter.ThrowEnumException(dest, __obj); break;
@@ -390,23 +390,23 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (__obj) {
                 // Unlike popupType, this enum has an explicit UNDEFINED__ member at 0.
-                case Protocol.Common.PBShortcutType.UNDEFINED__: ProtoWriter.WriteInt32(0, dest); break;
-                case Protocol.Common.PBShortcutType.STATE: ProtoWriter.WriteInt32(1, dest); break;
-                case Protocol.Common.PBShortcutType.SHOP_TAB: ProtoWriter.WriteInt32(2, dest); break;
-                case Protocol.Common.PBShortcutType.SHOP: ProtoWriter.WriteInt32(3, dest); break;
-                case Protocol.Common.PBShortcutType.SHOP_REWARD: ProtoWriter.WriteInt32(4, dest); break;
-                case Protocol.Common.PBShortcutType.GCARD: ProtoWriter.WriteInt32(5, dest); break;
-                case Protocol.Common.PBShortcutType.EVENT: ProtoWriter.WriteInt32(6, dest); break;
-                case Protocol.Common.PBShortcutType.OSIRIS: ProtoWriter.WriteInt32(7, dest); break;
-                case Protocol.Common.PBShortcutType.ONPENCHALLENGERANK: ProtoWriter.WriteInt32(8, dest); break;
-                case Protocol.Common.PBShortcutType.ONPENCHALLENGEMATCH: ProtoWriter.WriteInt32(9, dest); break;
-                case Protocol.Common.PBShortcutType.ONPENFBMATCH: ProtoWriter.WriteInt32(10, dest); break;
-                case Protocol.Common.PBShortcutType.PVPEVENT: ProtoWriter.WriteInt32(11, dest); break;
-                case Protocol.Common.PBShortcutType.PROFILE_NICKNAMECHANGE: ProtoWriter.WriteInt32(12, dest); break;
-                case Protocol.Common.PBShortcutType.PROFILE_PORTRAIT_ALL: ProtoWriter.WriteInt32(13, dest); break;
-                case Protocol.Common.PBShortcutType.NOTICE: ProtoWriter.WriteInt32(14, dest); break;
-                case Protocol.Common.PBShortcutType.NOTICEWEBVIEW: ProtoWriter.WriteInt32(15, dest); break;
-                case Protocol.Common.PBShortcutType.EVENT_PVPSTAR: ProtoWriter.WriteInt32(16, dest); break;
+                case Protocol.Common.PBShortcutType.SO_UNKNOWN: ProtoWriter.WriteInt32(0, dest); break;
+                case Protocol.Common.PBShortcutType.SO_NONE: ProtoWriter.WriteInt32(1, dest); break;
+                case Protocol.Common.PBShortcutType.SO_NORMAL_STAGE_LAST_PLAY: ProtoWriter.WriteInt32(2, dest); break;
+                case Protocol.Common.PBShortcutType.SO_NORMAL_STAGE_NORMAL_LAST_PLAY: ProtoWriter.WriteInt32(3, dest); break;
+                case Protocol.Common.PBShortcutType.SO_NORMAL_STAGE_HARD_LAST_PLAY: ProtoWriter.WriteInt32(4, dest); break;
+                case Protocol.Common.PBShortcutType.SO_BAG: ProtoWriter.WriteInt32(5, dest); break;
+                case Protocol.Common.PBShortcutType.SO_TRAINING_ATTACK: ProtoWriter.WriteInt32(6, dest); break;
+                case Protocol.Common.PBShortcutType.SO_TRAINING_DEFENCE: ProtoWriter.WriteInt32(7, dest); break;
+                case Protocol.Common.PBShortcutType.SO_NORMAL_STAGE_NORMAL_CHAPTER: ProtoWriter.WriteInt32(8, dest); break;
+                case Protocol.Common.PBShortcutType.SO_SPECIAL_STAGE_SELECT: ProtoWriter.WriteInt32(9, dest); break;
+                case Protocol.Common.PBShortcutType.SO_SPECIAL_STAGE_DETAIL: ProtoWriter.WriteInt32(10, dest); break;
+                case Protocol.Common.PBShortcutType.SO_PVP: ProtoWriter.WriteInt32(11, dest); break;
+                case Protocol.Common.PBShortcutType.SO_SOCIAL_FRIEND: ProtoWriter.WriteInt32(12, dest); break;
+                case Protocol.Common.PBShortcutType.SO_NORMAL_STAGE_HARD_CHAPTER: ProtoWriter.WriteInt32(13, dest); break;
+                case Protocol.Common.PBShortcutType.SO_EXTERNAL: ProtoWriter.WriteInt32(14, dest); break;
+                case Protocol.Common.PBShortcutType.SO_SHOP: ProtoWriter.WriteInt32(15, dest); break;
+                case Protocol.Common.PBShortcutType.SO_MARKET: ProtoWriter.WriteInt32(16, dest); break;
                 // A shortcut value outside 0 to 16 throws rather than being written as a raw
                 // integer.
                 default: ProtoWriter.ThrowEnumException(dest, __obj); break;
@@ -440,10 +440,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             switch (__obj) {
                 // POPUP is wire value 0. exposeTypeSpecified decides whether it is sent at all.
-                case Protocol.Common.PBSmartpopupExposeType.POPUP: ProtoWriter.WriteInt32(0, dest); break;
-                case Protocol.Common.PBSmartpopupExposeType.TOAST: ProtoWriter.WriteInt32(1, dest); break;
-                case Protocol.Common.PBSmartpopupExposeType.HOME: ProtoWriter.WriteInt32(2, dest); break;
-                case Protocol.Common.PBSmartpopupExposeType.SHORTCUT: ProtoWriter.WriteInt32(3, dest); break;
+                case Protocol.Common.PBSmartpopupExposeType.EX_UNKNOWN: ProtoWriter.WriteInt32(0, dest); break;
+                case Protocol.Common.PBSmartpopupExposeType.EX_ONCE: ProtoWriter.WriteInt32(1, dest); break;
+                case Protocol.Common.PBSmartpopupExposeType.EX_ONCE_PER_DAY: ProtoWriter.WriteInt32(2, dest); break;
+                case Protocol.Common.PBSmartpopupExposeType.EX_ONCE_PER_LOGIN: ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, __obj); break;
             }
         }

@@ -826,19 +826,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, token);
 			switch (bagType)
 			{
-			case Protocol.Common.PBBagType.BAG_TYPE_MAIN:
+			case Protocol.Common.PBBagType.BG_NONE:
 				ProtoWriter.WriteInt32(0, token);
 				break;
-			case Protocol.Common.PBBagType.BAG_TYPE_ARTIS:
+			case Protocol.Common.PBBagType.BG_WEAPON:
 				ProtoWriter.WriteInt32(1, token);
 				break;
-			case Protocol.Common.PBBagType.BAG_TYPE_ADVANCEMENT:
+			case Protocol.Common.PBBagType.BG_ARMOR:
 				ProtoWriter.WriteInt32(2, token);
 				break;
-			case Protocol.Common.PBBagType.BAG_TYPE_ADVANCEMENT_MAIN:
+			case Protocol.Common.PBBagType.BG_RUNE:
 				ProtoWriter.WriteInt32(3, token);
 				break;
-			case Protocol.Common.PBBagType.BAG_TYPE_PRESENT:
+			case Protocol.Common.PBBagType.BG_CHARACTER:
 				ProtoWriter.WriteInt32(4, token);
 				break;
 			default:
@@ -886,19 +886,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				switch (bagTypeValue)
 				{
 				case 0:
-					pbbagType = Protocol.Common.PBBagType.BAG_TYPE_MAIN;
+					pbbagType = Protocol.Common.PBBagType.BG_NONE;
 					break;
 				case 1:
-					pbbagType = Protocol.Common.PBBagType.BAG_TYPE_ARTIS;
+					pbbagType = Protocol.Common.PBBagType.BG_WEAPON;
 					break;
 				case 2:
-					pbbagType = Protocol.Common.PBBagType.BAG_TYPE_ADVANCEMENT;
+					pbbagType = Protocol.Common.PBBagType.BG_ARMOR;
 					break;
 				case 3:
-					pbbagType = Protocol.Common.PBBagType.BAG_TYPE_ADVANCEMENT_MAIN;
+					pbbagType = Protocol.Common.PBBagType.BG_RUNE;
 					break;
 				case 4:
-					pbbagType = Protocol.Common.PBBagType.BAG_TYPE_PRESENT;
+					pbbagType = Protocol.Common.PBBagType.BG_CHARACTER;
 					break;
 				default:
 					token.ThrowEnumException(typeof(Protocol.Common.PBBagType), bagTypeValue);

@@ -195,14 +195,14 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             // The enum is mapped explicitly to wire numbers 1 to 5 instead of casting its
             // underlying value. The wire numbers therefore stay fixed even if the C# enum's
             // numeric values differ. Any other value throws rather than writing an unknown number.
-            if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_NOT_USE)
+            if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PC_LEADER)
             {
-                if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_CHARACTER)
+                if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PC_MEMBER)
                 {
-                    if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_ALLY)
+                    if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PC_FRIEND)
                     {
-                        if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_HELPER)
-                            if (pBPlayCharacterType == global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_SUPPORTER)
+                        if (pBPlayCharacterType != global::Protocol.Common.PBPlayCharacterType.PC_SIDEKICK)
+                            if (pBPlayCharacterType == global::Protocol.Common.PBPlayCharacterType.PC_VIRTUAL_FRIEND)
                                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                             else
                                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, pBPlayCharacterType);
@@ -345,23 +345,23 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                 // ThrowEnumException instead of storing an unknown value.
                 if (num2 == 1)
                 {
-                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_NOT_USE;
+                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PC_LEADER;
                 }
                 else if (num2 == 2)
                 {
-                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_CHARACTER;
+                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PC_MEMBER;
                 }
                 else if (num2 == 3)
                 {
-                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_ALLY;
+                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PC_FRIEND;
                 }
                 else if (num2 == 4)
                 {
-                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_HELPER;
+                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PC_SIDEKICK;
                 }
                 else if (num2 == 5)
                 {
-                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PLAY_CHARACTER_TYPE_SUPPORTER;
+                    pBPlayCharacterType = global::Protocol.Common.PBPlayCharacterType.PC_VIRTUAL_FRIEND;
                 }
                 else
                 {

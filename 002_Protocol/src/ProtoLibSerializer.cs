@@ -24,7 +24,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.assetTypeSpecified)
     {
       Protocol.Common.PBAssetType assetType = obj.assetType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       Protocol.Common.PBAssetType pbAssetType = assetType;
       // Only the eight known enum values are written; any other value throws instead of sending a
       // number the peer cannot map. Each branch writes the same number it compares against, so the
@@ -72,19 +72,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.amountSpecified)
     {
       int amount = obj.amount;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(amount, writer);
     }
     if (obj.nextRegenMillsSpecified)
     {
       long nextRegenMills = obj.nextRegenMills;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt64(nextRegenMills, writer);
     }
     if (obj.maxAmountSpecified)
     {
       int maxAmount = obj.maxAmount;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(maxAmount, writer);
     }
     // Re-emits fields this model did not recognise when the object was read, so a message that
@@ -226,7 +226,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.countSpecified)
     {
       int count = obj.count;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(count, writer);
     }
     List<Protocol.Reward.PBReward> rewardList = obj.rewardList;
@@ -351,25 +351,25 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.latestRewardCountSpecified)
     {
       int latestRewardCount = obj.latestRewardCount;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(latestRewardCount, writer);
     }
     if (obj.thisTimeRewardCountSpecified)
     {
       int thisTimeRewardCount = obj.thisTimeRewardCount;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(thisTimeRewardCount, writer);
     }
     if (obj.finishedSpecified)
     {
       bool finished = obj.finished;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(finished, writer);
     }
     if (obj.todayFinishedSpecified)
     {
       bool todayFinished = obj.todayFinished;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(todayFinished, writer);
     }
     // A string field needs both the Specified flag and a non-null value; Specified with null
@@ -395,19 +395,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.weekSpecified)
     {
       int week = obj.week;
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteInt32(week, writer);
     }
     if (obj.startDatetimeSpecified)
     {
       long startDatetime = obj.startDatetime;
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
       ProtoWriter.WriteInt64(startDatetime, writer);
     }
     if (obj.endDatetimeSpecified)
     {
       long endDatetime = obj.endDatetime;
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
       ProtoWriter.WriteInt64(endDatetime, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -626,25 +626,25 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.latestRewardCountSpecified)
     {
       int latestRewardCount = obj.latestRewardCount;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(latestRewardCount, writer);
     }
     if (obj.thisTimeRewardCountSpecified)
     {
       int thisTimeRewardCount = obj.thisTimeRewardCount;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(thisTimeRewardCount, writer);
     }
     if (obj.finishedSpecified)
     {
       bool finished = obj.finished;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(finished, writer);
     }
     if (obj.todayFinishedSpecified)
     {
       bool todayFinished = obj.todayFinished;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(todayFinished, writer);
     }
     // Both the Specified flag and a non-null value are needed before the string is written.
@@ -669,19 +669,19 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     if (obj.weekSpecified)
     {
       int week = obj.week;
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteInt32(week, writer);
     }
     if (obj.startDatetimeSpecified)
     {
       long startDatetime = obj.startDatetime;
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
       ProtoWriter.WriteInt64(startDatetime, writer);
     }
     if (obj.endDatetimeSpecified)
     {
       long endDatetime = obj.endDatetime;
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
       ProtoWriter.WriteInt64(endDatetime, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);

@@ -11,238 +11,238 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 			// compatibility with data already stored. A new enum member must get a matching case
 			// here and in Read, or it reaches the default case and throws.
 			switch (val) {
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_NONE:
+				case global::Protocol.Common.PBFactorNameType.FN_UNKNOWN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ENCHANTENABLE:
+				case global::Protocol.Common.PBFactorNameType.FN_TEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADINGCOSTDOWN:
+				case global::Protocol.Common.PBFactorNameType.FN_ITEM_DEFAULT_MAX_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADINGMATERIALCOUNTDOWN:
+				case global::Protocol.Common.PBFactorNameType.FN_ITEM_JUMP_MAX_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN:
+				case global::Protocol.Common.PBFactorNameType.FN_ITEM_JUMP_LEVEL_PER_ATTEMPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_RESELLINGCOSTDOWN:
+				case global::Protocol.Common.PBFactorNameType.FN_SKILL_MAX_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADINGLEVELUP:
+				case global::Protocol.Common.PBFactorNameType.FN_ITEM_MAX_GRADE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPLEVELUP:
+				case global::Protocol.Common.PBFactorNameType.FN_RUNE_MAX_GRADE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1006, dest);
 					break;
 				// Wire numbers 1101 to 1104 sit out of numeric order, between 1006 and 1007. The
 				// position of a case has no effect, but the number must stay unique and match the
 				// entry in Read.
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_RUNE_1_SLOT_REQUIRED_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_RUNE_2_SLOT_REQUIRED_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_RUNE_3_SLOT_REQUIRED_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_RUNE_4_SLOT_REQUIRED_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKUP:
+				case global::Protocol.Common.PBFactorNameType.FN_CHARACTER_MAX_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1007, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTUP:
+				case global::Protocol.Common.PBFactorNameType.FN_DAILY_INVITE_FRIEND_LIMIT_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1008, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALUP:
+				case global::Protocol.Common.PBFactorNameType.FN_DAILY_SEND_FRIEND_POINT_LIMIT_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1009, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKUP:
+				case global::Protocol.Common.PBFactorNameType.FN_AMOUNT_FRIEND_POINT_AT_A_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1010, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_TEAM_MAX_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1011, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_ENEMY_GOLD_DROP_VARIATION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1012, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_ITEM_WEAPON_CONTAINER_MAX_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1013, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_ITEM_ARMOR_CONTAINER_MAX_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1014, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_PVP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1015, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_MINE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1016, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_ENEMY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1017, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_1_RATIO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1018, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_2_RATIO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1019, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_3_RATIO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1020, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_4_RATIO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1021, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_5_RATIO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1022, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_6_RATIO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1023, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_AMOUNT_FRIEND_POINT_INVITE_FRIEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_BATTLE_OPPONENT_COOLTIME_MINUTE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1025, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_LONG_RANGE_SUPER_ARMOR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1026, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKUP1:
+				case global::Protocol.Common.PBFactorNameType.FN_STARTING_MANA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1027, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKUP2:
+				case global::Protocol.Common.PBFactorNameType.FN_STARTING_MANA_PVP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1028, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALUP1:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_DEFAULT_SUPER_ARMOR_RATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1029, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_PVE_ENERGY_REGEN_SECONDS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_ENERGY_REGEN_SECONDS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_DIAMOND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_GOLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVP_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_FRIEND_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_WEAPON_UPGRADE_GEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_ARMOR_UPGRADE_GEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3008, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_ACCESSORY_UPGRADE_GEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3009, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVP_ENERGY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVE_ENERGY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN2:
+				case global::Protocol.Common.PBFactorNameType.FN_PLAY_REVIVAL_DIAMOND_AMOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3012, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN3:
+				case global::Protocol.Common.PBFactorNameType.FN_PLAY_RANDOM_REWARD_RETRY_DIAMOND_AMOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3013, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN4:
+				case global::Protocol.Common.PBFactorNameType.FN_REFRESH_BATTLE_OPPONENT_DIAMOND_AMOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3014, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN5:
+				case global::Protocol.Common.PBFactorNameType.FN_LINE_CHANGE_USER_REWARD_AMOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3015, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_RESELLINGCOSTDOWN1:
+				case global::Protocol.Common.PBFactorNameType.FN_OBJECTABLE_KILL_REWARD_AMOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3016, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP1:
+				case global::Protocol.Common.PBFactorNameType.FN_WEAPON_EXPECTATION_PLAY_SECONDS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4001, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP2:
+				case global::Protocol.Common.PBFactorNameType.FN_WEAPON_EXPECTATION_MAX_MANA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4002, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP3:
+				case global::Protocol.Common.PBFactorNameType.FN_WEAPON_POWER_DIVIDER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4003, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP4:
+				case global::Protocol.Common.PBFactorNameType.FN_WEAPON_DAMAGE_REDUCE_POWER_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4004, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP5:
+				case global::Protocol.Common.PBFactorNameType.FN_ACCESSORY_COMPARE_RATIO_WITH_WEAPON:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4005, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP6:
+				case global::Protocol.Common.PBFactorNameType.FN_ARMOR_DIVIDER_WEIGHT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4006, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP7:
+				case global::Protocol.Common.PBFactorNameType.FN_ARMOR_EXPECTATION_MAX_POWER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4007, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP8:
+				case global::Protocol.Common.PBFactorNameType.FN_ACCESSORY_HEALTH_POWER_DIVIDER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4008, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP9:
+				case global::Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_ATTACK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4009, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP10:
+				case global::Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_DAMAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4010, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP11:
+				case global::Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_SKILL_USE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4011, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP12:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_HP_SCALER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4012, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP13:
+				case global::Protocol.Common.PBFactorNameType.FN_FRIEND_ATTACK_POWER_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4013, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP14:
+				case global::Protocol.Common.PBFactorNameType.FN_FRIEND_ARMOR_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4014, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP15:
+				case global::Protocol.Common.PBFactorNameType.FN_FRIEND_HEALTH_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4015, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP16:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_ATTACK_POWER_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4016, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP17:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_ARMOR_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4017, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP18:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_HEALTH_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4018, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP19:
+				case global::Protocol.Common.PBFactorNameType.FN_PVP_MP_STEAL_SCALER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4019, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_COMMON:
+				case global::Protocol.Common.PBFactorNameType.FN_TIMEATTACK_OFFENSE_STAGE_RELEASE_TEAM_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_FIRE:
+				case global::Protocol.Common.PBFactorNameType.FN_TIMEATTACK_STAGE_RELEASE_TEAM_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_WATER:
+				case global::Protocol.Common.PBFactorNameType.FN_WEEK_STAGE_RELEASE_TEAM_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_WIND:
+				case global::Protocol.Common.PBFactorNameType.FN_SURVIVAL_DEFFENSE_STAGE_RELEASE_TEAM_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_EARTH:
+				case global::Protocol.Common.PBFactorNameType.FN_HERO_STAGE_RELEASE_CHARACTER_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_LIGHT:
+				case global::Protocol.Common.PBFactorNameType.FN_SPECIAL_STAGE_RELEASE_TEAM_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 					break;
-				case global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_DARK:
+				case global::Protocol.Common.PBFactorNameType.FN_HERO_STAGE_RELEASE_TEAM_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 					break;
 				// Any value without a case, including an integer cast to the enum, stops the write
@@ -278,83 +278,83 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 					// For example, 1101 read here must give the same member that Write turns into
 					// 1101.
 					switch (raw) {
-						case 0: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_NONE; break;
-						case 10: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ENCHANTENABLE; break;
-						case 1001: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADINGCOSTDOWN; break;
-						case 1002: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADINGMATERIALCOUNTDOWN; break;
-						case 1003: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN; break;
-						case 1004: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_RESELLINGCOSTDOWN; break;
-						case 1005: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADINGLEVELUP; break;
-						case 1006: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPLEVELUP; break;
-						case 1101: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN1; break;
-						case 1102: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN1; break;
-						case 1103: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN1; break;
-						case 1104: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN1; break;
-						case 1007: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKUP; break;
-						case 1008: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTUP; break;
-						case 1009: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALUP; break;
-						case 1010: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKUP; break;
-						case 1011: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN2; break;
-						case 1012: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN2; break;
-						case 1013: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN2; break;
-						case 1014: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN2; break;
-						case 1015: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN3; break;
-						case 1016: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN3; break;
-						case 1017: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN3; break;
-						case 1018: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN3; break;
-						case 1019: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN4; break;
-						case 1020: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN4; break;
-						case 1021: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN4; break;
-						case 1022: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN4; break;
-						case 1023: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKDOWN5; break;
-						case 1024: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HURTDOWN5; break;
-						case 1025: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALDOWN5; break;
-						case 1026: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_BLOCKDOWN5; break;
-						case 1027: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKUP1; break;
-						case 1028: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKUP2; break;
-						case 1029: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_HEALUP1; break;
-						case 3001: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN1; break;
-						case 3002: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN2; break;
-						case 3003: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN3; break;
-						case 3004: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN4; break;
-						case 3005: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADECOSTDOWN5; break;
-						case 3006: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN1; break;
-						case 3007: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN2; break;
-						case 3008: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN3; break;
-						case 3009: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN4; break;
-						case 3010: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_UPGRADEMATERIALDOWN5; break;
-						case 3011: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN1; break;
-						case 3012: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN2; break;
-						case 3013: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN3; break;
-						case 3014: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN4; break;
-						case 3015: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_JUMPCOSTDOWN5; break;
-						case 3016: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_RESELLINGCOSTDOWN1; break;
-						case 4001: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP1; break;
-						case 4002: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP2; break;
-						case 4003: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP3; break;
-						case 4004: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP4; break;
-						case 4005: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP5; break;
-						case 4006: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP6; break;
-						case 4007: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP7; break;
-						case 4008: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP8; break;
-						case 4009: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP9; break;
-						case 4010: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP10; break;
-						case 4011: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP11; break;
-						case 4012: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP12; break;
-						case 4013: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP13; break;
-						case 4014: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP14; break;
-						case 4015: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP15; break;
-						case 4016: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP16; break;
-						case 4017: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP17; break;
-						case 4018: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP18; break;
-						case 4019: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_LEVELUP19; break;
-						case 5001: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_COMMON; break;
-						case 5002: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_FIRE; break;
-						case 5003: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_WATER; break;
-						case 5004: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_WIND; break;
-						case 5005: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_EARTH; break;
-						case 5006: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_LIGHT; break;
-						case 5007: val = global::Protocol.Common.PBFactorNameType.PBFACTORNAME_ATTACKEFFECT_DARK; break;
+						case 0: val = global::Protocol.Common.PBFactorNameType.FN_UNKNOWN; break;
+						case 10: val = global::Protocol.Common.PBFactorNameType.FN_TEST; break;
+						case 1001: val = global::Protocol.Common.PBFactorNameType.FN_ITEM_DEFAULT_MAX_LEVEL; break;
+						case 1002: val = global::Protocol.Common.PBFactorNameType.FN_ITEM_JUMP_MAX_LEVEL; break;
+						case 1003: val = global::Protocol.Common.PBFactorNameType.FN_ITEM_JUMP_LEVEL_PER_ATTEMPT; break;
+						case 1004: val = global::Protocol.Common.PBFactorNameType.FN_SKILL_MAX_LEVEL; break;
+						case 1005: val = global::Protocol.Common.PBFactorNameType.FN_ITEM_MAX_GRADE; break;
+						case 1006: val = global::Protocol.Common.PBFactorNameType.FN_RUNE_MAX_GRADE; break;
+						case 1101: val = global::Protocol.Common.PBFactorNameType.FN_RUNE_1_SLOT_REQUIRED_LEVEL; break;
+						case 1102: val = global::Protocol.Common.PBFactorNameType.FN_RUNE_2_SLOT_REQUIRED_LEVEL; break;
+						case 1103: val = global::Protocol.Common.PBFactorNameType.FN_RUNE_3_SLOT_REQUIRED_LEVEL; break;
+						case 1104: val = global::Protocol.Common.PBFactorNameType.FN_RUNE_4_SLOT_REQUIRED_LEVEL; break;
+						case 1007: val = global::Protocol.Common.PBFactorNameType.FN_CHARACTER_MAX_LEVEL; break;
+						case 1008: val = global::Protocol.Common.PBFactorNameType.FN_DAILY_INVITE_FRIEND_LIMIT_COUNT; break;
+						case 1009: val = global::Protocol.Common.PBFactorNameType.FN_DAILY_SEND_FRIEND_POINT_LIMIT_COUNT; break;
+						case 1010: val = global::Protocol.Common.PBFactorNameType.FN_AMOUNT_FRIEND_POINT_AT_A_TIME; break;
+						case 1011: val = global::Protocol.Common.PBFactorNameType.FN_TEAM_MAX_LEVEL; break;
+						case 1012: val = global::Protocol.Common.PBFactorNameType.FN_ENEMY_GOLD_DROP_VARIATION; break;
+						case 1013: val = global::Protocol.Common.PBFactorNameType.FN_ITEM_WEAPON_CONTAINER_MAX_COUNT; break;
+						case 1014: val = global::Protocol.Common.PBFactorNameType.FN_ITEM_ARMOR_CONTAINER_MAX_COUNT; break;
+						case 1015: val = global::Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_PVP; break;
+						case 1016: val = global::Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_MINE; break;
+						case 1017: val = global::Protocol.Common.PBFactorNameType.FN_DOWN_REGIST_ENEMY; break;
+						case 1018: val = global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_1_RATIO; break;
+						case 1019: val = global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_2_RATIO; break;
+						case 1020: val = global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_3_RATIO; break;
+						case 1021: val = global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_4_RATIO; break;
+						case 1022: val = global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_5_RATIO; break;
+						case 1023: val = global::Protocol.Common.PBFactorNameType.FN_CONTAINER_ITEM_GRADE_6_RATIO; break;
+						case 1024: val = global::Protocol.Common.PBFactorNameType.FN_AMOUNT_FRIEND_POINT_INVITE_FRIEND; break;
+						case 1025: val = global::Protocol.Common.PBFactorNameType.FN_BATTLE_OPPONENT_COOLTIME_MINUTE; break;
+						case 1026: val = global::Protocol.Common.PBFactorNameType.FN_LONG_RANGE_SUPER_ARMOR; break;
+						case 1027: val = global::Protocol.Common.PBFactorNameType.FN_STARTING_MANA; break;
+						case 1028: val = global::Protocol.Common.PBFactorNameType.FN_STARTING_MANA_PVP; break;
+						case 1029: val = global::Protocol.Common.PBFactorNameType.FN_PVP_DEFAULT_SUPER_ARMOR_RATE; break;
+						case 3001: val = global::Protocol.Common.PBFactorNameType.FN_PVE_ENERGY_REGEN_SECONDS; break;
+						case 3002: val = global::Protocol.Common.PBFactorNameType.FN_PVP_ENERGY_REGEN_SECONDS; break;
+						case 3003: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_DIAMOND; break;
+						case 3004: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_GOLD; break;
+						case 3005: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVP_POINT; break;
+						case 3006: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_FRIEND_POINT; break;
+						case 3007: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_WEAPON_UPGRADE_GEM; break;
+						case 3008: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_ARMOR_UPGRADE_GEM; break;
+						case 3009: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_ACCESSORY_UPGRADE_GEM; break;
+						case 3010: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVP_ENERGY; break;
+						case 3011: val = global::Protocol.Common.PBFactorNameType.FN_MAX_AMOUNT_PVE_ENERGY; break;
+						case 3012: val = global::Protocol.Common.PBFactorNameType.FN_PLAY_REVIVAL_DIAMOND_AMOUNT; break;
+						case 3013: val = global::Protocol.Common.PBFactorNameType.FN_PLAY_RANDOM_REWARD_RETRY_DIAMOND_AMOUNT; break;
+						case 3014: val = global::Protocol.Common.PBFactorNameType.FN_REFRESH_BATTLE_OPPONENT_DIAMOND_AMOUNT; break;
+						case 3015: val = global::Protocol.Common.PBFactorNameType.FN_LINE_CHANGE_USER_REWARD_AMOUNT; break;
+						case 3016: val = global::Protocol.Common.PBFactorNameType.FN_OBJECTABLE_KILL_REWARD_AMOUNT; break;
+						case 4001: val = global::Protocol.Common.PBFactorNameType.FN_WEAPON_EXPECTATION_PLAY_SECONDS; break;
+						case 4002: val = global::Protocol.Common.PBFactorNameType.FN_WEAPON_EXPECTATION_MAX_MANA; break;
+						case 4003: val = global::Protocol.Common.PBFactorNameType.FN_WEAPON_POWER_DIVIDER; break;
+						case 4004: val = global::Protocol.Common.PBFactorNameType.FN_WEAPON_DAMAGE_REDUCE_POWER_VALUE; break;
+						case 4005: val = global::Protocol.Common.PBFactorNameType.FN_ACCESSORY_COMPARE_RATIO_WITH_WEAPON; break;
+						case 4006: val = global::Protocol.Common.PBFactorNameType.FN_ARMOR_DIVIDER_WEIGHT; break;
+						case 4007: val = global::Protocol.Common.PBFactorNameType.FN_ARMOR_EXPECTATION_MAX_POWER; break;
+						case 4008: val = global::Protocol.Common.PBFactorNameType.FN_ACCESSORY_HEALTH_POWER_DIVIDER; break;
+						case 4009: val = global::Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_ATTACK; break;
+						case 4010: val = global::Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_DAMAGE; break;
+						case 4011: val = global::Protocol.Common.PBFactorNameType.FN_DEADLY_SKILL_CHARGE_BY_SKILL_USE; break;
+						case 4012: val = global::Protocol.Common.PBFactorNameType.FN_PVP_HP_SCALER; break;
+						case 4013: val = global::Protocol.Common.PBFactorNameType.FN_FRIEND_ATTACK_POWER_VALUE; break;
+						case 4014: val = global::Protocol.Common.PBFactorNameType.FN_FRIEND_ARMOR_VALUE; break;
+						case 4015: val = global::Protocol.Common.PBFactorNameType.FN_FRIEND_HEALTH_VALUE; break;
+						case 4016: val = global::Protocol.Common.PBFactorNameType.FN_PVP_ATTACK_POWER_VALUE; break;
+						case 4017: val = global::Protocol.Common.PBFactorNameType.FN_PVP_ARMOR_VALUE; break;
+						case 4018: val = global::Protocol.Common.PBFactorNameType.FN_PVP_HEALTH_VALUE; break;
+						case 4019: val = global::Protocol.Common.PBFactorNameType.FN_PVP_MP_STEAL_SCALER; break;
+						case 5001: val = global::Protocol.Common.PBFactorNameType.FN_TIMEATTACK_OFFENSE_STAGE_RELEASE_TEAM_RANK; break;
+						case 5002: val = global::Protocol.Common.PBFactorNameType.FN_TIMEATTACK_STAGE_RELEASE_TEAM_RANK; break;
+						case 5003: val = global::Protocol.Common.PBFactorNameType.FN_WEEK_STAGE_RELEASE_TEAM_RANK; break;
+						case 5004: val = global::Protocol.Common.PBFactorNameType.FN_SURVIVAL_DEFFENSE_STAGE_RELEASE_TEAM_RANK; break;
+						case 5005: val = global::Protocol.Common.PBFactorNameType.FN_HERO_STAGE_RELEASE_CHARACTER_COUNT; break;
+						case 5006: val = global::Protocol.Common.PBFactorNameType.FN_SPECIAL_STAGE_RELEASE_TEAM_RANK; break;
+						case 5007: val = global::Protocol.Common.PBFactorNameType.FN_HERO_STAGE_RELEASE_TEAM_RANK; break;
 						// An unknown wire number throws instead of being kept as a raw value. A
 						// peer that sends a newer factor number therefore fails to read the whole
 						// message.

@@ -41,18 +41,18 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                     // throws rather than falling back to a default. This table must stay the exact
                     // inverse of WriteStageType, or values will not survive a round trip.
                     switch (value) {
-                        case 1: stageType = PBStageType.StoryTellingStage; break;
-                        case 2: stageType = PBStageType.OpenCardBoxStage; break;
-                        case 3: stageType = PBStageType.PropertyEventStage; break;
-                        case 4: stageType = PBStageType.BossBattleStage; break;
-                        case 5: stageType = PBStageType.ArmyBattleStage; break;
-                        case 6: stageType = PBStageType.BlackHoleBeforeStage; break;
-                        case 7: stageType = PBStageType.BlackHoleInStage; break;
-                        case 8: stageType = PBStageType.BlackHoleAfterStage; break;
-                        case 9: stageType = PBStageType.HeroOpenCardBoxStage; break;
-                        case 10: stageType = PBStageType.MiddleAdvertisementStage; break;
-                        case 11: stageType = PBStageType.RankingAdvertisementStage; break;
-                        case 12: stageType = PBStageType.MiddleBossStage; break;
+                        case 1: stageType = PBStageType.ST_NORMAL; break;
+                        case 2: stageType = PBStageType.ST_BOSS; break;
+                        case 3: stageType = PBStageType.ST_WEEK; break;
+                        case 4: stageType = PBStageType.ST_TIMEATTACK; break;
+                        case 5: stageType = PBStageType.ST_TIMEATTACK_OFFENSE; break;
+                        case 6: stageType = PBStageType.ST_SURVIVAL; break;
+                        case 7: stageType = PBStageType.ST_SURVIVAL_DEFENSE; break;
+                        case 8: stageType = PBStageType.ST_STORY; break;
+                        case 9: stageType = PBStageType.ST_HERO; break;
+                        case 10: stageType = PBStageType.ST_RIVAL; break;
+                        case 11: stageType = PBStageType.ST_EVENT_RANKING; break;
+                        case 12: stageType = PBStageType.ST_EVENT_SIMPLE; break;
                         default: reader.ThrowEnumException(typeof(PBStageType), value); break;
                     }
                     rule.stageType = stageType;
@@ -63,15 +63,15 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                     // Wire values 1 to 9 map to the execute location. Anything else throws. This
                     // must stay the inverse of WriteExecuteLocationType.
                     switch (value) {
-                        case 1: executeLocationType = PBStoryTellingExecuteLocationType.TransitionStage; break;
-                        case 2: executeLocationType = PBStoryTellingExecuteLocationType.CelebrityStage; break;
-                        case 3: executeLocationType = PBStoryTellingExecuteLocationType.BeforeBattleStage; break;
-                        case 4: executeLocationType = PBStoryTellingExecuteLocationType.AfterBattleStage; break;
-                        case 5: executeLocationType = PBStoryTellingExecuteLocationType.TimesUpStage; break;
-                        case 6: executeLocationType = PBStoryTellingExecuteLocationType.BossHurtStage; break;
-                        case 7: executeLocationType = PBStoryTellingExecuteLocationType.BossDieStage; break;
-                        case 8: executeLocationType = PBStoryTellingExecuteLocationType.OtherStage; break;
-                        case 9: executeLocationType = PBStoryTellingExecuteLocationType.StageAutoLocalStorage; break;
+                        case 1: executeLocationType = PBStoryTellingExecuteLocationType.STL_BATTLE_START; break;
+                        case 2: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE1_START; break;
+                        case 3: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE1_END; break;
+                        case 4: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE2_START; break;
+                        case 5: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE2_END; break;
+                        case 6: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE3_START; break;
+                        case 7: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE3_END; break;
+                        case 8: executeLocationType = PBStoryTellingExecuteLocationType.STL_BOSS; break;
+                        case 9: executeLocationType = PBStoryTellingExecuteLocationType.STL_BATTLE_END; break;
                         default: reader.ThrowEnumException(typeof(PBStoryTellingExecuteLocationType), value); break;
                     }
                     rule.executeLocationType = executeLocationType;
@@ -90,12 +90,12 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                     // for this enum appears here, so any change must be mirrored wherever effect
                     // rules are written.
                     switch (value) {
-                        case 1: effectType = PBStoryTellingEffectType.MusicSwitchEffect; break;
-                        case 2: effectType = PBStoryTellingEffectType.SoundPlayEffect; break;
-                        case 3: effectType = PBStoryTellingEffectType.BackgroundSwitchEffect; break;
-                        case 4: effectType = PBStoryTellingEffectType.BackgroundPlayEffect; break;
-                        case 5: effectType = PBStoryTellingEffectType.SpecialEffect; break;
-                        case 6: effectType = PBStoryTellingEffectType.Background3DPlayEffect; break;
+                        case 1: effectType = PBStoryTellingEffectType.STE_BGIMAGE; break;
+                        case 2: effectType = PBStoryTellingEffectType.STE_BGM; break;
+                        case 3: effectType = PBStoryTellingEffectType.STE_SOUND; break;
+                        case 4: effectType = PBStoryTellingEffectType.STE_SPEAKER_BYE; break;
+                        case 5: effectType = PBStoryTellingEffectType.STE_OTHER_SPEAKER_OUT; break;
+                        case 6: effectType = PBStoryTellingEffectType.STE_POPUP_IMAGE; break;
                         default: reader.ThrowEnumException(typeof(PBStoryTellingEffectType), value); break;
                     }
                     rule.effectType = effectType;
@@ -200,18 +200,18 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 case 3:
                     value = reader.ReadInt32();
                     switch (value) {
-                        case 1: stageType = PBStageType.StoryTellingStage; break;
-                        case 2: stageType = PBStageType.OpenCardBoxStage; break;
-                        case 3: stageType = PBStageType.PropertyEventStage; break;
-                        case 4: stageType = PBStageType.BossBattleStage; break;
-                        case 5: stageType = PBStageType.ArmyBattleStage; break;
-                        case 6: stageType = PBStageType.BlackHoleBeforeStage; break;
-                        case 7: stageType = PBStageType.BlackHoleInStage; break;
-                        case 8: stageType = PBStageType.BlackHoleAfterStage; break;
-                        case 9: stageType = PBStageType.HeroOpenCardBoxStage; break;
-                        case 10: stageType = PBStageType.MiddleAdvertisementStage; break;
-                        case 11: stageType = PBStageType.RankingAdvertisementStage; break;
-                        case 12: stageType = PBStageType.MiddleBossStage; break;
+                        case 1: stageType = PBStageType.ST_NORMAL; break;
+                        case 2: stageType = PBStageType.ST_BOSS; break;
+                        case 3: stageType = PBStageType.ST_WEEK; break;
+                        case 4: stageType = PBStageType.ST_TIMEATTACK; break;
+                        case 5: stageType = PBStageType.ST_TIMEATTACK_OFFENSE; break;
+                        case 6: stageType = PBStageType.ST_SURVIVAL; break;
+                        case 7: stageType = PBStageType.ST_SURVIVAL_DEFENSE; break;
+                        case 8: stageType = PBStageType.ST_STORY; break;
+                        case 9: stageType = PBStageType.ST_HERO; break;
+                        case 10: stageType = PBStageType.ST_RIVAL; break;
+                        case 11: stageType = PBStageType.ST_EVENT_RANKING; break;
+                        case 12: stageType = PBStageType.ST_EVENT_SIMPLE; break;
                         default: reader.ThrowEnumException(typeof(PBStageType), value); break;
                     }
                     rule.stageType = stageType;
@@ -220,15 +220,15 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 case 4:
                     value = reader.ReadInt32();
                     switch (value) {
-                        case 1: executeLocationType = PBStoryTellingExecuteLocationType.TransitionStage; break;
-                        case 2: executeLocationType = PBStoryTellingExecuteLocationType.CelebrityStage; break;
-                        case 3: executeLocationType = PBStoryTellingExecuteLocationType.BeforeBattleStage; break;
-                        case 4: executeLocationType = PBStoryTellingExecuteLocationType.AfterBattleStage; break;
-                        case 5: executeLocationType = PBStoryTellingExecuteLocationType.TimesUpStage; break;
-                        case 6: executeLocationType = PBStoryTellingExecuteLocationType.BossHurtStage; break;
-                        case 7: executeLocationType = PBStoryTellingExecuteLocationType.BossDieStage; break;
-                        case 8: executeLocationType = PBStoryTellingExecuteLocationType.OtherStage; break;
-                        case 9: executeLocationType = PBStoryTellingExecuteLocationType.StageAutoLocalStorage; break;
+                        case 1: executeLocationType = PBStoryTellingExecuteLocationType.STL_BATTLE_START; break;
+                        case 2: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE1_START; break;
+                        case 3: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE1_END; break;
+                        case 4: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE2_START; break;
+                        case 5: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE2_END; break;
+                        case 6: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE3_START; break;
+                        case 7: executeLocationType = PBStoryTellingExecuteLocationType.STL_WAVE3_END; break;
+                        case 8: executeLocationType = PBStoryTellingExecuteLocationType.STL_BOSS; break;
+                        case 9: executeLocationType = PBStoryTellingExecuteLocationType.STL_BATTLE_END; break;
                         default: reader.ThrowEnumException(typeof(PBStoryTellingExecuteLocationType), value); break;
                     }
                     rule.executeLocationType = executeLocationType;
@@ -324,17 +324,17 @@ public sealed partial class ProtoLibSerializer : TypeModel {
             // map to 0 to 4, Extend1 to Extend4 map to 5 to 8, NoTalk maps to 9, and Extend5 maps
             // to 10. Any reader of field 14 must use this same table.
             switch (speakerLocationType) {
-                case PBSpeakerLocationType.Left: ProtoWriter.WriteInt32(0, writer); break;
-                case PBSpeakerLocationType.Right: ProtoWriter.WriteInt32(1, writer); break;
-                case PBSpeakerLocationType.Center: ProtoWriter.WriteInt32(2, writer); break;
-                case PBSpeakerLocationType.LeftCenter: ProtoWriter.WriteInt32(3, writer); break;
-                case PBSpeakerLocationType.RightCenter: ProtoWriter.WriteInt32(4, writer); break;
-                case PBSpeakerLocationType.NoTalk: ProtoWriter.WriteInt32(9, writer); break;
-                case PBSpeakerLocationType.Extend1: ProtoWriter.WriteInt32(5, writer); break;
-                case PBSpeakerLocationType.Extend2: ProtoWriter.WriteInt32(6, writer); break;
-                case PBSpeakerLocationType.Extend3: ProtoWriter.WriteInt32(7, writer); break;
-                case PBSpeakerLocationType.Extend4: ProtoWriter.WriteInt32(8, writer); break;
-                case PBSpeakerLocationType.Extend5: ProtoWriter.WriteInt32(10, writer); break;
+                case PBSpeakerLocationType.SPL_NONE: ProtoWriter.WriteInt32(0, writer); break;
+                case PBSpeakerLocationType.SPL_L1: ProtoWriter.WriteInt32(1, writer); break;
+                case PBSpeakerLocationType.SPL_L2: ProtoWriter.WriteInt32(2, writer); break;
+                case PBSpeakerLocationType.SPL_L3: ProtoWriter.WriteInt32(3, writer); break;
+                case PBSpeakerLocationType.SPL_L4: ProtoWriter.WriteInt32(4, writer); break;
+                case PBSpeakerLocationType.SPL_L5: ProtoWriter.WriteInt32(9, writer); break;
+                case PBSpeakerLocationType.SPL_R1: ProtoWriter.WriteInt32(5, writer); break;
+                case PBSpeakerLocationType.SPL_R2: ProtoWriter.WriteInt32(6, writer); break;
+                case PBSpeakerLocationType.SPL_R3: ProtoWriter.WriteInt32(7, writer); break;
+                case PBSpeakerLocationType.SPL_R4: ProtoWriter.WriteInt32(8, writer); break;
+                case PBSpeakerLocationType.SPL_R5: ProtoWriter.WriteInt32(10, writer); break;
                 // An enum value with no wire mapping throws instead of writing a guessed number.
                 default: ProtoWriter.ThrowEnumException(writer, speakerLocationType); break;
             }
@@ -359,18 +359,18 @@ public sealed partial class ProtoLibSerializer : TypeModel {
     /// </summary>
     private static void WriteStageType(PBStageType stageType, ProtoWriter writer) {
         switch (stageType) {
-            case PBStageType.StoryTellingStage: ProtoWriter.WriteInt32(1, writer); break;
-            case PBStageType.OpenCardBoxStage: ProtoWriter.WriteInt32(2, writer); break;
-            case PBStageType.PropertyEventStage: ProtoWriter.WriteInt32(3, writer); break;
-            case PBStageType.BossBattleStage: ProtoWriter.WriteInt32(4, writer); break;
-            case PBStageType.ArmyBattleStage: ProtoWriter.WriteInt32(5, writer); break;
-            case PBStageType.BlackHoleBeforeStage: ProtoWriter.WriteInt32(6, writer); break;
-            case PBStageType.BlackHoleInStage: ProtoWriter.WriteInt32(7, writer); break;
-            case PBStageType.BlackHoleAfterStage: ProtoWriter.WriteInt32(8, writer); break;
-            case PBStageType.HeroOpenCardBoxStage: ProtoWriter.WriteInt32(9, writer); break;
-            case PBStageType.MiddleAdvertisementStage: ProtoWriter.WriteInt32(10, writer); break;
-            case PBStageType.RankingAdvertisementStage: ProtoWriter.WriteInt32(11, writer); break;
-            case PBStageType.MiddleBossStage: ProtoWriter.WriteInt32(12, writer); break;
+            case PBStageType.ST_NORMAL: ProtoWriter.WriteInt32(1, writer); break;
+            case PBStageType.ST_BOSS: ProtoWriter.WriteInt32(2, writer); break;
+            case PBStageType.ST_WEEK: ProtoWriter.WriteInt32(3, writer); break;
+            case PBStageType.ST_TIMEATTACK: ProtoWriter.WriteInt32(4, writer); break;
+            case PBStageType.ST_TIMEATTACK_OFFENSE: ProtoWriter.WriteInt32(5, writer); break;
+            case PBStageType.ST_SURVIVAL: ProtoWriter.WriteInt32(6, writer); break;
+            case PBStageType.ST_SURVIVAL_DEFENSE: ProtoWriter.WriteInt32(7, writer); break;
+            case PBStageType.ST_STORY: ProtoWriter.WriteInt32(8, writer); break;
+            case PBStageType.ST_HERO: ProtoWriter.WriteInt32(9, writer); break;
+            case PBStageType.ST_RIVAL: ProtoWriter.WriteInt32(10, writer); break;
+            case PBStageType.ST_EVENT_RANKING: ProtoWriter.WriteInt32(11, writer); break;
+            case PBStageType.ST_EVENT_SIMPLE: ProtoWriter.WriteInt32(12, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, stageType); break;
         }
     }
@@ -380,15 +380,15 @@ public sealed partial class ProtoLibSerializer : TypeModel {
     /// </summary>
     private static void WriteExecuteLocationType(PBStoryTellingExecuteLocationType executeLocationType, ProtoWriter writer) {
         switch (executeLocationType) {
-            case PBStoryTellingExecuteLocationType.TransitionStage: ProtoWriter.WriteInt32(1, writer); break;
-            case PBStoryTellingExecuteLocationType.CelebrityStage: ProtoWriter.WriteInt32(2, writer); break;
-            case PBStoryTellingExecuteLocationType.BeforeBattleStage: ProtoWriter.WriteInt32(3, writer); break;
-            case PBStoryTellingExecuteLocationType.AfterBattleStage: ProtoWriter.WriteInt32(4, writer); break;
-            case PBStoryTellingExecuteLocationType.TimesUpStage: ProtoWriter.WriteInt32(5, writer); break;
-            case PBStoryTellingExecuteLocationType.BossHurtStage: ProtoWriter.WriteInt32(6, writer); break;
-            case PBStoryTellingExecuteLocationType.BossDieStage: ProtoWriter.WriteInt32(7, writer); break;
-            case PBStoryTellingExecuteLocationType.OtherStage: ProtoWriter.WriteInt32(8, writer); break;
-            case PBStoryTellingExecuteLocationType.StageAutoLocalStorage: ProtoWriter.WriteInt32(9, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_BATTLE_START: ProtoWriter.WriteInt32(1, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_WAVE1_START: ProtoWriter.WriteInt32(2, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_WAVE1_END: ProtoWriter.WriteInt32(3, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_WAVE2_START: ProtoWriter.WriteInt32(4, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_WAVE2_END: ProtoWriter.WriteInt32(5, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_WAVE3_START: ProtoWriter.WriteInt32(6, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_WAVE3_END: ProtoWriter.WriteInt32(7, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_BOSS: ProtoWriter.WriteInt32(8, writer); break;
+            case PBStoryTellingExecuteLocationType.STL_BATTLE_END: ProtoWriter.WriteInt32(9, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, executeLocationType); break;
         }
     }

@@ -29,11 +29,11 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         // than being stored.
                         switch (value)
                         {
-                            case 0: bagType = Protocol.Common.PBBagType.Rare; break;
-                            case 1: bagType = Protocol.Common.PBBagType.Elite; break;
-                            case 2: bagType = Protocol.Common.PBBagType.Unique; break;
-                            case 3: bagType = Protocol.Common.PBBagType.Gold; break;
-                            case 4: bagType = Protocol.Common.PBBagType.Diamond; break;
+                            case 0: bagType = Protocol.Common.PBBagType.BG_NONE; break;
+                            case 1: bagType = Protocol.Common.PBBagType.BG_WEAPON; break;
+                            case 2: bagType = Protocol.Common.PBBagType.BG_ARMOR; break;
+                            case 3: bagType = Protocol.Common.PBBagType.BG_RUNE; break;
+                            case 4: bagType = Protocol.Common.PBBagType.BG_CHARACTER; break;
                             default: reader.ThrowEnumException(typeof(Protocol.Common.PBBagType), value); break;
                         }
                         message.bagType = bagType;
@@ -513,16 +513,16 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
             // SPECIAL=4); changing one side alone makes written data unreadable or mislabelled.
             switch (num)
             {
-                case Protocol.Common.PBRegimentType.None:
+                case Protocol.Common.PBRegimentType.RM_MINE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Protocol.Common.PBRegimentType.POWER:
+                case Protocol.Common.PBRegimentType.RM_OBJECTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Protocol.Common.PBRegimentType.DEFENCE:
+                case Protocol.Common.PBRegimentType.RM_ENEMY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Protocol.Common.PBRegimentType.SPECIAL:
+                case Protocol.Common.PBRegimentType.RM_TRAP:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -641,10 +641,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         int value = reader.ReadInt32();
                         switch (value)
                         {
-                            case 1: regimentType = Protocol.Common.PBRegimentType.None; break;
-                            case 2: regimentType = Protocol.Common.PBRegimentType.POWER; break;
-                            case 3: regimentType = Protocol.Common.PBRegimentType.DEFENCE; break;
-                            case 4: regimentType = Protocol.Common.PBRegimentType.SPECIAL; break;
+                            case 1: regimentType = Protocol.Common.PBRegimentType.RM_MINE; break;
+                            case 2: regimentType = Protocol.Common.PBRegimentType.RM_OBJECTABLE; break;
+                            case 3: regimentType = Protocol.Common.PBRegimentType.RM_ENEMY; break;
+                            case 4: regimentType = Protocol.Common.PBRegimentType.RM_TRAP; break;
                             default: reader.ThrowEnumException(typeof(Protocol.Common.PBRegimentType), value); break;
                         }
                         message.enemyRegimentType = regimentType;

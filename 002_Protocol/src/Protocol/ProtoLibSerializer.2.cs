@@ -19,7 +19,7 @@ namespace Protocol
                         int val = a.itemSetId;
                         // Negative ints are written as a Varint through WriteInt32, and protobuf
                         // encodes them in ten bytes. itemSetId is not zigzag-encoded.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
                     }
                     if(a.nameSpecified)
@@ -64,7 +64,7 @@ namespace Protocol
                                 {
                                     // Item ids are written unpacked, with one header per element.
                                     // The reader accepts both this form and the packed form.
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                                     global::ProtoBuf.ProtoWriter.WriteInt32(item, b);
                                 }
                             }
@@ -82,26 +82,26 @@ namespace Protocol
                     if(a.bagTypeSpecified)
                     {
                         global::Protocol.Common.PBBagType val = a.bagType;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                         // The wire numbers for bag type are spelled out as 0 to 4 instead of being
                         // cast, so they stay fixed even if the enum's underlying values change.
                         // Any value outside the five named members is rejected instead of being
                         // written.
                         switch (val)
                         {
-                            case global::Protocol.Common.PBBagType.None:
+                            case global::Protocol.Common.PBBagType.BG_NONE:
                                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
                                 break;
-                            case global::Protocol.Common.PBBagType.BagA:
+                            case global::Protocol.Common.PBBagType.BG_WEAPON:
                                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                                 break;
-                            case global::Protocol.Common.PBBagType.BagB:
+                            case global::Protocol.Common.PBBagType.BG_ARMOR:
                                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                                 break;
-                            case global::Protocol.Common.PBBagType.BagC:
+                            case global::Protocol.Common.PBBagType.BG_RUNE:
                                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                                 break;
-                            case global::Protocol.Common.PBBagType.BagD:
+                            case global::Protocol.Common.PBBagType.BG_CHARACTER:
                                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                                 break;
                             default:
@@ -190,7 +190,7 @@ namespace Protocol
                                 var val = global::ProtoBuf.ProtoReader.StartSubItem(b);
                                 // In the packed form, values are read until the block's length is
                                 // used up. An empty block adds no elements.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                                 {
                                     lst.Add(b.ReadInt32());
                                 }
@@ -215,11 +215,11 @@ namespace Protocol
                             switch (raw)
                             {
                                 default: b.ThrowEnumException(typeof(global::Protocol.Common.PBBagType), raw); break;
-                                case 0: val = global::Protocol.Common.PBBagType.None; break;
-                                case 1: val = global::Protocol.Common.PBBagType.BagA; break;
-                                case 2: val = global::Protocol.Common.PBBagType.BagB; break;
-                                case 3: val = global::Protocol.Common.PBBagType.BagC; break;
-                                case 4: val = global::Protocol.Common.PBBagType.BagD; break;
+                                case 0: val = global::Protocol.Common.PBBagType.BG_NONE; break;
+                                case 1: val = global::Protocol.Common.PBBagType.BG_WEAPON; break;
+                                case 2: val = global::Protocol.Common.PBBagType.BG_ARMOR; break;
+                                case 3: val = global::Protocol.Common.PBBagType.BG_RUNE; break;
+                                case 4: val = global::Protocol.Common.PBBagType.BG_CHARACTER; break;
                             }
                             a.bagType = val;
                             a.bagTypeSpecified = true;
@@ -248,72 +248,72 @@ namespace Protocol
                     if(a.itemSetIdSpecified)
                     {
                         int val = a.itemSetId;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
                     }
                     if(a.gradeSpecified)
                     {
                         int val = a.grade;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
                     }
                     if(a.statTypeSpecified)
                     {
                         global::Protocol.Common.PBStatType val = a.statType;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                         // Every listed member is written by casting it to int. This relies on the
                         // enum's underlying values matching the wire numbers that Read maps: 1 to
                         // 37, 101 to 107 and 201 to 203.
                         switch (val)
                         {
                             
-                            case global::Protocol.Common.PBStatType.STRENGTH:
-                            case global::Protocol.Common.PBStatType.INTELLIGENCE:
-                            case global::Protocol.Common.PBStatType.CONSTITUTION:
-                            case global::Protocol.Common.PBStatType.AGILITY:
-                            case global::Protocol.Common.PBStatType.CHARISMA:
-                            case global::Protocol.Common.PBStatType.PATIENCE:
-                            case global::Protocol.Common.PBStatType.FUNNY:
-                            case global::Protocol.Common.PBStatType.ST:
-                            case global::Protocol.Common.PBStatType.IN:
-                            case global::Protocol.Common.PBStatType.CO:
-                            case global::Protocol.Common.PBStatType.AG:
-                            case global::Protocol.Common.PBStatType.CH:
-                            case global::Protocol.Common.PBStatType.PA:
-                            case global::Protocol.Common.PBStatType.FU:
-                            case global::Protocol.Common.PBStatType.AD_PHYSICAL_ATTACK:
-                            case global::Protocol.Common.PBStatType.AD_ATTACK_SPEED:
-                            case global::Protocol.Common.PBStatType.AD_CRITICAL_RATE:
-                            case global::Protocol.Common.PBStatType.AD_CRITICAL_RESISTANCE:
-                            case global::Protocol.Common.PBStatType.AD_CRITICAL_DAMAGE:
-                            case global::Protocol.Common.PBStatType.AP_MAGICAL_ATTACK:
-                            case global::Protocol.Common.PBStatType.AP_CASTING_SPEED:
-                            case global::Protocol.Common.PBStatType.AP_CRITICAL_RATE:
-                            case global::Protocol.Common.PBStatType.AP_CRITICAL_RESISTANCE:
-                            case global::Protocol.Common.PBStatType.AP_CRITICAL_DAMAGE:
-                            case global::Protocol.Common.PBStatType.DF_PHYSICAL_DEFENSE:
-                            case global::Protocol.Common.PBStatType.DF_PHYSICAL_BLOCK_RATE:
-                            case global::Protocol.Common.PBStatType.DF_WL_RATE:
-                            case global::Protocol.Common.PBStatType.DF_MAGICAL_DEFENSE:
-                            case global::Protocol.Common.PBStatType.DF_MAGICAL_BLOCK_RATE:
-                            case global::Protocol.Common.PBStatType.DF_MIND_AMULET_RATE:
-                            case global::Protocol.Common.PBStatType.SD_MOVE_SPEED:
-                            case global::Protocol.Common.PBStatType.SD_MAX_HP:
-                            case global::Protocol.Common.PBStatType.SD_MAX_MP:
-                            case global::Protocol.Common.PBStatType.SD_SWIM_SPEED:
-                            case global::Protocol.Common.PBStatType.SD_RADIOACTIVE_RESISTANCE:
-                            case global::Protocol.Common.PBStatType.SD_BASIC_ATTACK_SPEED:
-                            case global::Protocol.Common.PBStatType.SD_SPECIAL_ATTACK_SPEED:
-                            case global::Protocol.Common.PBStatType.SD_CONVERT_ATTACK_SPEED:
-                            case global::Protocol.Common.PBStatType.SD_OPEN_SPEED:
-                            case global::Protocol.Common.PBStatType.SD_SHORTING_CIRCUIT_RATE:
-                            case global::Protocol.Common.PBStatType.SD_GUARD_SPEED:
-                            case global::Protocol.Common.PBStatType.ES_LIFE_STAMINA_ADDITIONAL_RECOVERY:
-                            case global::Protocol.Common.PBStatType.ES_MANA_STAMINA_ADDITIONAL_RECOVERY:
-                            case global::Protocol.Common.PBStatType.ES_LEARNING_SKILL_TIME_DECREASE_RATE:
-                            case global::Protocol.Common.PBStatType.CR_DEVELOPER_SETTING:
-                            case global::Protocol.Common.PBStatType.CR_ADD_HP:
-                            case global::Protocol.Common.PBStatType.CR_ADD_MP:
+                            case global::Protocol.Common.PBStatType.SA_HEALTH:
+                            case global::Protocol.Common.PBStatType.SA_MANA:
+                            case global::Protocol.Common.PBStatType.SA_MANA_USE:
+                            case global::Protocol.Common.PBStatType.SA_ATTACK_POWER:
+                            case global::Protocol.Common.PBStatType.SA_ATTACK_RANGE:
+                            case global::Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP:
+                            case global::Protocol.Common.PBStatType.SA_MOVE_SPEED:
+                            case global::Protocol.Common.PBStatType.SA_MOVE_SPEED_UP:
+                            case global::Protocol.Common.PBStatType.SA_ARMOR:
+                            case global::Protocol.Common.PBStatType.SA_CRITICAL_RATE:
+                            case global::Protocol.Common.PBStatType.SA_SIGHT:
+                            case global::Protocol.Common.PBStatType.SA_HEALTH_RECOVERY:
+                            case global::Protocol.Common.PBStatType.SA_LIFE_STEAL:
+                            case global::Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER:
+                            case global::Protocol.Common.PBStatType.SA_FIRE_ARMOR:
+                            case global::Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER:
+                            case global::Protocol.Common.PBStatType.SA_ICE_ARMOR:
+                            case global::Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER:
+                            case global::Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR:
+                            case global::Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER:
+                            case global::Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR:
+                            case global::Protocol.Common.PBStatType.SA_COOLTIME_REDUCE:
+                            case global::Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_EVASION_RATE:
+                            case global::Protocol.Common.PBStatType.SA_PIERCING_RATE:
+                            case global::Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE:
+                            case global::Protocol.Common.PBStatType.SA_MANA_RECOVERY:
+                            case global::Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_MANA_STEAL:
+                            case global::Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE:
+                            case global::Protocol.Common.PBStatType.SA_MANA_DAMAGED:
+                            case global::Protocol.Common.PBStatType.SA_HEALTH_UP:
+                            case global::Protocol.Common.PBStatType.SA_MANA_UP:
+                            case global::Protocol.Common.PBStatType.SA_ATTACK_POWER_UP:
+                            case global::Protocol.Common.PBStatType.SA_ATTACK_SPEED:
+                            case global::Protocol.Common.PBStatType.SA_ARMOR_UP:
+                            case global::Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP:
+                            case global::Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP:
+                            case global::Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE:
+                            case global::Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE:
+                            case global::Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE:
                                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
                                 break;
                             // An enum value with no listed member, such as 0 or 38, is rejected
@@ -326,7 +326,7 @@ namespace Protocol
                     if(a.setCountSpecified)
                     {
                         int val = a.setCount;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
                     }
                     if(a.valueSpecified)
@@ -374,53 +374,53 @@ namespace Protocol
                             switch (raw)
                             {
                                 default: b.ThrowEnumException(typeof(global::Protocol.Common.PBStatType), raw); break;
-                                case 1: val = global::Protocol.Common.PBStatType.STRENGTH; break;
-                                case 2: val = global::Protocol.Common.PBStatType.INTELLIGENCE; break;
-                                case 3: val = global::Protocol.Common.PBStatType.CONSTITUTION; break;
-                                case 4: val = global::Protocol.Common.PBStatType.AGILITY; break;
-                                case 5: val = global::Protocol.Common.PBStatType.CHARISMA; break;
-                                case 6: val = global::Protocol.Common.PBStatType.PATIENCE; break;
-                                case 7: val = global::Protocol.Common.PBStatType.FUNNY; break;
-                                case 8: val = global::Protocol.Common.PBStatType.ST; break;
-                                case 9: val = global::Protocol.Common.PBStatType.IN; break;
-                                case 10: val = global::Protocol.Common.PBStatType.CO; break;
-                                case 11: val = global::Protocol.Common.PBStatType.AG; break;
-                                case 12: val = global::Protocol.Common.PBStatType.CH; break;
-                                case 13: val = global::Protocol.Common.PBStatType.PA; break;
-                                case 14: val = global::Protocol.Common.PBStatType.FU; break;
-                                case 15: val = global::Protocol.Common.PBStatType.AD_PHYSICAL_ATTACK; break;
-                                case 16: val = global::Protocol.Common.PBStatType.AD_ATTACK_SPEED; break;
-                                case 17: val = global::Protocol.Common.PBStatType.AD_CRITICAL_RATE; break;
-                                case 18: val = global::Protocol.Common.PBStatType.AD_CRITICAL_RESISTANCE; break;
-                                case 19: val = global::Protocol.Common.PBStatType.AD_CRITICAL_DAMAGE; break;
-                                case 20: val = global::Protocol.Common.PBStatType.AP_MAGICAL_ATTACK; break;
-                                case 21: val = global::Protocol.Common.PBStatType.AP_CASTING_SPEED; break;
-                                case 22: val = global::Protocol.Common.PBStatType.AP_CRITICAL_RATE; break;
-                                case 23: val = global::Protocol.Common.PBStatType.AP_CRITICAL_RESISTANCE; break;
-                                case 24: val = global::Protocol.Common.PBStatType.AP_CRITICAL_DAMAGE; break;
-                                case 25: val = global::Protocol.Common.PBStatType.DF_PHYSICAL_DEFENSE; break;
-                                case 26: val = global::Protocol.Common.PBStatType.DF_PHYSICAL_BLOCK_RATE; break;
-                                case 27: val = global::Protocol.Common.PBStatType.DF_WL_RATE; break;
-                                case 28: val = global::Protocol.Common.PBStatType.DF_MAGICAL_DEFENSE; break;
-                                case 29: val = global::Protocol.Common.PBStatType.DF_MAGICAL_BLOCK_RATE; break;
-                                case 30: val = global::Protocol.Common.PBStatType.DF_MIND_AMULET_RATE; break;
-                                case 31: val = global::Protocol.Common.PBStatType.SD_MOVE_SPEED; break;
-                                case 32: val = global::Protocol.Common.PBStatType.SD_MAX_HP; break;
-                                case 33: val = global::Protocol.Common.PBStatType.SD_MAX_MP; break;
-                                case 34: val = global::Protocol.Common.PBStatType.SD_SWIM_SPEED; break;
-                                case 35: val = global::Protocol.Common.PBStatType.SD_RADIOACTIVE_RESISTANCE; break;
-                                case 36: val = global::Protocol.Common.PBStatType.SD_BASIC_ATTACK_SPEED; break;
-                                case 37: val = global::Protocol.Common.PBStatType.SD_SPECIAL_ATTACK_SPEED; break;
-                                case 101: val = global::Protocol.Common.PBStatType.SD_CONVERT_ATTACK_SPEED; break;
-                                case 102: val = global::Protocol.Common.PBStatType.SD_OPEN_SPEED; break;
-                                case 103: val = global::Protocol.Common.PBStatType.SD_SHORTING_CIRCUIT_RATE; break;
-                                case 104: val = global::Protocol.Common.PBStatType.SD_GUARD_SPEED; break;
-                                case 105: val = global::Protocol.Common.PBStatType.ES_LIFE_STAMINA_ADDITIONAL_RECOVERY; break;
-                                case 106: val = global::Protocol.Common.PBStatType.ES_MANA_STAMINA_ADDITIONAL_RECOVERY; break;
-                                case 107: val = global::Protocol.Common.PBStatType.ES_LEARNING_SKILL_TIME_DECREASE_RATE; break;
-                                case 201: val = global::Protocol.Common.PBStatType.CR_DEVELOPER_SETTING; break;
-                                case 202: val = global::Protocol.Common.PBStatType.CR_ADD_HP; break;
-                                case 203: val = global::Protocol.Common.PBStatType.CR_ADD_MP; break;
+                                case 1: val = global::Protocol.Common.PBStatType.SA_HEALTH; break;
+                                case 2: val = global::Protocol.Common.PBStatType.SA_MANA; break;
+                                case 3: val = global::Protocol.Common.PBStatType.SA_MANA_USE; break;
+                                case 4: val = global::Protocol.Common.PBStatType.SA_ATTACK_POWER; break;
+                                case 5: val = global::Protocol.Common.PBStatType.SA_ATTACK_RANGE; break;
+                                case 6: val = global::Protocol.Common.PBStatType.SA_ATTACK_SPEED_UP; break;
+                                case 7: val = global::Protocol.Common.PBStatType.SA_MOVE_SPEED; break;
+                                case 8: val = global::Protocol.Common.PBStatType.SA_MOVE_SPEED_UP; break;
+                                case 9: val = global::Protocol.Common.PBStatType.SA_ARMOR; break;
+                                case 10: val = global::Protocol.Common.PBStatType.SA_CRITICAL_RATE; break;
+                                case 11: val = global::Protocol.Common.PBStatType.SA_SIGHT; break;
+                                case 12: val = global::Protocol.Common.PBStatType.SA_HEALTH_RECOVERY; break;
+                                case 13: val = global::Protocol.Common.PBStatType.SA_LIFE_STEAL; break;
+                                case 14: val = global::Protocol.Common.PBStatType.SA_CRITICAL_BONUS_DAMAGE_RATE; break;
+                                case 15: val = global::Protocol.Common.PBStatType.SA_DAMAGE_REDUCE_RATE; break;
+                                case 16: val = global::Protocol.Common.PBStatType.SA_FIRE_ATTACK_POWER; break;
+                                case 17: val = global::Protocol.Common.PBStatType.SA_FIRE_ARMOR; break;
+                                case 18: val = global::Protocol.Common.PBStatType.SA_ICE_ATTACK_POWER; break;
+                                case 19: val = global::Protocol.Common.PBStatType.SA_ICE_ARMOR; break;
+                                case 20: val = global::Protocol.Common.PBStatType.SA_ELECTRIC_ATTACK_POWER; break;
+                                case 21: val = global::Protocol.Common.PBStatType.SA_ELECTRIC_ARMOR; break;
+                                case 22: val = global::Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ATTACK_POWER; break;
+                                case 23: val = global::Protocol.Common.PBStatType.SA_ALL_NATURE_BONUS_ARMOR; break;
+                                case 24: val = global::Protocol.Common.PBStatType.SA_COOLTIME_REDUCE; break;
+                                case 25: val = global::Protocol.Common.PBStatType.SA_NORMAL_BONUS_DAMAGE_RATE; break;
+                                case 26: val = global::Protocol.Common.PBStatType.SA_SKILL_BONUS_DAMAGE_RATE; break;
+                                case 27: val = global::Protocol.Common.PBStatType.SA_EVASION_RATE; break;
+                                case 28: val = global::Protocol.Common.PBStatType.SA_PIERCING_RATE; break;
+                                case 29: val = global::Protocol.Common.PBStatType.SA_ARMOR_IGNORE_DAMAGE; break;
+                                case 30: val = global::Protocol.Common.PBStatType.SA_MANA_RECOVERY; break;
+                                case 31: val = global::Protocol.Common.PBStatType.SA_SKILL_MANA_REDUCE_RATE; break;
+                                case 32: val = global::Protocol.Common.PBStatType.SA_MANA_STEAL; break;
+                                case 33: val = global::Protocol.Common.PBStatType.SA_ICE_DEBUFF_TIME_REDUCE_RATE; break;
+                                case 34: val = global::Protocol.Common.PBStatType.SA_FIRE_DEBUFF_TIME_REDUCE_RATE; break;
+                                case 35: val = global::Protocol.Common.PBStatType.SA_ELECTRIC_DEBUFF_TIME_REDUCE_RATE; break;
+                                case 36: val = global::Protocol.Common.PBStatType.SA_STUN_DEBUFF_TIME_REDUCE_RATE; break;
+                                case 37: val = global::Protocol.Common.PBStatType.SA_MANA_DAMAGED; break;
+                                case 101: val = global::Protocol.Common.PBStatType.SA_HEALTH_UP; break;
+                                case 102: val = global::Protocol.Common.PBStatType.SA_MANA_UP; break;
+                                case 103: val = global::Protocol.Common.PBStatType.SA_ATTACK_POWER_UP; break;
+                                case 104: val = global::Protocol.Common.PBStatType.SA_ATTACK_SPEED; break;
+                                case 105: val = global::Protocol.Common.PBStatType.SA_ARMOR_UP; break;
+                                case 106: val = global::Protocol.Common.PBStatType.SA_CRITICAL_RATE_UP; break;
+                                case 107: val = global::Protocol.Common.PBStatType.SA_HEALTH_RECOVERY_UP; break;
+                                case 201: val = global::Protocol.Common.PBStatType.SA_TEAM_FIRE_ATTACK_POWER_RATE; break;
+                                case 202: val = global::Protocol.Common.PBStatType.SA_TEAM_ICE_ATTACK_POWER_RATE; break;
+                                case 203: val = global::Protocol.Common.PBStatType.SA_TEAM_ELECTRIC_ATTACK_POWER_RATE; break;
                             }
                             a.statType = val;
                             a.statTypeSpecified = true;
@@ -459,13 +459,13 @@ namespace Protocol
                     if(a.itemIdSpecified)
                     {
                         int val = a.itemId;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
                     }
                     if(a.skillIdSpecified)
                     {
                         int val = a.skillId;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
                     }
                     if(a.probabilitySpecified)

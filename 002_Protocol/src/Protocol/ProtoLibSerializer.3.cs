@@ -73,17 +73,17 @@ namespace Protocol
                     // message.
                     switch (num)
                     {
-                        case (int) Protocol.Common.PBPurchaseAssetType.AssetTypeNone:
-                          val = Protocol.Common.PBPurchaseAssetType.AssetTypeNone;
+                        case (int) Protocol.Common.PBPurchaseAssetType.PA_CASH:
+                          val = Protocol.Common.PBPurchaseAssetType.PA_CASH;
                           break;
-                        case (int) Protocol.Common.PBPurchaseAssetType.AssetTypeGold:
-                          val = Protocol.Common.PBPurchaseAssetType.AssetTypeGold;
+                        case (int) Protocol.Common.PBPurchaseAssetType.PA_DIAMOND:
+                          val = Protocol.Common.PBPurchaseAssetType.PA_DIAMOND;
                           break;
-                        case (int) Protocol.Common.PBPurchaseAssetType.AssetTypeDia:
-                          val = Protocol.Common.PBPurchaseAssetType.AssetTypeDia;
+                        case (int) Protocol.Common.PBPurchaseAssetType.PA_FRIEND_POINT:
+                          val = Protocol.Common.PBPurchaseAssetType.PA_FRIEND_POINT;
                           break;
-                        case (int) Protocol.Common.PBPurchaseAssetType.AssetTypePremium:
-                          val = Protocol.Common.PBPurchaseAssetType.AssetTypePremium;
+                        case (int) Protocol.Common.PBPurchaseAssetType.PA_GOLD:
+                          val = Protocol.Common.PBPurchaseAssetType.PA_GOLD;
                           break;
                         default:
                           reader.ThrowEnumException(typeof (global::Protocol.Common.PBPurchaseAssetType), num);
@@ -250,139 +250,139 @@ namespace Protocol
             // each enum member's value equals the number written here.
             switch (rewardType)
             {
-              case Protocol.Common.PBRewardType.RewardTypeNone:
+              case Protocol.Common.PBRewardType.RD_NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHero:
+              case Protocol.Common.PBRewardType.RD_GOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroAvatar:
+              case Protocol.Common.PBRewardType.RD_DIAMOND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroAvatarPiece:
+              case Protocol.Common.PBRewardType.RD_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroBoard:
+              case Protocol.Common.PBRewardType.RD_FIGHTEREXP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroCard:
+              case Protocol.Common.PBRewardType.RD_PVE_ENERGY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportAvatar:
+              case Protocol.Common.PBRewardType.RD_PVP_ENERGY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportAvatarPiece:
+              case Protocol.Common.PBRewardType.RD_PVP_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportBoard:
+              case Protocol.Common.PBRewardType.RD_FRIEND_POINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportCard:
+              case Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeCostume:
+              case Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeCostumePiece:
+              case Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSkillCard:
+              case Protocol.Common.PBRewardType.RD_HP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeStrategyCard:
+              case Protocol.Common.PBRewardType.RD_MP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeItem:
+              case Protocol.Common.PBRewardType.RD_GROUP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeItemBox:
+              case Protocol.Common.PBRewardType.RD_RUNE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeUserTitle:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1011, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeUserBattleBackground:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1012, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeUserBattleFrame:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1013, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeUserBattleTitle:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1014, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroTitle:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1031, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypePieceBox:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1034, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroDecoration:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1032, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroEmoticon:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1033, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroSpecialAction:
+              case Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1035, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportUserTitle:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2011, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportBattleBackground:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2012, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportBattleFrame:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2013, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportBattleTitle:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2014, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportTitle:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2031, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportPieceBox:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2034, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportDecoration:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2032, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportEmoticon:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2033, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSupportSpecialAction:
+              case Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2035, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypePremium:
+              case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroTrainHi:
+              case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroTrainUlt:
+              case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeHeroTrainAssi:
+              case Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeEquipment:
+              case Protocol.Common.PBRewardType.RD_CHARACTER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6000, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSeasonDraftUser:
+              case Protocol.Common.PBRewardType.RD_RED_CAPSULE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7000, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSeasonDraftDedicatedUser:
+              case Protocol.Common.PBRewardType.RD_BLUE_CAPSULE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSeasonDraftSpecialSponsored:
+              case Protocol.Common.PBRewardType.RD_BROWN_CAPSULE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSeasonDraftHostSponsored:
+              case Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSeasonDraftCoopSponsored:
+              case Protocol.Common.PBRewardType.RD_GREEN_CAPSULE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7004, writer);
                 break;
-              case Protocol.Common.PBRewardType.RewardTypeSeasonDraftSponsored:
+              case Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7005, writer);
                 break;
               // A value that is not one of the named members, such as a cast integer, throws
@@ -455,140 +455,140 @@ namespace Protocol
               // read.
               switch (num)
               {
-                case (int) Protocol.Common.PBRewardType.RewardTypeNone:
-                  val = Protocol.Common.PBRewardType.RewardTypeNone;
+                case (int) Protocol.Common.PBRewardType.RD_NONE:
+                  val = Protocol.Common.PBRewardType.RD_NONE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHero:
-                  val = Protocol.Common.PBRewardType.RewardTypeHero;
+                case (int) Protocol.Common.PBRewardType.RD_GOLD:
+                  val = Protocol.Common.PBRewardType.RD_GOLD;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroAvatar:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroAvatar;
+                case (int) Protocol.Common.PBRewardType.RD_DIAMOND:
+                  val = Protocol.Common.PBRewardType.RD_DIAMOND;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroAvatarPiece:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroAvatarPiece;
+                case (int) Protocol.Common.PBRewardType.RD_ITEM:
+                  val = Protocol.Common.PBRewardType.RD_ITEM;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroBoard:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroBoard;
+                case (int) Protocol.Common.PBRewardType.RD_FIGHTEREXP:
+                  val = Protocol.Common.PBRewardType.RD_FIGHTEREXP;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroCard:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroCard;
+                case (int) Protocol.Common.PBRewardType.RD_PVE_ENERGY:
+                  val = Protocol.Common.PBRewardType.RD_PVE_ENERGY;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportAvatar:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportAvatar;
+                case (int) Protocol.Common.PBRewardType.RD_PVP_ENERGY:
+                  val = Protocol.Common.PBRewardType.RD_PVP_ENERGY;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportAvatarPiece:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportAvatarPiece;
+                case (int) Protocol.Common.PBRewardType.RD_PVP_POINT:
+                  val = Protocol.Common.PBRewardType.RD_PVP_POINT;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportBoard:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportBoard;
+                case (int) Protocol.Common.PBRewardType.RD_FRIEND_POINT:
+                  val = Protocol.Common.PBRewardType.RD_FRIEND_POINT;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportCard:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportCard;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_UPGRADE_GEM;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeCostume:
-                  val = Protocol.Common.PBRewardType.RewardTypeCostume;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_UPGRADE_GEM;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeCostumePiece:
-                  val = Protocol.Common.PBRewardType.RewardTypeCostumePiece;
+                case (int) Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM:
+                  val = Protocol.Common.PBRewardType.RD_ACCESSORY_UPGRADE_GEM;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSkillCard:
-                  val = Protocol.Common.PBRewardType.RewardTypeSkillCard;
+                case (int) Protocol.Common.PBRewardType.RD_HP:
+                  val = Protocol.Common.PBRewardType.RD_HP;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeStrategyCard:
-                  val = Protocol.Common.PBRewardType.RewardTypeStrategyCard;
+                case (int) Protocol.Common.PBRewardType.RD_MP:
+                  val = Protocol.Common.PBRewardType.RD_MP;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeItem:
-                  val = Protocol.Common.PBRewardType.RewardTypeItem;
+                case (int) Protocol.Common.PBRewardType.RD_GROUP:
+                  val = Protocol.Common.PBRewardType.RD_GROUP;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeItemBox:
-                  val = Protocol.Common.PBRewardType.RewardTypeItemBox;
+                case (int) Protocol.Common.PBRewardType.RD_RUNE:
+                  val = Protocol.Common.PBRewardType.RD_RUNE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeUserTitle:
-                  val = Protocol.Common.PBRewardType.RewardTypeUserTitle;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeUserBattleBackground:
-                  val = Protocol.Common.PBRewardType.RewardTypeUserBattleBackground;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeUserBattleFrame:
-                  val = Protocol.Common.PBRewardType.RewardTypeUserBattleFrame;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeUserBattleTitle:
-                  val = Protocol.Common.PBRewardType.RewardTypeUserBattleTitle;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroTitle:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroTitle;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_2;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypePieceBox:
-                  val = Protocol.Common.PBRewardType.RewardTypePieceBox;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_1_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroDecoration:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroDecoration;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroEmoticon:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroEmoticon;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_2_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroSpecialAction:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroSpecialAction;
+                case (int) Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4:
+                  val = Protocol.Common.PBRewardType.RD_WEAPON_GACHA_TICKET_GRADE_3_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportUserTitle:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportUserTitle;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportBattleBackground:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportBattleBackground;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportBattleFrame:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportBattleFrame;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportBattleTitle:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportBattleTitle;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportTitle:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportTitle;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_2;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportPieceBox:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportPieceBox;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_1_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportDecoration:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportDecoration;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportEmoticon:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportEmoticon;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_2_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSupportSpecialAction:
-                  val = Protocol.Common.PBRewardType.RewardTypeSupportSpecialAction;
+                case (int) Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4:
+                  val = Protocol.Common.PBRewardType.RD_ARMOR_GACHA_TICKET_GRADE_3_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypePremium:
-                  val = Protocol.Common.PBRewardType.RewardTypePremium;
+                case (int) Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET:
+                  val = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroTrainHi:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroTrainHi;
+                case (int) Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2:
+                  val = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_1_2;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroTrainUlt:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroTrainUlt;
+                case (int) Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3:
+                  val = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_3;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeHeroTrainAssi:
-                  val = Protocol.Common.PBRewardType.RewardTypeHeroTrainAssi;
+                case (int) Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4:
+                  val = Protocol.Common.PBRewardType.RD_RUNE_GACHA_TICKET_GRADE_2_4;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeEquipment:
-                  val = Protocol.Common.PBRewardType.RewardTypeEquipment;
+                case (int) Protocol.Common.PBRewardType.RD_CHARACTER:
+                  val = Protocol.Common.PBRewardType.RD_CHARACTER;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSeasonDraftUser:
-                  val = Protocol.Common.PBRewardType.RewardTypeSeasonDraftUser;
+                case (int) Protocol.Common.PBRewardType.RD_RED_CAPSULE:
+                  val = Protocol.Common.PBRewardType.RD_RED_CAPSULE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSeasonDraftDedicatedUser:
-                  val = Protocol.Common.PBRewardType.RewardTypeSeasonDraftDedicatedUser;
+                case (int) Protocol.Common.PBRewardType.RD_BLUE_CAPSULE:
+                  val = Protocol.Common.PBRewardType.RD_BLUE_CAPSULE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSeasonDraftSpecialSponsored:
-                  val = Protocol.Common.PBRewardType.RewardTypeSeasonDraftSpecialSponsored;
+                case (int) Protocol.Common.PBRewardType.RD_BROWN_CAPSULE:
+                  val = Protocol.Common.PBRewardType.RD_BROWN_CAPSULE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSeasonDraftHostSponsored:
-                  val = Protocol.Common.PBRewardType.RewardTypeSeasonDraftHostSponsored;
+                case (int) Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE:
+                  val = Protocol.Common.PBRewardType.RD_YELLOW_CAPSULE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSeasonDraftCoopSponsored:
-                  val = Protocol.Common.PBRewardType.RewardTypeSeasonDraftCoopSponsored;
+                case (int) Protocol.Common.PBRewardType.RD_GREEN_CAPSULE:
+                  val = Protocol.Common.PBRewardType.RD_GREEN_CAPSULE;
                   break;
-                case (int) Protocol.Common.PBRewardType.RewardTypeSeasonDraftSponsored:
-                  val = Protocol.Common.PBRewardType.RewardTypeSeasonDraftSponsored;
+                case (int) Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE:
+                  val = Protocol.Common.PBRewardType.RD_PURPLE_CAPSULE;
                   break;
                 default:
                   reader.ThrowEnumException(typeof (global::Protocol.Common.PBRewardType), num);

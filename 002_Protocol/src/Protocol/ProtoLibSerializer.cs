@@ -206,17 +206,17 @@ namespace Protocol
                 Protocol.Common.PBUserType userType = message.userType;
                 // Enums are sent as varints of their integer value. The header byte for field 3 is
                 // (3 << 3) | 0 = 24.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 Protocol.Common.PBUserType userTypeValue = userType;
                 // Only PU_GM and PU_GA may be written. Any other value, including one made by
                 // casting an int, throws instead of sending a value the peer cannot decode.
                 switch (userTypeValue) {
                     
-                    case Protocol.Common.PBUserType.PU_GM:
+                    case Protocol.Common.PBUserType.UR_LINE:
                         ProtoWriter.WriteInt32(((int)(userTypeValue)), writer);
                         break;
                     
-                    case Protocol.Common.PBUserType.PU_GA:
+                    case Protocol.Common.PBUserType.UR_GUEST:
                         ProtoWriter.WriteInt32(((int)(userTypeValue)), writer);
                         break;
 
@@ -228,29 +228,29 @@ namespace Protocol
             }
             if (message.logLevelTypeSpecified) {
                 Protocol.Common.PBLogLevelType logLevelType = message.logLevelType;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 Protocol.Common.PBLogLevelType logLevelValue = logLevelType;
                 // Only the five listed log levels are accepted. Adding a new enum member means
                 // adding a case here and in the matching reader.
                 switch (logLevelValue) {
                     
-                    case Protocol.Common.PBLogLevelType.PLL_ERROR:
+                    case Protocol.Common.PBLogLevelType.LL_DEFAULT:
                         ProtoWriter.WriteInt32(((int)(logLevelValue)), writer);
                         break;
                     
-                    case Protocol.Common.PBLogLevelType.PLL_FATAL:
+                    case Protocol.Common.PBLogLevelType.LL_ERROR:
                         ProtoWriter.WriteInt32(((int)(logLevelValue)), writer);
                         break;
                     
-                    case Protocol.Common.PBLogLevelType.PLL_WARN:
+                    case Protocol.Common.PBLogLevelType.LL_WARN:
                         ProtoWriter.WriteInt32(((int)(logLevelValue)), writer);
                         break;
                     
-                    case Protocol.Common.PBLogLevelType.PLL_INFO:
+                    case Protocol.Common.PBLogLevelType.LL_INFO:
                         ProtoWriter.WriteInt32(((int)(logLevelValue)), writer);
                         break;
                     
-                    case Protocol.Common.PBLogLevelType.PLL_DEBUG:
+                    case Protocol.Common.PBLogLevelType.LL_DEBUG:
                         ProtoWriter.WriteInt32(((int)(logLevelValue)), writer);
                         break;
 
@@ -321,10 +321,10 @@ namespace Protocol
                         readUserType = ((Protocol.Common.PBUserType)(reader.ReadInt32()));
                         switch (((int)(readUserType))) {
                             
-                            case ((int)(Protocol.Common.PBUserType.PU_GM)):
+                            case ((int)(Protocol.Common.PBUserType.UR_LINE)):
                                 break;
                             
-                            case ((int)(Protocol.Common.PBUserType.PU_GA)):
+                            case ((int)(Protocol.Common.PBUserType.UR_GUEST)):
                                 break;
 
                             default:
@@ -347,19 +347,19 @@ namespace Protocol
                         readLogLevel = ((Protocol.Common.PBLogLevelType)(reader.ReadInt32()));
                         switch (((int)(readLogLevel))) {
                             
-                            case ((int)(Protocol.Common.PBLogLevelType.PLL_ERROR)):
+                            case ((int)(Protocol.Common.PBLogLevelType.LL_DEFAULT)):
                                 break;
                             
-                            case ((int)(Protocol.Common.PBLogLevelType.PLL_FATAL)):
+                            case ((int)(Protocol.Common.PBLogLevelType.LL_ERROR)):
                                 break;
                             
-                            case ((int)(Protocol.Common.PBLogLevelType.PLL_WARN)):
+                            case ((int)(Protocol.Common.PBLogLevelType.LL_WARN)):
                                 break;
                             
-                            case ((int)(Protocol.Common.PBLogLevelType.PLL_INFO)):
+                            case ((int)(Protocol.Common.PBLogLevelType.LL_INFO)):
                                 break;
                             
-                            case ((int)(Protocol.Common.PBLogLevelType.PLL_DEBUG)):
+                            case ((int)(Protocol.Common.PBLogLevelType.LL_DEBUG)):
                                 break;
 
                             default:
@@ -515,7 +515,7 @@ namespace Protocol
             }
             if (message.newsIdSpecified) {
                 long newsId = message.newsId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Int64 is written as a plain varint, not zigzag. Example: 300 becomes the bytes
                 // 0xAC 0x02, while any negative value always takes ten bytes.
                 ProtoWriter.WriteInt64(newsId, writer);
@@ -575,7 +575,7 @@ namespace Protocol
             // The expiry is written as a raw int64 whenever its flag is set, even when it is zero.
             if (message.expireYmdtSpecified) {
                 long expireYmdt = message.expireYmdt;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(expireYmdt, writer);
             }
             if ((message.titleSpecified && (message.title != null))) {
@@ -787,7 +787,7 @@ namespace Protocol
             // the flag is on.
             if (message.totalCountSpecified) {
                 int totalCount = message.totalCount;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(totalCount, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -862,7 +862,7 @@ namespace Protocol
             }
             if (message.newsIdSpecified) {
                 long newsId = message.newsId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(newsId, writer);
             }
             // Unlike in PBNews, refId here is a single string with its own Specified flag, and it
