@@ -163,7 +163,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					// Each item is read as a length-delimited sub-message; StartSubItem and
 					// EndSubItem must wrap the nested Read so the reader returns to this message's
 					// bounds.
-					Protocol.RuleSet.PBBattleRankRewardRule value = Read(null, source);
+					Protocol.RuleSet.PBBattleRankRewardRule value = Read((Protocol.RuleSet.PBBattleRankRewardRule)null, source);
 					ProtoReader.EndSubItem(token2, source);
 					arg.Add(value);
 				}
@@ -189,7 +189,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				{
 					List<Protocol.RuleSet.PBBattleSpawnPointRule> arg2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					Protocol.RuleSet.PBBattleSpawnPointRule value2 = Read(null, source);
+					Protocol.RuleSet.PBBattleSpawnPointRule value2 = Read((Protocol.RuleSet.PBBattleSpawnPointRule)null, source);
 					ProtoReader.EndSubItem(token, source);
 					arg2.Add(value2);
 				}
@@ -303,7 +303,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				{
 					List<Protocol.RuleSet.PBBattleWaveRule> arg3 = list3;
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					Protocol.RuleSet.PBBattleWaveRule value3 = Read(null, source);
+					Protocol.RuleSet.PBBattleWaveRule value3 = Read((Protocol.RuleSet.PBBattleWaveRule)null, source);
 					ProtoReader.EndSubItem(token3, source);
 					arg3.Add(value3);
 				}
@@ -369,7 +369,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				{
 					List<Protocol.RuleSet.PBBattlePlayRewardRule> arg4 = list4;
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
-					Protocol.RuleSet.PBBattlePlayRewardRule value4 = Read(null, source);
+					Protocol.RuleSet.PBBattlePlayRewardRule value4 = Read((Protocol.RuleSet.PBBattlePlayRewardRule)null, source);
 					ProtoReader.EndSubItem(token4, source);
 					arg4.Add(value4);
 				}
@@ -498,7 +498,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				{
 					List<Protocol.RuleSet.PBBattleRule> arg = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					Protocol.RuleSet.PBBattleRule value = Read(null, source);
+					Protocol.RuleSet.PBBattleRule value = Read((Protocol.RuleSet.PBBattleRule)null, source);
 					ProtoReader.EndSubItem(token, source);
 					arg.Add(value);
 				}
@@ -523,7 +523,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				{
 					List<Protocol.RuleSet.PBBattleLadderConfigRule> arg2 = list2;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					Protocol.RuleSet.PBBattleLadderConfigRule value2 = Read(null, source);
+					Protocol.RuleSet.PBBattleLadderConfigRule value2 = Read((Protocol.RuleSet.PBBattleLadderConfigRule)null, source);
 					ProtoReader.EndSubItem(token2, source);
 					arg2.Add(value2);
 				}
@@ -548,7 +548,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				{
 					List<Protocol.RuleSet.PBBattleRankGradeRule> arg3 = list3;
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					Protocol.RuleSet.PBBattleRankGradeRule value3 = Read(null, source);
+					Protocol.RuleSet.PBBattleRankGradeRule value3 = Read((Protocol.RuleSet.PBBattleRankGradeRule)null, source);
 					ProtoReader.EndSubItem(token3, source);
 					arg3.Add(value3);
 				}

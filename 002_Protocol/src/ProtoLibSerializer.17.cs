@@ -3,23 +3,10 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Protocol;
-using Protocol.World;
 using Protocol.Common;
-using Protocol.World.Unit.UnitPlay;
-using Protocol.Scenario;
 using Protocol.Character;
-using Protocol.Item.ConditionType;
-using Protocol.Character.Reset;
-using Protocol.Character.UserMenu;
 using Protocol.Item;
-using Protocol.Item.UseDetail;
-using Protocol.RightArea;
 using Protocol.RuleSet;
-using Protocol.RuleSet.Equipment.Condition;
-using Protocol.RuleSet.Filter;
-using Protocol.RuleSet.Map;
-using Protocol.RuleSet.Summon;
-using Protocol.RuleSet.TargetCondition;
 
 public sealed partial class ProtoLibSerializer : TypeModel {
   private static void Write(Protocol.RuleSet.PBCharacterRuleSet obj, ProtoWriter writer) {

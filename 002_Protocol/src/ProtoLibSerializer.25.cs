@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Protocol.Common;
-using Protocol.CardSkillRule;
 using Protocol.RuleSet;
 
 public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class ProtoLibSerializer : TypeModel
+public sealed partial class ProtoLibSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one additional-entrance cost rule: 1 level, 2 entrance count, 3 entrance price, 4

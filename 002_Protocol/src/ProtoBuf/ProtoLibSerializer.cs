@@ -1,5 +1,3 @@
-namespace ProtoBuf
-{
     /// <summary>
     /// Implements a compiled serializer model
     /// </summary>
@@ -11,7 +9,7 @@ namespace ProtoBuf
         /// when it writes. A key with no case returns null rather than throwing, so callers must
         /// check for null.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
         {
             // Keys are listed in order of full type name, namespace first, from 0 to 269. A new
             // type placed in the middle of that order would shift every key after it, and both
@@ -358,4 +356,3 @@ namespace ProtoBuf
             return Read(default(global::Protocol.Common.PBBadgeDisplayType), source);
         }
     }
-}

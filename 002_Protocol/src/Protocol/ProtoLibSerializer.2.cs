@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Protocol
-{
 
     public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -523,6 +521,5 @@ namespace Protocol
             }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Protocol;
-using Protocol.Address;
-using Protocol.Admin;
 using Protocol.Common;
-using Protocol.CustomerSupport;
 using ProtoBuf.Meta;
 
-namespace Protocol
-{
 #pragma warning disable 1591, 0612, 3021
     public sealed partial class ProtoLibSerializer : TypeModel
     {
@@ -849,4 +844,3 @@ namespace Protocol
         #endregion
     }
 #pragma warning restore 1591, 0612, 3021
-}

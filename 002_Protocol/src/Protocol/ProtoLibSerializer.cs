@@ -8,8 +8,6 @@ using Protocol.Login;
 using Protocol.News;
 using Protocol.Reward;
 
-namespace Protocol
-{
     public sealed partial class ProtoLibSerializer : TypeModel {
         
         /// <summary>
@@ -882,4 +880,3 @@ namespace Protocol
             ProtoWriter.AppendExtensionData(message, writer);
         }
     }
-}
