@@ -1,0 +1,7 @@
+namespace privetor
+{
+	public enum RunTimeModeType
+	{
+		AOS,
+	}
+}

@@ -1,0 +1,11 @@
+using System.Collections;
+
+namespace privetor
+{
+	public interface SceneSnapShotInterface
+	{
+		IEnumerator TakeSnapshot();
+
+		void HideSnapshot();
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for the Unity engine's UnityEngine.Debug (Log, LogWarning, LogError); not the engine
+// itself. Messages go to the console.
+using System;
+
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        public static void Log(object message)
+        {
+            Console.WriteLine(message);
+        }
+
+        public static void LogWarning(object message)
+        {
+            Console.WriteLine("Warning: " + message);
+        }
+
+        public static void LogError(object message)
+        {
+            Console.WriteLine("Error: " + message);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine's UnityEngine.Sprite (Create); not the engine itself.
+namespace UnityEngine
+{
+    public class Sprite : Object
+    {
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+        {
+            return new Sprite();
+        }
+    }
+}
