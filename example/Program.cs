@@ -3,5 +3,6 @@ public static class Program
     public static void Main()
     {
         PrivetorPart.Run();
+        ProtocolPart.Run();
     }
 }
