@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's UnityEngine.GameObject (name, transform, SetActive,
 // activeInHierarchy, AddComponent, GetComponent, GetComponentsInChildren, SendMessage); not the
 // engine itself. Messages (Awake, OnEnable, OnDisable, Start, Update, ...) are called by name
-// through reflection, public or not.
+// through reflection, public or not. As in the engine, the scene holds each GameObject from its
+// constructor on; nothing here destroys one, so none is taken out.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -10,11 +11,16 @@ namespace UnityEngine
 {
     public class GameObject : Object
     {
+        private static readonly List<GameObject> s_scene = new List<GameObject>();
         private readonly List<Component> m_components = new List<Component>();
         private bool m_active = true;
 
         public GameObject()
         {
+            lock (s_scene)
+            {
+                s_scene.Add(this);
+            }
             transform = new Transform();
             transform.gameObject = this;
         }

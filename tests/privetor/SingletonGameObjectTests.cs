@@ -6,7 +6,7 @@ using Xunit;
 public class SingletonGameObjectTests
 {
     public class Solo : SingletonGameObject<Solo> { }
-    public class Gone : SingletonGameObject<Gone> { }
+    public class Kept : SingletonGameObject<Kept> { public int count; }
 
     [Fact]
     public void InstanceIsMadeOnceOnItsOwnObject()
@@ -19,17 +19,18 @@ public class SingletonGameObjectTests
     }
 
     [Fact]
-    public void OnlyTheWeakReferenceHoldsIt()
+    public void TheSceneKeepsTheInstanceThroughACollection()
     {
-        Touch();
+        MakeAndChange();
         GC.Collect();
         GC.WaitForPendingFinalizers();
-        Assert.False(Gone.HasInstance());
+        Assert.True(Kept.HasInstance());
+        Assert.Equal(3, Kept.Instance.count);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static void Touch()
+    private static void MakeAndChange()
     {
-        Assert.True(Gone.Instance != null && Gone.HasInstance());
+        Kept.Instance.count = 3;
     }
 }
