@@ -55,8 +55,8 @@ namespace privetor
         {
             var ts = TimeSpan.FromSeconds(_seconds);
 
-            // Days are dropped from the output, so 90000 seconds (1 day 1 hour) shows as 1:00:00.
-            return string.Format("{0:0}:{1:00}:{2:00}", ts.Hours, ts.Minutes, ts.Seconds);
+            // Whole days are folded into the hours, so 90000 seconds (1 day 1 hour) shows as 25:00:00.
+            return string.Format("{0:0}:{1:00}:{2:00}", (long)ts.TotalHours, ts.Minutes, ts.Seconds);
         }
     }
 }

@@ -13,5 +13,6 @@ public class DateTimeHelperTests
         Assert.Equal(10, DateTimeHelper.DateTimeToTimeStamp(new DateTime(1970, 1, 1, 0, 0, 10, DateTimeKind.Utc)));
         Assert.InRange(DateTimeHelper.GetTimeStamp() - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), -2, 2);
         Assert.Equal("1:02:03", DateTimeHelper.SecondToTimeSpanString(3723));
+        Assert.Equal("25:00:00", DateTimeHelper.SecondToTimeSpanString(90000));
     }
 }
