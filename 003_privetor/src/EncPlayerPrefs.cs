@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 namespace privetor
@@ -143,9 +144,8 @@ namespace privetor
         public static void SetFloat(string _key, float _value)
         {
             string encryptKey = m_cryptoManager.Encrypt(_key);
-            // float.ToString uses the current culture, so a value saved as "1,5" under one locale
-            // may not parse back under another.
-            string encryptValue = m_cryptoManager.Encrypt(_value.ToString());
+            // Written with the invariant culture so the text reads back the same under any locale.
+            string encryptValue = m_cryptoManager.Encrypt(_value.ToString(CultureInfo.InvariantCulture));
 
             PlayerPrefs.SetString(encryptKey, encryptValue);
             PlayerPrefs.Save();
@@ -154,7 +154,7 @@ namespace privetor
         public static void SetFloatNoSave(string _key, float _value)
         {
             string encryptKey = m_cryptoManager.Encrypt(_key);
-            string encryptValue = m_cryptoManager.Encrypt(_value.ToString());
+            string encryptValue = m_cryptoManager.Encrypt(_value.ToString(CultureInfo.InvariantCulture));
 
             PlayerPrefs.SetString(encryptKey, encryptValue);
         }
@@ -171,9 +171,9 @@ namespace privetor
             string encryptValue = PlayerPrefs.GetString(encryptKey, _defaultValue.ToString());
             string decryptValue = m_cryptoManager.Decrypt(encryptValue);
 
-            // float.Parse also uses the current culture and throws FormatException on text it
-            // cannot read.
-            return float.Parse(decryptValue);
+            // Parsed with the invariant culture; a comma from values saved under a comma-decimal
+            // locale is read as the decimal point. Throws FormatException on text it cannot read.
+            return float.Parse(decryptValue.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
         }
 
         public static float GetFloat(string _key)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 using privetor;
 using UnityEngine;
@@ -46,6 +47,25 @@ public class EncPlayerPrefsTests
         Assert.Equal("", EncPlayerPrefs.GetString("absent"));
         Assert.Null(EncPlayerPrefs.GetString("absent", null));
         Assert.Equal(DayOfWeek.Monday, EncPlayerPrefs.GetEnum("absent", DayOfWeek.Monday));
+    }
+
+    [Fact]
+    public void AFloatReadsBackAfterTheLocaleChanges()
+    {
+        CultureInfo before = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            EncPlayerPrefs.SetFloat("localeFloat", 2.5f);
+            EncPlayerPrefs.SetString("commaFloat", "1,5");
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(2.5f, EncPlayerPrefs.GetFloat("localeFloat"));
+            Assert.Equal(1.5f, EncPlayerPrefs.GetFloat("commaFloat"));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = before;
+        }
     }
 
     [Fact]
