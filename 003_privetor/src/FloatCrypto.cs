@@ -167,6 +167,14 @@ namespace privetor
         {
             // Uses float.Equals, so NaN equals NaN here while the < and > operators treat NaN as
             // unordered.
+            if (System.Object.ReferenceEquals(a, b))
+            {
+                return true;
+            }
+            if ((object)a == null || (object)b == null)
+            {
+                return false;
+            }
             return a.GetData().Equals(b.GetData());
         }
 
@@ -175,7 +183,7 @@ namespace privetor
         /// </summary>
         public static bool operator !=(FloatCrypto a, FloatCrypto b)
         {
-            return !a.GetData().Equals(b.GetData());
+            return !(a == b);
         }
 
         /// <summary>
