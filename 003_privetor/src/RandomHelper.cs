@@ -6,11 +6,13 @@ using System.Linq;
 namespace privetor
 {
 	/// <summary>
-	/// Every call seeds a new System.Random from the clock ticks, so calls within the same tick
-	/// return the same result.
+	/// All calls draw from one System.Random, seeded once, so calls within the same clock tick
+	/// still differ.
 	/// </summary>
 	public class RandomHelper
 	{
+		private static readonly System.Random sharedRandom = new System.Random ();
+
 		public RandomHelper ()
 		{
 			
@@ -24,9 +26,8 @@ namespace privetor
 		/// <param name="maxValue">Max value.</param>
 		public static int Random (int minValue, int maxValue)
 		{
-			System.Random rd = new System.Random ((int)DateTime.Now.Ticks);
 			// Result is in [minValue, maxValue); equal bounds return minValue.
-			return rd.Next (minValue, maxValue);
+			return sharedRandom.Next (minValue, maxValue);
 
 		}
 
@@ -62,10 +63,9 @@ namespace privetor
 				probability = 100;
 			}
 
-			System.Random rd = new System.Random ((int)DateTime.Now.Ticks);
 			// Draws 1..100, so 0 never succeeds and 100 always does; 30 succeeds when the draw is
 			// 1..30.
-			var _nowRand = rd.Next (0, 100) + 1;
+			var _nowRand = sharedRandom.Next (0, 100) + 1;
 
 
 			if (probability >= _nowRand) {
@@ -86,8 +86,7 @@ namespace privetor
 				_sum += item;
 			}
 
-			System.Random rd = new System.Random ((int)DateTime.Now.Ticks);
-			var _nowRand = rd.Next (0, _sum) + 1;
+			var _nowRand = sharedRandom.Next (0, _sum) + 1;
 
 			int i = 0;
 			for (i = 0; i < probability.Count; i++) {
@@ -112,8 +111,7 @@ namespace privetor
 				_sum +=  item.Value;
 			}
 
-			System.Random rd = new System.Random ((int)DateTime.Now.Ticks);
-			var _nowRand = rd.Next (0, _sum) + 1;
+			var _nowRand = sharedRandom.Next (0, _sum) + 1;
 
             // Taken before the loop; an empty dictionary throws here.
             var defaultKey = _probabilityDic.Keys.ToList()[0];
