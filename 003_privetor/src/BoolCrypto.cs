@@ -129,8 +129,14 @@ namespace privetor
         /// </summary>
         public static bool operator ==(BoolCrypto a, BoolCrypto b)
         {
-            // Both operands are dereferenced, so comparing with null throws instead of returning
-            // false.
+            if (System.Object.ReferenceEquals(a, b))
+            {
+                return true;
+            }
+            if ((object)a == null || (object)b == null)
+            {
+                return false;
+            }
             return a.GetData().Equals(b.GetData());
         }
 
@@ -139,7 +145,7 @@ namespace privetor
         /// </summary>
         public static bool operator !=(BoolCrypto a, BoolCrypto b)
         {
-            return !a.GetData().Equals(b.GetData());
+            return !(a == b);
         }
 
         /// <summary>

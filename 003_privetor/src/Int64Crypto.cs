@@ -131,7 +131,14 @@ namespace privetor
         /// </summary>
         public static bool operator ==(Int64Crypto a, Int64Crypto b)
         {
-            // Both sides are dereferenced, so comparing with null throws a NullReferenceException.
+            if (System.Object.ReferenceEquals(a, b))
+            {
+                return true;
+            }
+            if ((object)a == null || (object)b == null)
+            {
+                return false;
+            }
             return a.GetData().Equals(b.GetData());
         }
 
@@ -140,7 +147,7 @@ namespace privetor
         /// </summary>
         public static bool operator !=(Int64Crypto a, Int64Crypto b)
         {
-            return !a.GetData().Equals(b.GetData());
+            return !(a == b);
         }
 
         /// <summary>

@@ -138,7 +138,14 @@ namespace privetor
         /// </summary>
         public static bool operator ==(IntCrypto a, IntCrypto b)
         {
-            // Both sides are dereferenced, so comparing with null throws a NullReferenceException.
+            if (System.Object.ReferenceEquals(a, b))
+            {
+                return true;
+            }
+            if ((object)a == null || (object)b == null)
+            {
+                return false;
+            }
             return a.GetData().Equals(b.GetData());
         }
 
@@ -147,7 +154,7 @@ namespace privetor
         /// </summary>
         public static bool operator !=(IntCrypto a, IntCrypto b)
         {
-            return !a.GetData().Equals(b.GetData());
+            return !(a == b);
         }
 
         /// <summary>

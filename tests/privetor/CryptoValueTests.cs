@@ -99,4 +99,17 @@ public class CryptoValueTests
         Assert.Equal(message, e.Message);
         Assert.Equal(0, (int)value);
     }
+
+    [Fact]
+    public void ComparingWithNullGivesAResult()
+    {
+        IntCrypto noInt = null;
+        Assert.True(noInt == null && new IntCrypto(1) != null && !(new IntCrypto(1) == noInt));
+        Int64Crypto noLong = null;
+        Assert.True(noLong == null && new Int64Crypto(1L) != null && !(new Int64Crypto(1L) == noLong));
+        FloatCrypto noFloat = null;
+        Assert.True(noFloat == null && new FloatCrypto(1f) != null && !(new FloatCrypto(1f) == noFloat));
+        BoolCrypto noBool = null;
+        Assert.True(noBool == null && new BoolCrypto(true) != null && !(new BoolCrypto(true) == noBool));
+    }
 }
