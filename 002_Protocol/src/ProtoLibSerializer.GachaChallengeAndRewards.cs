@@ -150,11 +150,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
 				// header to the outer loop.
 				do
 				{
-					System.Collections.Generic.List<Protocol.Gacha.PBGachaReward> list2 = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Protocol.Gacha.PBGachaReward val = Read((Protocol.Gacha.PBGachaReward)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(val);
+					list.Add(val);
 				} while (reader.TryReadFieldHeader(num2));
 				continue;
 	            }

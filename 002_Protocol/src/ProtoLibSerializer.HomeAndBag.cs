@@ -152,11 +152,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber3 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Stage.PBStageNormalRecord> list2 = list;
 					SubItemToken token5 = ProtoReader.StartSubItem(token);
 					Protocol.Stage.PBStageNormalRecord item4 = ProtoLibSerializer.Read((Protocol.Stage.PBStageNormalRecord)null, token);
 					ProtoReader.EndSubItem(token5, token);
-					list2.Add(item4);
+					list.Add(item4);
 				}
 				while (token.TryReadFieldHeader(fieldNumber3));
 				break;
@@ -177,11 +176,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber4 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Stage.PBStageFriendStatus> list4 = list3;
 					SubItemToken token6 = ProtoReader.StartSubItem(token);
 					Protocol.Stage.PBStageFriendStatus item5 = ProtoLibSerializer.Read((Protocol.Stage.PBStageFriendStatus)null, token);
 					ProtoReader.EndSubItem(token6, token);
-					list4.Add(item5);
+					list3.Add(item5);
 				}
 				while (token.TryReadFieldHeader(fieldNumber4));
 				break;
@@ -202,11 +200,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber5 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> list6 = list5;
 					SubItemToken token7 = ProtoReader.StartSubItem(token);
 					Protocol.Asset.PBAssetStatus item6 = ProtoLibSerializer.Read((Protocol.Asset.PBAssetStatus)null, token);
 					ProtoReader.EndSubItem(token7, token);
-					list6.Add(item6);
+					list5.Add(item6);
 				}
 				while (token.TryReadFieldHeader(fieldNumber5));
 				break;
@@ -260,11 +257,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber6 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Badge.PBMenuBadge> list8 = list7;
 					SubItemToken token9 = ProtoReader.StartSubItem(token);
 					Protocol.Badge.PBMenuBadge item7 = ProtoLibSerializer.Read((Protocol.Badge.PBMenuBadge)null, token);
 					ProtoReader.EndSubItem(token9, token);
-					list8.Add(item7);
+					list7.Add(item7);
 				}
 				while (token.TryReadFieldHeader(fieldNumber6));
 				break;
@@ -301,11 +297,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber7 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Item.PBRune> list10 = list9;
 					SubItemToken token10 = ProtoReader.StartSubItem(token);
 					Protocol.Item.PBRune item8 = ProtoLibSerializer.Read((Protocol.Item.PBRune)null, token);
 					ProtoReader.EndSubItem(token10, token);
-					list10.Add(item8);
+					list9.Add(item8);
 				}
 				while (token.TryReadFieldHeader(fieldNumber7));
 				break;
@@ -345,11 +340,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber8 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Smartpopup.PBSmartpopup> list12 = list11;
 					SubItemToken token12 = ProtoReader.StartSubItem(token);
 					Protocol.Smartpopup.PBSmartpopup item9 = ProtoLibSerializer.Read((Protocol.Smartpopup.PBSmartpopup)null, token);
 					ProtoReader.EndSubItem(token12, token);
-					list12.Add(item9);
+					list11.Add(item9);
 				}
 				while (token.TryReadFieldHeader(fieldNumber8));
 				break;
@@ -370,11 +364,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber9 = token.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Protocol.Home.PBAccessEventPopup> list14 = list13;
 					SubItemToken token13 = ProtoReader.StartSubItem(token);
 					Protocol.Home.PBAccessEventPopup item10 = ProtoLibSerializer.Read((Protocol.Home.PBAccessEventPopup)null, token);
 					ProtoReader.EndSubItem(token13, token);
-					list14.Add(item10);
+					list13.Add(item10);
 				}
 				while (token.TryReadFieldHeader(fieldNumber9));
 				break;

@@ -27,7 +27,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           // Each value sets its Specified flag too, so a field that is present but zero stays
@@ -40,7 +40,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.enchantCost = reader.ReadInt64();
@@ -50,7 +50,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.upgradeCost = reader.ReadInt64();
@@ -60,7 +60,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.upgradeMeterialCount = reader.ReadInt32();
@@ -70,7 +70,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.jumpCost = reader.ReadInt64();
@@ -80,7 +80,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.resellingCost = reader.ReadInt64();
@@ -90,7 +90,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.basicMaxLevel = reader.ReadInt32();
@@ -100,7 +100,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.jumpMaxLevel = reader.ReadInt32();
@@ -110,7 +110,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.jumpInterval = reader.ReadInt32();
@@ -122,7 +122,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           reader.AppendExtensionData((IExtensible) rule);
@@ -134,7 +134,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule == null)
     {
       Protocol.RuleSet.PBItemGradeConstraintsRule created = new Protocol.RuleSet.PBItemGradeConstraintsRule();
-      ProtoReader.NoteObject((object) created, reader);
+      ProtoReader.NoteObject(created, reader);
       rule = created;
     }
     return rule;
@@ -198,7 +198,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemLevelConstraintsRule created = new Protocol.RuleSet.PBItemLevelConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.grade = reader.ReadInt32();
@@ -208,7 +208,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemLevelConstraintsRule created = new Protocol.RuleSet.PBItemLevelConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.level = reader.ReadInt32();
@@ -218,7 +218,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemLevelConstraintsRule created = new Protocol.RuleSet.PBItemLevelConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.requiredExperience = reader.ReadInt64();
@@ -228,7 +228,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemLevelConstraintsRule created = new Protocol.RuleSet.PBItemLevelConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.addedExperience = reader.ReadInt64();
@@ -238,7 +238,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemLevelConstraintsRule created = new Protocol.RuleSet.PBItemLevelConstraintsRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           reader.AppendExtensionData((IExtensible) rule);
@@ -248,7 +248,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule == null)
     {
       Protocol.RuleSet.PBItemLevelConstraintsRule created = new Protocol.RuleSet.PBItemLevelConstraintsRule();
-      ProtoReader.NoteObject((object) created, reader);
+      ProtoReader.NoteObject(created, reader);
       rule = created;
     }
     return rule;
@@ -436,7 +436,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.itemId = reader.ReadInt32();
@@ -446,7 +446,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           int itemTypeValue = reader.ReadInt32();
@@ -488,7 +488,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           int bagTypeValue = reader.ReadInt32();
@@ -520,7 +520,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           // The specified flag is set even if ReadString returns null. In that case any earlier
@@ -534,7 +534,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.reservedYn = reader.ReadBoolean();
@@ -544,7 +544,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           string str2 = reader.ReadString();
@@ -556,7 +556,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.timeLimitYn = reader.ReadBoolean();
@@ -566,7 +566,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.usableMsec = reader.ReadInt64();
@@ -576,7 +576,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           List<Protocol.RuleSet.PBItemStatRule> list1 = rule.statRuleList;
@@ -588,14 +588,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
           int fieldNumber1 = reader.FieldNumber;
           do
           {
-            List<Protocol.RuleSet.PBItemStatRule> list2 = list1;
             // Each stat rule is a length-delimited sub-item. Start and EndSubItem bound the nested
             // Read so that it stops at the end of that entry and not at the end of the item.
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // A null target makes the nested Read create a new stat rule for every entry.
             Protocol.RuleSet.PBItemStatRule pbItemStatRule = ProtoLibSerializer.Read((Protocol.RuleSet.PBItemStatRule) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            list2.Add(pbItemStatRule);
+            list1.Add(pbItemStatRule);
           }
           while (reader.TryReadFieldHeader(fieldNumber1));
           continue;
@@ -603,7 +602,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           List<int> list3 = rule.itemSetIdList;
@@ -633,7 +632,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.grade = reader.ReadInt32();
@@ -643,7 +642,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.groupId = reader.ReadInt32();
@@ -653,7 +652,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.nextGradeItemId = reader.ReadInt32();
@@ -663,7 +662,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           rule.categoryId = reader.ReadInt32();
@@ -674,7 +673,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (rule == null)
           {
             Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             rule = created;
           }
           reader.AppendExtensionData((IExtensible) rule);
@@ -684,7 +683,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (rule == null)
     {
       Protocol.RuleSet.PBItemRule created = new Protocol.RuleSet.PBItemRule();
-      ProtoReader.NoteObject((object) created, reader);
+      ProtoReader.NoteObject(created, reader);
       rule = created;
     }
     return rule;

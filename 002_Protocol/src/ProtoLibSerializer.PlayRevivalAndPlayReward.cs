@@ -168,7 +168,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               // A value that arrives with a wire type other than Variant is rejected by the reader
@@ -183,7 +183,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               int num2 = b.ReadInt32();
@@ -194,7 +194,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               List<Protocol.Reward.PBReward> pbRewardList1 = a.normalReward ?? new List<Protocol.Reward.PBReward>();
@@ -216,7 +216,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               List<Protocol.Reward.PBReward> pbRewardList2 = a.barrelReward ?? new List<Protocol.Reward.PBReward>();
@@ -235,7 +235,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               // The current value is passed in so that a second occurrence of field 5 merges into
@@ -257,7 +257,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               Protocol.Common.PBCommonSyncResponse commonSyncResponse = a.syncResponse;
@@ -275,18 +275,17 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               List<Protocol.Stage.PBStageNormalRecord> list1 = a.stageNormalRecordList ?? new List<Protocol.Stage.PBStageNormalRecord>();
               int num5 = b.FieldNumber;
               do
               {
-                List<Protocol.Stage.PBStageNormalRecord> list = list1;
                 SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
                 Protocol.Stage.PBStageNormalRecord item = Read((Protocol.Stage.PBStageNormalRecord) null, b);
                 ProtoBuf.ProtoReader.EndSubItem(token3, b);
-                list.Add(item);
+                list1.Add(item);
               }
               while (b.TryReadFieldHeader(num5));
               continue;
@@ -294,18 +293,17 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               List<Protocol.Play.PBPlayCharacter> list2 = a.characterList ?? new List<Protocol.Play.PBPlayCharacter>();
               int num6 = b.FieldNumber;
               do
               {
-                List<Protocol.Play.PBPlayCharacter> list = list2;
                 SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
                 Protocol.Play.PBPlayCharacter item = Read((Protocol.Play.PBPlayCharacter) null, b);
                 ProtoBuf.ProtoReader.EndSubItem(token3, b);
-                list.Add(item);
+                list2.Add(item);
               }
               while (b.TryReadFieldHeader(num6));
               continue;
@@ -313,7 +311,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               List<int> intList1 = a.clearMissionList ?? new List<int>();
@@ -347,7 +345,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               Protocol.User.PBUserGameData userGameData = a.userGameData;
@@ -365,7 +363,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               int num7 = b.ReadInt32();
@@ -376,7 +374,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               List<Protocol.Reward.PBReward> pbRewardList3 = a.clearEventReward ?? new List<Protocol.Reward.PBReward>();
@@ -398,7 +396,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               b.AppendExtensionData((ProtoBuf.IExtensible) a);
@@ -410,7 +408,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a == null)
         {
           Protocol.Play.PBPlayEndResponse local = new Protocol.Play.PBPlayEndResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) local, b);
+          ProtoBuf.ProtoReader.NoteObject(local, b);
           a = local;
         }
         return a;
@@ -467,7 +465,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalRequest local = new Protocol.Play.PBPlayRevivalRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               int num1 = b.ReadInt32();
@@ -478,7 +476,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalRequest local = new Protocol.Play.PBPlayRevivalRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               int num2 = b.ReadInt32();
@@ -489,7 +487,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalRequest local = new Protocol.Play.PBPlayRevivalRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               // Field 3 is read as 64 bits to match WriteInt64 on the sending side.
@@ -501,7 +499,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalRequest local = new Protocol.Play.PBPlayRevivalRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               int num4 = b.ReadInt32();
@@ -512,7 +510,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalRequest local = new Protocol.Play.PBPlayRevivalRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               b.AppendExtensionData((ProtoBuf.IExtensible) a);
@@ -522,7 +520,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a == null)
         {
           Protocol.Play.PBPlayRevivalRequest local = new Protocol.Play.PBPlayRevivalRequest();
-          ProtoBuf.ProtoReader.NoteObject((object) local, b);
+          ProtoBuf.ProtoReader.NoteObject(local, b);
           a = local;
         }
         return a;
@@ -571,7 +569,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalResponse local = new Protocol.Play.PBPlayRevivalResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               // Asset entries that are not contiguous on the wire arrive through separate visits
@@ -592,7 +590,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalResponse local = new Protocol.Play.PBPlayRevivalResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               Protocol.Common.PBCommonSyncResponse commonSyncResponse = a.syncResponse;
@@ -610,7 +608,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRevivalResponse local = new Protocol.Play.PBPlayRevivalResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               b.AppendExtensionData((ProtoBuf.IExtensible) a);
@@ -620,7 +618,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a == null)
         {
           Protocol.Play.PBPlayRevivalResponse local = new Protocol.Play.PBPlayRevivalResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) local, b);
+          ProtoBuf.ProtoReader.NoteObject(local, b);
           a = local;
         }
         return a;
@@ -672,7 +670,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRewardResponse local = new Protocol.Play.PBPlayRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               long num1 = b.ReadInt64();
@@ -683,7 +681,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRewardResponse local = new Protocol.Play.PBPlayRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               Protocol.Reward.PBReward reward = a.randomReward;
@@ -701,7 +699,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRewardResponse local = new Protocol.Play.PBPlayRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               Protocol.Common.PBCommonSyncResponse commonSyncResponse = a.syncResponse;
@@ -719,7 +717,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
               if (a == null)
               {
                 Protocol.Play.PBPlayRewardResponse local = new Protocol.Play.PBPlayRewardResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) local, b);
+                ProtoBuf.ProtoReader.NoteObject(local, b);
                 a = local;
               }
               b.AppendExtensionData((ProtoBuf.IExtensible) a);
@@ -729,7 +727,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (a == null)
         {
           Protocol.Play.PBPlayRewardResponse local = new Protocol.Play.PBPlayRewardResponse();
-          ProtoBuf.ProtoReader.NoteObject((object) local, b);
+          ProtoBuf.ProtoReader.NoteObject(local, b);
           a = local;
         }
         return a;

@@ -154,7 +154,6 @@ using ProtoBuf.Meta;
                     int fieldNumber2 = reader.FieldNumber;
                     do
                     {
-                      List<global::Protocol.Shop.PBShopProductReward> list2 = list;
                       // StartSubItem limits the reader to the length-prefixed body of this
                       // element. EndSubItem then checks that the body was fully consumed before
                       // reading resumes at the parent level.
@@ -163,7 +162,7 @@ using ProtoBuf.Meta;
                       // input body is empty.
                       global::Protocol.Shop.PBShopProductReward pbShopProductReward = Read((global::Protocol.Shop.PBShopProductReward) null, reader);
                       global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                      list2.Add(pbShopProductReward);
+                      list.Add(pbShopProductReward);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
@@ -753,11 +752,10 @@ using ProtoBuf.Meta;
               int fieldNumber2 = reader.FieldNumber;
               do
               {
-                List<global::Protocol.Shop.PBShopPurchaseReward> list2 = list;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::Protocol.Shop.PBShopPurchaseReward pbShopPurchaseReward = Read((global::Protocol.Shop.PBShopPurchaseReward) null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                list2.Add(pbShopPurchaseReward);
+                list.Add(pbShopPurchaseReward);
               }
               while (reader.TryReadFieldHeader(fieldNumber2));
               continue;

@@ -208,7 +208,6 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 num = d.FieldNumber;
                 do
                 {
-                    List<Protocol.RuleSet.PBStageWaveRule> list2 = list;
                     // Each wave is length-delimited. StartSubItem and EndSubItem bound the nested
                     // read so that it stops at the end of its own bytes.
                     ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(d);
@@ -216,7 +215,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     // merged into earlier entries.
                     Protocol.RuleSet.PBStageWaveRule pBStageWaveRule = Read((Protocol.RuleSet.PBStageWaveRule)null, d);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, d);
-                    list2.Add(pBStageWaveRule);
+                    list.Add(pBStageWaveRule);
                 }
                 while (d.TryReadFieldHeader(num));
                 continue;
@@ -238,11 +237,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 num = d.FieldNumber;
                 do
                 {
-                    List<Protocol.RuleSet.PBStageNormalSpawnPointRule> list4 = list3;
                     ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(d);
                     Protocol.RuleSet.PBStageNormalSpawnPointRule pBStageNormalSpawnPointRule = Read((Protocol.RuleSet.PBStageNormalSpawnPointRule)null, d);
                     global::ProtoBuf.ProtoReader.EndSubItem(token2, d);
-                    list4.Add(pBStageNormalSpawnPointRule);
+                    list3.Add(pBStageNormalSpawnPointRule);
                 }
                 while (d.TryReadFieldHeader(num));
                 continue;
@@ -326,11 +324,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 num = d.FieldNumber;
                 do
                 {
-                    List<Protocol.RuleSet.PBStageNormalRewardRule> list6 = list5;
                     ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(d);
                     Protocol.RuleSet.PBStageNormalRewardRule pBStageNormalRewardRule = Read((Protocol.RuleSet.PBStageNormalRewardRule)null, d);
                     global::ProtoBuf.ProtoReader.EndSubItem(token3, d);
-                    list6.Add(pBStageNormalRewardRule);
+                    list5.Add(pBStageNormalRewardRule);
                 }
                 while (d.TryReadFieldHeader(num));
                 continue;
@@ -878,11 +875,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 num = d.FieldNumber;
                 do
                 {
-                    List<Protocol.RuleSet.PBStageEnemyRule> list2 = list;
                     ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(d);
                     Protocol.RuleSet.PBStageEnemyRule pBStageEnemyRule = Read((Protocol.RuleSet.PBStageEnemyRule)null, d);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, d);
-                    list2.Add(pBStageEnemyRule);
+                    list.Add(pBStageEnemyRule);
                 }
                 while (d.TryReadFieldHeader(num));
                 continue;
