@@ -18,8 +18,7 @@ namespace privetor
 				l.Add(d);
 			}
 
-			string data = JsonConvert.SerializeObject(l, Newtonsoft.Json.Formatting.Indented, _GetJsonSerializerSettings());
-			return data;
+			return JsonConvert.SerializeObject(l, Newtonsoft.Json.Formatting.Indented, _GetJsonSerializerSettings());
 
 		}
 
@@ -33,8 +32,7 @@ namespace privetor
 		/// </summary>
 		public static string DebugJson<T>(object obj)
 		{
-			string data = JsonConvert.SerializeObject(obj, Newtonsoft.Json.Formatting.Indented, _GetJsonSerializerSettings());
-			return data;
+			return JsonConvert.SerializeObject(obj, Newtonsoft.Json.Formatting.Indented, _GetJsonSerializerSettings());
 		}
 
 		private static JsonSerializerSettings _GetJsonSerializerSettings()

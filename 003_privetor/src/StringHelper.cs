@@ -75,7 +75,7 @@ namespace privetor
 				else if (type == typeof(long))
 					ret += ((long)value).ToString ();
 				else if (type == typeof(string))
-					ret += ((string)value).ToString ();
+					ret += (string)value;
 			}
 
 			// remove the ","

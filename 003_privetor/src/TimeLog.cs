@@ -59,11 +59,10 @@ namespace privetor
 				TimeSpan elapsed = dicEnds[tag]-dicBegins[tag];
 				// Elapsed time is shown with three decimals, and times as
 				// hours:minutes:seconds.milliseconds.
-				string str = string.Format("{0}\n" +
+				return string.Format("{0}\n" +
 				                           "elapsed={1:F3}\n" +
 				                           "begin={2:HH:mm:ss.fff}\n" +
 				                           "end={3:HH:mm:ss.fff}", tag,elapsed.TotalSeconds, dicBegins[tag], dicEnds[tag]);
-				return str;
 			}
 			return string.Empty;
 		}
