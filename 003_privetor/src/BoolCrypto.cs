@@ -129,15 +129,7 @@ namespace privetor
         /// </summary>
         public static bool operator ==(BoolCrypto a, BoolCrypto b)
         {
-            if (System.Object.ReferenceEquals(a, b))
-            {
-                return true;
-            }
-            if ((object)a == null || (object)b == null)
-            {
-                return false;
-            }
-            return a.GetData().Equals(b.GetData());
+            return DataEquals(a, b);
         }
 
         /// <summary>

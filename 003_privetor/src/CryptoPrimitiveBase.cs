@@ -135,6 +135,23 @@ namespace privetor
             m_secondLrc = __LRCCheckSum(m_secondEncryptData);
             m_thirdLrc = __LRCCheckSum(m_thirdEncryptData);
         }
+
+        /// <summary>
+        /// The == operators of the derived types: two nulls are equal, null and a value are not,
+        /// and two values compare their decrypted data.
+        /// </summary>
+        protected static bool DataEquals(CryptoPrimitiveBase<T> a, CryptoPrimitiveBase<T> b)
+        {
+            if (System.Object.ReferenceEquals(a, b))
+            {
+                return true;
+            }
+            if ((object)a == null || (object)b == null)
+            {
+                return false;
+            }
+            return a.GetData().Equals(b.GetData());
+        }
         #endregion Public
 
         #region Private Methods

@@ -167,15 +167,7 @@ namespace privetor
         {
             // Uses float.Equals, so NaN equals NaN here while the < and > operators treat NaN as
             // unordered.
-            if (System.Object.ReferenceEquals(a, b))
-            {
-                return true;
-            }
-            if ((object)a == null || (object)b == null)
-            {
-                return false;
-            }
-            return a.GetData().Equals(b.GetData());
+            return DataEquals(a, b);
         }
 
         /// <summary>

@@ -131,15 +131,7 @@ namespace privetor
         /// </summary>
         public static bool operator ==(Int64Crypto a, Int64Crypto b)
         {
-            if (System.Object.ReferenceEquals(a, b))
-            {
-                return true;
-            }
-            if ((object)a == null || (object)b == null)
-            {
-                return false;
-            }
-            return a.GetData().Equals(b.GetData());
+            return DataEquals(a, b);
         }
 
         /// <summary>

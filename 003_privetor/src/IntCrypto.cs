@@ -138,15 +138,7 @@ namespace privetor
         /// </summary>
         public static bool operator ==(IntCrypto a, IntCrypto b)
         {
-            if (System.Object.ReferenceEquals(a, b))
-            {
-                return true;
-            }
-            if ((object)a == null || (object)b == null)
-            {
-                return false;
-            }
-            return a.GetData().Equals(b.GetData());
+            return DataEquals(a, b);
         }
 
         /// <summary>
